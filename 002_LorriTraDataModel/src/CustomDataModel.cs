@@ -707,6 +707,7 @@ namespace LorriTra.DataModel
 		public List<string> idConfs
 		{
 			get { return _idConfs; }
+			set { _idConfs = value; }
 		}
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

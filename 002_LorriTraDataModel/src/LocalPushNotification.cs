@@ -67,6 +67,7 @@ namespace LorriTra.DataModel
         public List<string> argsStringFormat
         {
             get { return _argsStringFormat; }
+            set { _argsStringFormat = value; }
         }
         [ProtoMember(4, IsRequired = false, Name = @"weightOffset", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]

@@ -45,6 +45,7 @@ namespace LorriTra.DataModel
 		public List<int> ageLimits
 		{
 			get { return _ageLimits; }
+			set { _ageLimits = value; }
 		}
 
 		[UnityEngine.SerializeField]

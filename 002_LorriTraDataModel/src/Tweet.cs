@@ -55,6 +55,7 @@ namespace LorriTra.DataModel
 		public List<string> values
 		{
 			get { return _values; }
+			set { _values = value; }
 		}
 
 		public static implicit operator bool(Tweet exists)

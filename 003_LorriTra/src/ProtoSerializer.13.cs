@@ -1,6 +1,5 @@
 using System;
 using LorriTra.DataModel;
-using ProtoData;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -21,7 +20,7 @@ public sealed partial class ProtoSerializer: TypeModel
 			var list = obj.starsProbabilities;
 			foreach (var val in list)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		#endregion
@@ -32,7 +31,7 @@ public sealed partial class ProtoSerializer: TypeModel
 			var list = obj.numberOfDisplayProbabilities;
 			foreach (var val in list)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		#endregion
@@ -43,7 +42,7 @@ public sealed partial class ProtoSerializer: TypeModel
 				// a freshly created object.
 				if (obj.minNumberOfDisplay != default(int))
 				{
-				    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.minNumberOfDisplay, dest);
+				    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.minNumberOfDisplay, dest);
 				}
 		#endregion
 		// Unknown fields captured on read are re-emitted after the known ones, so records written
@@ -87,7 +86,7 @@ public sealed partial class ProtoSerializer: TypeModel
 				if (source.WireType == WireType.String)
 				{
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
-				while (ProtoReader.HasSubValue(WireType.Varint, source))
+				while (ProtoReader.HasSubValue(WireType.Variant, source))
 				{
 					list.Add(source.ReadInt32());
 				}
@@ -126,7 +125,7 @@ public sealed partial class ProtoSerializer: TypeModel
 				if (source.WireType == WireType.String)
 				{
 				SubItemToken subToken2 = ProtoReader.StartSubItem(source);
-				while (ProtoReader.HasSubValue(WireType.Varint, source))
+				while (ProtoReader.HasSubValue(WireType.Variant, source))
 				{
 					list2.Add(source.ReadInt32());
 				}
@@ -187,7 +186,7 @@ public sealed partial class ProtoSerializer: TypeModel
 	{
 		// The header is always written, even for a value not listed; such a value throws after the
 		// header has been emitted, leaving the output partial.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); if (obj == global::LorriTra.DataModel.EarningType.Skill) ProtoWriter.WriteInt32(1, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); if (obj == global::LorriTra.DataModel.EarningType.Skill) ProtoWriter.WriteInt32(1, dest);
 		else if (obj == global::LorriTra.DataModel.EarningType.Drink) ProtoWriter.WriteInt32(2, dest);
 		else if (obj == global::LorriTra.DataModel.EarningType.BlockedLap) ProtoWriter.WriteInt32(4, dest);
 		else if (obj == global::LorriTra.DataModel.EarningType.EarningBase) ProtoWriter.WriteInt32(8, dest);
@@ -229,7 +228,7 @@ public sealed partial class ProtoSerializer: TypeModel
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.EffectTypes obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); if (obj == global::LorriTra.DataModel.EffectTypes.None) ProtoWriter.WriteInt32(0, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); if (obj == global::LorriTra.DataModel.EffectTypes.None) ProtoWriter.WriteInt32(0, dest);
 		else if (obj == global::LorriTra.DataModel.EffectTypes.Movement) ProtoWriter.WriteInt32(1, dest);
 		else if (obj == global::LorriTra.DataModel.EffectTypes.EnergyReset) ProtoWriter.WriteInt32(2, dest);
 		else if (obj == global::LorriTra.DataModel.EffectTypes.EnergyLoss) ProtoWriter.WriteInt32(3, dest);
@@ -282,28 +281,28 @@ public sealed partial class ProtoSerializer: TypeModel
 		// indistinguishable from a missing one.
 		if (obj.emojiDecimalCode1 != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode1, dest);
+		    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode1, dest);
 		}
 		#endregion
 
 		#region emojiDecimalCode2
 		if (obj.emojiDecimalCode2 != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode2, dest);
+		    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode2, dest);
 		}
 		#endregion
 
 		#region emojiDecimalCode3
 		if (obj.emojiDecimalCode3 != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode3, dest);
+		    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode3, dest);
 		}
 		#endregion
 
 		#region emojiDecimalCode4
 		if (obj.emojiDecimalCode4 != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode4, dest);
+		    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.emojiDecimalCode4, dest);
 		}
 		#endregion
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -421,7 +420,7 @@ public sealed partial class ProtoSerializer: TypeModel
 			var list = obj.endOfCareerParameterValue;
 			foreach (var val in list)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		#endregion
@@ -468,7 +467,7 @@ public sealed partial class ProtoSerializer: TypeModel
 				if (source.WireType == WireType.String)
 				{
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
-				while (ProtoReader.HasSubValue(WireType.Varint, source))
+				while (ProtoReader.HasSubValue(WireType.Variant, source))
 				{
 					list.Add(source.ReadInt32());
 				}
@@ -596,49 +595,49 @@ public sealed partial class ProtoSerializer: TypeModel
 		// written and relies on the object's default on read.
 		if (obj.energyRank != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.energyRank, dest);
+		    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.energyRank, dest);
 		}
 		#endregion
 
 		#region energyDrinkPrice
 		if (obj.energyDrinkPrice != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.energyDrinkPrice, dest);
+		    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.energyDrinkPrice, dest);
 		}
 		#endregion
 
 		#region energyDrinkRound
 		if (obj.energyDrinkRound != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.energyDrinkRound, dest);
+		    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.energyDrinkRound, dest);
 		}
 		#endregion
 
 		#region energy3MatchesPrice
 		if (obj.energy3MatchesPrice != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.energy3MatchesPrice, dest);
+		    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.energy3MatchesPrice, dest);
 		}
 		#endregion
 
 		#region energy3MatchesRound
 		if (obj.energy3MatchesRound != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.energy3MatchesRound, dest);
+		    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.energy3MatchesRound, dest);
 		}
 		#endregion
 
 		#region energy10MatchesPrice
 		if (obj.energy10MatchesPrice != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.energy10MatchesPrice, dest);
+		    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.energy10MatchesPrice, dest);
 		}
 		#endregion
 
 		#region energy10MatchesRound
 		if (obj.energy10MatchesRound != default(int))
 		{
-		    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.energy10MatchesRound, dest);
+		    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.energy10MatchesRound, dest);
 		}
 		#endregion
 		ProtoWriter.AppendExtensionData(obj, dest);

@@ -46,12 +46,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // same. Negative values are written with a 10-byte varint.
         if (value.currentWeek != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.currentWeek, dest);
         }
         if (value.currentSeason != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.currentSeason, dest);
         }
         if (value.doneTournaments != null)
@@ -101,7 +101,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Not packed, so every id costs a one-byte tag plus its varint. Three ids of 5
                 // take 6 bytes. A negative id takes 10 bytes plus its tag.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -116,12 +116,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // member.
         if (value.grindingOpponentsSeed != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.grindingOpponentsSeed, dest);
         }
         if (value.grindingBestDealsUsed != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.grindingBestDealsUsed, dest);
         }
         if (value.appRatingPopupStatus != null)
@@ -156,7 +156,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.lastRankIndex != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastRankIndex, dest);
         }
         if (value.tweetInstancesSaved != null)
@@ -172,22 +172,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Counter of 0 is omitted, and a negative count is written in 10 bytes.
         if (value.nbInstanceLifetimeTweets != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.nbInstanceLifetimeTweets, dest);
         }
         if (value.lastYearTweetDisplayed != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastYearTweetDisplayed, dest);
         }
         if (value.lastWeekTweetDisplayed != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastWeekTweetDisplayed, dest);
         }
         if (value.lastRoundTweetDisplayed != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastRoundTweetDisplayed, dest);
         }
         if (value.settings != null)
@@ -211,7 +211,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.backButtonAndroidNbActionLifeTime != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.backButtonAndroidNbActionLifeTime, dest);
         }
         if (value.socialInfo != null)
@@ -230,22 +230,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.lastYearWorldMapAdCompleted != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastYearWorldMapAdCompleted, dest);
         }
         if (value.lastWeekWorldMapAdCompleted != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastWeekWorldMapAdCompleted, dest);
         }
         if (value.lastYearWorldMapSpecialOfferSeen != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastYearWorldMapSpecialOfferSeen, dest);
         }
         if (value.lastWeekWorldMapSpecialOfferSeen != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastWeekWorldMapSpecialOfferSeen, dest);
         }
         if (value.lastTimeNotificationWorldMapSpecialOfferClicked != default(double))
@@ -291,29 +291,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.lastYearEndOfCareerWarningDisplayed != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastYearEndOfCareerWarningDisplayed, dest);
         }
         if (value.nbTotalPurchases != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.nbTotalPurchases, dest);
         }
         if (value.nbTimesPlayerNameEdited != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.nbTimesPlayerNameEdited, dest);
         }
         if (value.currentCareer != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.currentCareer, dest);
         }
         // Booleans are written only when true, as a one-byte varint 1 after the tag. False and
         // absent are the same on the wire.
         if (value.startOfNewCareer != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, dest);
             // True only. A reader leaves the member at its default when field 44 is absent.
             ProtoBuf.ProtoWriter.WriteBoolean(value.startOfNewCareer, dest);
         }
@@ -336,39 +336,39 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.nbInterviewDone != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.nbInterviewDone, dest);
         }
         if (value.interviewForAGivenRank != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.interviewForAGivenRank, dest);
         }
         if (value.gaveInterviewThisWeek != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.gaveInterviewThisWeek, dest);
         }
         if (value.interviewAfterUnlockingTournamentCategory != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.interviewAfterUnlockingTournamentCategory, dest);
         }
         if (value.hallOfFameSeen != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.hallOfFameSeen, dest);
         }
         if (value.endOfCareerNotificationCount != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.endOfCareerNotificationCount, dest);
         }
         // NOT_STARTED is the omitted value, so a reader must treat a missing field 53 as
         // NOT_STARTED. Only the named checkpoints are written, each as its underlying int.
         if (value.currentNTUEStep != LorriTra.DataModel.GameState.NTUECheckPoint.NOT_STARTED)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, dest);
             switch (value.currentNTUEStep)
             {
                 case LorriTra.DataModel.GameState.NTUECheckPoint.TENNIS_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.GameState.NTUECheckPoint.TENNIS_LEVEL, dest); break;
@@ -383,7 +383,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.hideDebugForever != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.hideDebugForever, dest);
         }
         if (value.newUnlockedTournamentCategory != default(string) && value.newUnlockedTournamentCategory != "")
@@ -395,17 +395,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.npcRankUpdated != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.npcRankUpdated, dest);
         }
         if (value.lastTotalTimePlayedInHours != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastTotalTimePlayedInHours, dest);
         }
         if (value.lastCalendarTimePlayedInDays != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastCalendarTimePlayedInDays, dest);
         }
         // The sentinel here is -1, not 0. A value of 0 is written, and only -1 is omitted, so a
@@ -413,7 +413,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // values are sign-extended as int32 varints and take 10 bytes plus the tag.
         if (value.lastIndexNPCUpdated != -1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.lastIndexNPCUpdated, dest);
         }
         // Field numbers identify members in existing saved data. They are not contiguous here, for
@@ -421,7 +421,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // number to a different member, would make older data decode into the wrong member.
         if (value.CareerStartOver != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.CareerStartOver, dest);
         }
         if (value.adsUnitData != null)
@@ -433,28 +433,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.stateButtonInterview != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.stateButtonInterview, dest);
         }
         if (value.stateButtonInterviewInitForThisWeek != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.stateButtonInterviewInitForThisWeek, dest);
         }
         if (value.forceConsumeIapNextLaunch != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(65, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(65, ProtoBuf.WireType.Variant, dest);
             // Stored only when set, so a reader sees absence as false.
             ProtoBuf.ProtoWriter.WriteBoolean(value.forceConsumeIapNextLaunch, dest);
         }
         if (value.hasSeenPlayerProfileForAchievement != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(70, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(70, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.hasSeenPlayerProfileForAchievement, dest);
         }
         if (value.hasSeenAchievementInPlayerProfile != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(71, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(71, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.hasSeenAchievementInPlayerProfile, dest);
         }
         if (value.notificationEntities != null)
@@ -469,29 +469,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.gameCenterLoggedIn != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(73, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(73, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.gameCenterLoggedIn, dest);
         }
         if (value.dailyAchievementNotCredited != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(74, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(74, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.dailyAchievementNotCredited, dest);
         }
         if (value.dailyAchievementLastDate != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(75, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(75, ProtoBuf.WireType.Variant, dest);
             // Written as a varint Int64. Values below 2^7 take one byte, and a negative value
             // takes 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt64(value.dailyAchievementLastDate, dest);
         }
         if (value.achievementsRetroCompatibilteDone != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(76, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(76, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.achievementsRetroCompatibilteDone, dest);
         }
         if (value.achievementsCareerSeasonWeekEndOfWeek != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(77, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(77, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.achievementsCareerSeasonWeekEndOfWeek, dest);
         }
         if (value.achievementData != null)
@@ -526,12 +526,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.tournamentGroupNamesSeed != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(81, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(81, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.tournamentGroupNamesSeed, dest);
         }
         if (value.oneTimeMTFUpdateCheck != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(82, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(82, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.oneTimeMTFUpdateCheck, dest);
         }
         if (value.allTournamentsInProgress != null)
@@ -566,7 +566,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.isAchievementCreditedForActiveEventTournament != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(87, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(87, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value.isAchievementCreditedForActiveEventTournament, dest);
         }
         // The skip value is -1f, not 0f, so 0f is written and a reader must treat a missing field

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LorriTra.DataModel;
-using LorriTra.DataModel.GameState;
+using static LorriTra.DataModel.GameState;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using LorriTra.DataModel.GameState;
+using static LorriTra.DataModel.GameState;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {

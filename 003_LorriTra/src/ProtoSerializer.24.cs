@@ -67,7 +67,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // held. That is zero only when Read creates the instance itself.
         if (val2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         // Unknown fields kept from an earlier read are written after the known ones.
@@ -130,7 +130,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int val3 = instance.matchesWon;
         if (val3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Counters are plain int32 varints. For example, 5 takes one byte and 300 takes two,
             // but any negative value takes ten bytes.
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
@@ -138,31 +138,31 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int val4 = instance.matchesLost;
         if (val4 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         }
         int val5 = instance.setsWon;
         if (val5 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
         }
         int val6 = instance.setsLost;
         if (val6 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         int val7 = instance.gamesWon;
         if (val7 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
         }
         int val8 = instance.gamesLost;
         if (val8 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -358,7 +358,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // instance held, which is the zero value for a freshly created instance.
         if (val2 != default(global::LorriTra.DataModel.InGameEventStatus))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Only the six listed members are written. Any other numeric value cast to the enum
             // throws here instead of reaching the stream.
             switch (val2)
@@ -491,43 +491,43 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // the target held.
         if (val3)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
         }
         int val4 = instance.firstAvailableYear;
         if (val4 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         }
         int val5 = instance.firstAvailableWeek;
         if (val5 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
         }
         int val6 = instance.lastAvailableYear;
         if (val6 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         int val7 = instance.lastAvailableWeek;
         if (val7 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
         }
         int val8 = instance.firstAvailableRank;
         if (val8 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
         }
         int val9 = instance.lastAvailableRank;
         if (val9 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
         }
         string val10 = instance.campaignID;
@@ -539,7 +539,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int val11 = instance.timeReference;
         if (val11 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
         }
         double val12 = instance.startDate;
@@ -554,25 +554,25 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int val13 = instance.timeDuration;
         if (val13 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
         }
         int val14 = instance.remainingTimeEventWarning;
         if (val14 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val14, dest);
         }
         int val15 = instance.disappearanceTime;
         if (val15 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
         }
         int val16 = instance.eventPriority;
         if (val16 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val16, dest);
         }
 
@@ -592,7 +592,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int val18 = instance.assetBundleID;
         if (val18 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val18, dest);
         }
         string val19 = instance.remoteAssetBundleName;

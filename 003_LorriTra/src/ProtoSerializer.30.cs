@@ -190,7 +190,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       // skillType untouched when field 1 is absent.
       if (skillType != LorriTra.DataModel.SkillType.MajorStatHP) {
         // Field 1 as a varint has the key byte 0x08, which is (1 << 3) | 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         global::LorriTra.DataModel.SkillType current = skillType;
         if (current == LorriTra.DataModel.SkillType.MajorStatHP)
         {
@@ -287,7 +287,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Zero is omitted, so 0 and an absent field read back the same. A negative value is written
       // as a 10-byte varint.
       if (value != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // For example, value 7 is written as the bytes 0x10 0x07, where 0x10 is field 2 with the
         // varint wire type.
         ProtoWriter.WriteInt32(value, writer);
@@ -453,7 +453,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       int count = instance.count;
       // A zero count is omitted, so reading it back relies on the default of the int field.
       if (count != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(count, writer);
       }
       else { }
@@ -512,7 +512,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// must match the mapping in Read and in the InterviewConditionPriorityOrder methods.
   /// </summary>
   private static void Write(LorriTra.DataModel.InterviewCondition value, ProtoBuf.ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       if (value == LorriTra.DataModel.InterviewCondition.Win)
       {
         ProtoWriter.WriteInt32(1, writer);
@@ -605,7 +605,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Win is the omitted default here, as MajorStatHP is for skills. A condition of Win writes
       // nothing for field 1, and the reader keeps the constructor's value.
       if (condition != LorriTra.DataModel.InterviewCondition.Win) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (condition == LorriTra.DataModel.InterviewCondition.Win)
         {
           ProtoWriter.WriteInt32(1, writer);
@@ -646,7 +646,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       // A priorityOrder of 0 is omitted. For example, {NoCombo, 0} is written only as 0x08 0x03.
       int priorityOrder = instance.priorityOrder;
       if (priorityOrder != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(priorityOrder, writer);
       }
       else { }
@@ -747,14 +747,14 @@ public sealed partial class ProtoSerializer : TypeModel {
       // 0x08 0x02.
       int rank = instance.rank;
       if (rank != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rank, writer);
       }
       else { }
       // The reward is field 2, with key byte 0x10.
       int reward = instance.reward;
       if (reward != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(reward, writer);
       }
       else { }
@@ -819,14 +819,14 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (instance.GetType() != typeof(LorriTra.DataModel.LaterChoiceFBLikeProbability)) TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LaterChoiceFBLikeProbability), instance.GetType());
       int numPopupDisplayed = instance.numPopupDisplayed;
       if (numPopupDisplayed != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // For example, 3 popups displayed and 4 weeks to wait give 0x08 0x03 0x10 0x04.
         ProtoWriter.WriteInt32(numPopupDisplayed, writer);
       }
       else { }
       int weeksToWait = instance.weeksToWait;
       if (weeksToWait != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(weeksToWait, writer);
       }
       else { }

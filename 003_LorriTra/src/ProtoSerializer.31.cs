@@ -64,7 +64,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // silently written without its extra members.
         if (((object)((object)obj).GetType() != (object)(typeof(LorriTra.DataModel.LevelConfiguration))))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LevelConfiguration), ((object)((object)obj).GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LevelConfiguration), ((object)obj).GetType());
         }
         int level = obj.level;
         // Zero values are omitted, because proto3-style readers treat an absent field as 0. A
@@ -192,7 +192,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     {
         if (((object)((object)obj).GetType() != (object)(typeof(LorriTra.DataModel.LeveledMatchTacticCard))))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LeveledMatchTacticCard), ((object)((object)obj).GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LeveledMatchTacticCard), ((object)obj).GetType());
         }
         System.String tacticCardId = obj.tacticCardId;
         // Both null and the empty string are skipped. A reader therefore cannot tell "" apart from
@@ -277,7 +277,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     {
         if (((object)((object)obj).GetType() != (object)(typeof(LorriTra.DataModel.LoadingQuote))))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LoadingQuote), ((object)((object)obj).GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LoadingQuote), ((object)obj).GetType());
         }
         System.String id = obj.id;
         if (id != default(System.String))
@@ -610,7 +610,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     {
         if (((object)((object)obj).GetType() != (object)(typeof(LorriTra.DataModel.LocalPopupNotification))))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LocalPopupNotification), ((object)((object)obj).GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LocalPopupNotification), ((object)obj).GetType());
         }
         System.String id = obj.id;
         if (id != default(System.String))
@@ -728,7 +728,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     {
         if (((object)((object)obj).GetType() != (object)(typeof(LorriTra.DataModel.LocalPushNotification))))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LocalPushNotification), ((object)((object)obj).GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LocalPushNotification), ((object)obj).GetType());
         }
         System.String idDefinition = obj.idDefinition;
         if (idDefinition != default(System.String))
@@ -878,7 +878,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     {
         if (((object)((object)obj).GetType() != (object)(typeof(LorriTra.DataModel.LocalPushNotificationDefinition))))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LocalPushNotificationDefinition), ((object)((object)obj).GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.LocalPushNotificationDefinition), ((object)obj).GetType());
         }
         System.String id = obj.id;
         if (id != default(System.String))

@@ -1,4 +1,4 @@
-public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Builds or fills a LocalPushNotificationDefinition from a field stream. When obj is null, the

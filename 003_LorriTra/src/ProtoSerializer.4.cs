@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
 	private static LorriTra.DataModel.AIBehaviour Read(LorriTra.DataModel.AIBehaviour value, ProtoReader source)
 	{

@@ -102,7 +102,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerStatistic> list = statistics;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::LorriTra.DataModel.PlayerStatistic statistic = Read(null, source);
+					global::LorriTra.DataModel.PlayerStatistic statistic = Read((global::LorriTra.DataModel.PlayerStatistic)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(statistic);
 				}

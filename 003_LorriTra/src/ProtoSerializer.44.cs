@@ -139,7 +139,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Passing null makes the nested Read create a fresh element, so each list entry is
             // always a new instance even when the header repeats.
-            RankingPotentialsNPC.RankingPotentialsPerAge obj_l = Read(null, reader);
+            RankingPotentialsNPC.RankingPotentialsPerAge obj_l = Read((RankingPotentialsNPC.RankingPotentialsPerAge)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             field.Add(obj_l);
           }
@@ -317,7 +317,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           {
             List<RankingSimulationConfiguration.Step> field = steps;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-            RankingSimulationConfiguration.Step obj_l = Read(null, reader);
+            RankingSimulationConfiguration.Step obj_l = Read((RankingSimulationConfiguration.Step)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             field.Add(obj_l);
           }
@@ -595,7 +595,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           {
             List<RankingSimulationConfiguration.Delta> field = deltas;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-            RankingSimulationConfiguration.Delta obj_l = Read(null, reader);
+            RankingSimulationConfiguration.Delta obj_l = Read((RankingSimulationConfiguration.Delta)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             field.Add(obj_l);
           }

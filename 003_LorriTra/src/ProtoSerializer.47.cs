@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-public sealed class ProtoSerializer : TypeModel {
+public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(LorriTra.DataModel.TacticContext obj, ProtoWriter dest) {
     // Only the exact type is written; a subclass throws, since its extra members would have no
     // field numbers here.

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LorriTra.DataModel;
-using LorriTra.DataModel.Tournament;
-using LorriTra.Player;
-using LorriTra.Utils;
+using static LorriTra.DataModel.Tournament;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;

@@ -213,7 +213,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = value.rank;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		string text4 = value.statusStaff;
@@ -340,7 +340,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(TypePushNotification value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (value != 0)
 		{
 			if (value != (TypePushNotification)1)
@@ -488,7 +488,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// are written explicitly.
 		if (context != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			UIConfiguration.TimeDisplayConfiguration.Context context2 = context;
 			if (context2 != 0)
 			{
@@ -526,7 +526,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// A threshold of 0 is not written and reads back as absent.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		string text = value.format;
@@ -648,7 +648,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(UIConfiguration.TimeDisplayConfiguration.Context value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (value != 0)
 		{
 			if (value != (UIConfiguration.TimeDisplayConfiguration.Context)1)
@@ -722,7 +722,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(UniqueBonusCategory value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (value != (UniqueBonusCategory)1)
 		{
 			if (value != (UniqueBonusCategory)2)
@@ -955,37 +955,37 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = value.numberSets;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = value.loserMaxGamesPerSets;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = value.loserMaxGamesInAll;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = value.loserMinGamesInAll;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 		}
 		int num5 = value.finalSet;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
 		}
 		int num6 = value.loserMinGamesFinalSet;
 		if (num6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 		}
 		// The order of the fields on the wire follows their numbers. Readers match by number, not
@@ -993,7 +993,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num7 = value.tieBreakAtNthSet;
 		if (num7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num7, writer);
 		}
 		// Unknown fields kept from an earlier read go out last, after all known fields.

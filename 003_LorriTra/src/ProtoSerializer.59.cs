@@ -7,7 +7,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// cast in each case throws before anything is written if the value's type is unrelated to the
 	/// named type.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 	{
 		int tkey = key;
 		// The outer switch picks a block of 128 consecutive keys, and the inner switch then

@@ -2,7 +2,7 @@ using LorriTra.DataModel;
 using ProtoBuf; using ProtoBuf.Meta; using System;
 
 public sealed partial class ProtoSerializer : TypeModel
-{ protected internal override object Deserialize(int i, object o, ProtoReader r)
+{ protected override object Deserialize(int i, object o, ProtoReader r)
  { switch (i)
    { case 0: return Read((AdsPostMatchAdditionalReward)o, r);
      // Each key selects exactly one target type. The cast in front of Read fixes that type, and an

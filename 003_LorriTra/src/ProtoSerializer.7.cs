@@ -16,7 +16,7 @@ if(val != default(int))
 {
 // Field numbers and wire types define the format. Changing one makes existing data decode into the
 // wrong member or fall into extension data.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 // Varint size grows with magnitude: 5 takes 1 byte and 300 takes 2. Any negative value takes 10,
 // because int32 is sign-extended to 64 bits.
 ProtoWriter.WriteInt32(val,dest);
@@ -28,7 +28,7 @@ else
 int val0 = obj.appRatingDisplayProbabilityDecrease;
 if(val0 != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val0,dest);
 }
 else
@@ -38,7 +38,7 @@ else
 int val1 = obj.facebookLoginProbabilityIncrease;
 if(val1 != default(int))
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val1,dest);
 }
 else
@@ -48,7 +48,7 @@ else
 int val2 = obj.fiveStarRatedProbabilityIncrease;
 if(val2 != default(int))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val2,dest);
 }
 else
@@ -58,7 +58,7 @@ else
 int val3 = obj.baseProbabilityToDisplay;
 if(val3 != default(int))
 {
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val3,dest);
 }
 else
@@ -68,7 +68,7 @@ else
 int val4 = obj.minimumYearBeforeDisplay;
 if(val4 != default(int))
 {
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val4,dest);
 }
 else
@@ -78,7 +78,7 @@ else
 int val5 = obj.minimumWeekBeforeDisplay;
 if(val5 != default(int))
 {
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val5,dest);
 }
 else
@@ -204,7 +204,7 @@ if(type != typeof(LorriTra.DataModel.BaseLikeNewRank)) TypeModel.ThrowUnexpected
 int val = obj.rank;
 if(val != default(int))
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val,dest);
 }
 else
@@ -214,7 +214,7 @@ else
 int val0 = obj.likes;
 if(val0 != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val0,dest);
 }
 else
@@ -274,7 +274,7 @@ if(type != typeof(LorriTra.DataModel.BaseLikesRank)) TypeModel.ThrowUnexpectedSu
 int val = obj.rank;
 if(val != default(int))
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val,dest);
 }
 else
@@ -284,7 +284,7 @@ else
 int val0 = obj.likes;
 if(val0 != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val0,dest);
 }
 else
@@ -344,7 +344,7 @@ if(type != typeof(LorriTra.DataModel.BetaOnOff)) TypeModel.ThrowUnexpectedSubtyp
 int val = obj.betaOnOff;
 if(val != default(int))
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val,dest);
 }
 else
@@ -414,7 +414,7 @@ obj = tmp;
 /// members keeps the format. Any value other than these three throws instead of writing.
 /// </summary>
 private static void Write(LorriTra.DataModel.BodyItemState obj, ProtoWriter dest){
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 if (obj == LorriTra.DataModel.BodyItemState.Active) ProtoWriter.WriteInt32(0, dest);
 else if (obj == LorriTra.DataModel.BodyItemState.Disabled) ProtoWriter.WriteInt32(1, dest);
 else if (obj == LorriTra.DataModel.BodyItemState.Locked) ProtoWriter.WriteInt32(2, dest);
@@ -660,7 +660,7 @@ else
 int val1 = obj.hcMin;
 if(val1 != default(int))
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val1,dest);
 }
 else
@@ -670,7 +670,7 @@ else
 int val2 = obj.hcMax;
 if(val2 != default(int))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val2,dest);
 }
 else
@@ -680,7 +680,7 @@ else
 int val3 = obj.scMin;
 if(val3 != default(int))
 {
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val3,dest);
 }
 else
@@ -690,7 +690,7 @@ else
 int val4 = obj.scMax;
 if(val4 != default(int))
 {
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val4,dest);
 }
 else
@@ -717,7 +717,7 @@ ProtoWriter.EndSubItem(token, dest);
 int val7 = obj.pickAmountMin;
 if(val7 != default(int))
 {
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val7,dest);
 }
 else
@@ -727,7 +727,7 @@ else
 int val8 = obj.pickAmountMax;
 if(val8 != default(int))
 {
-ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val8,dest);
 }
 else
@@ -737,7 +737,7 @@ else
 int val9 = obj.chestLevel;
 if(val9 != default(int))
 {
-ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val9,dest);
 }
 else
@@ -747,7 +747,7 @@ else
 int val10 = obj.energyDrinkMin;
 if(val10 != default(int))
 {
-ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val10,dest);
 }
 else
@@ -757,7 +757,7 @@ else
 int val11 = obj.energyDrinkMax;
 if(val11 != default(int))
 {
-ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val11,dest);
 }
 else
@@ -767,7 +767,7 @@ else
 int val12 = obj.percentChanceLootEnergyDrink;
 if(val12 != default(int))
 {
-ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val12,dest);
 }
 else
@@ -777,7 +777,7 @@ else
 int val13 = obj.pickLockedTactics;
 if(val13 != default(int))
 {
-ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 ProtoWriter.WriteInt32(val13,dest);
 }
 else

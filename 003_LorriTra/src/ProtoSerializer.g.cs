@@ -1,4 +1,4 @@
-using LorriTra.DataModel.TopSeedAchievement;
+using static LorriTra.DataModel.TopSeedAchievement;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

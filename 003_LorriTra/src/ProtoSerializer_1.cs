@@ -4,7 +4,7 @@
 using System;
 using ProtoBuf;
 using System.Collections.Generic;
-using LorriTra.DataModel.GameState;
+using static LorriTra.DataModel.GameState;
 
 
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {

@@ -23,7 +23,7 @@ private static void Write(LorriTra.DataModel.StaffContractEconomics obj, global:
         if(val != (global::LorriTra.DataModel.StaffContractEconomicsType)default)
         {
             // The header for field 1 as a varint is the single byte 0x08, from (1 << 3) | 0.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
             case global::LorriTra.DataModel.StaffContractEconomicsType.NotSet:
@@ -102,7 +102,7 @@ private static LorriTra.DataModel.StaffContractEconomics Read(LorriTra.DataModel
 /// </summary>
 private static void Write(LorriTra.DataModel.StaffContractEconomicsType obj, global::ProtoBuf.ProtoWriter dest)
 {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
     case global::LorriTra.DataModel.StaffContractEconomicsType.NotSet:
@@ -165,7 +165,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         // therefore relies on its object already holding Locked.
         if(val != LorriTra.DataModel.StaffInstance.Status.Locked)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
             case LorriTra.DataModel.StaffInstance.Status.Locked:
@@ -192,7 +192,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         // throws below.
         if(val != LorriTra.DataModel.StaffCategory.None)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
             case LorriTra.DataModel.StaffCategory.None:
@@ -222,7 +222,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         // while any negative value takes ten bytes.
         if (val != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
     }
@@ -232,7 +232,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         // rather than one.
         if (val != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
     }
@@ -240,7 +240,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         int val = obj.notificationSeenInt;
         if (val != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
     }
@@ -250,7 +250,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         // for the header and one for the value would otherwise be spent.
         if (val)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
     }
@@ -258,7 +258,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         var val = obj.justUnlockedPopup;
         if (val)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
     }
@@ -266,7 +266,7 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
         int val = obj.secondsToReduceStaffNegociation;
         if (val != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
     }
@@ -388,7 +388,7 @@ private static LorriTra.DataModel.StaffInstance Read(LorriTra.DataModel.StaffIns
 /// </summary>
 private static void Write(LorriTra.DataModel.StaffInstance.NotificationStatus obj, global::ProtoBuf.ProtoWriter dest)
 {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
     case LorriTra.DataModel.StaffInstance.NotificationStatus.None:
@@ -425,7 +425,7 @@ private static LorriTra.DataModel.StaffInstance.NotificationStatus Read(LorriTra
 /// </summary>
 private static void Write(LorriTra.DataModel.StaffInstance.Status obj, global::ProtoBuf.ProtoWriter dest)
 {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
     case LorriTra.DataModel.StaffInstance.Status.Locked:
@@ -476,7 +476,7 @@ private static void Write(LorriTra.DataModel.StarRatingMatch obj, global::ProtoB
         // count to survive a round trip.
         if (val != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
     }
@@ -484,7 +484,7 @@ private static void Write(LorriTra.DataModel.StarRatingMatch obj, global::ProtoB
         int val = obj.buttonToDisplay;
         if (val != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
     }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using LorriTra.DataModel;
 using ProtoBuf.Meta;
-namespace ProtoBuf
-{
     /// <summary>
     /// Protocol-buffer serializer
     /// </summary>
@@ -546,7 +544,7 @@ namespace ProtoBuf
                             // Passing null makes the nested Read build a fresh Skill for each
                             // entry instead of reusing an earlier one. A zero-length entry still
                             // yields a default Skill, never null.
-                            subItemValue = Read(null, source);
+                            subItemValue = Read((LorriTra.DataModel.Skill)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token2, source);
                             newItem = list;
                             newItem.Add(subItemValue);
@@ -608,4 +606,3 @@ namespace ProtoBuf
             }
         }
     }
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE0079, IDE1006, CS8981
-namespace ProtoBuf.Meta
-{
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -1086,6 +1084,5 @@ namespace ProtoBuf.Meta
 
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE0079, IDE1006, CS8981

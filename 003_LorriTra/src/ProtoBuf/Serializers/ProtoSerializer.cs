@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::LorriTra.DataModel.ChestInstance obj, global::ProtoBuf.ProtoWriter dest)
@@ -40,7 +38,7 @@ namespace ProtoBuf.Serializers
             // consumed as it was.
             if (val2)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
             }
             // Unknown fields captured during Read are written back here, so data from a newer
@@ -115,7 +113,7 @@ namespace ProtoBuf.Serializers
             // A zero amount is not written and reads back as the type's default.
             if (val != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Int32 is sent as a plain varint. Small positive amounts are cheap (300 takes 2
                 // bytes), but any negative value is sign-extended to 10 bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -123,7 +121,7 @@ namespace ProtoBuf.Serializers
             int val0 = obj.hcAmount;
             if (val0 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
             }
             System.Collections.Generic.List<global::LorriTra.DataModel.ChestInstance.Earnings.Tactics> val1 = obj.tactics;
@@ -142,7 +140,7 @@ namespace ProtoBuf.Serializers
             bool val2 = obj.isConsumed;
             if (val2)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
             }
             // Zero timestamps are skipped, so 0 is the only value that cannot be told apart from
@@ -150,20 +148,20 @@ namespace ProtoBuf.Serializers
             long val3 = obj.consumeTimestamp;
             if (val3 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 // Negative timestamps are legal but cost 10 bytes each as a varint.
                 global::ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
             }
             long val4 = obj.creationTimestamp;
             if (val4 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val4, dest);
             }
             int val5 = obj.energyDrinkAmount;
             if (val5 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
             }
             // The field name is used exactly as declared. Field number 8 is what ties it to the
@@ -171,13 +169,13 @@ namespace ProtoBuf.Serializers
             int val6 = obj.scAmmountBonusStaff;
             if (val6 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
             }
             int val7 = obj.hcAmmountBonusStaff;
             if (val7 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -262,7 +260,7 @@ namespace ProtoBuf.Serializers
             // empty sub-message that still counts as a list entry.
             if (val0 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -365,7 +363,7 @@ namespace ProtoBuf.Serializers
             int val = obj.nbPurchases;
             if (val != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             string val0 = obj.idChest;
@@ -379,7 +377,7 @@ namespace ProtoBuf.Serializers
             // indistinguishable from an absent field and reads back as the default.
             if (val1 != default(global::LorriTra.DataModel.EffectTypes))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // Only values 0 through 10 are encoded, and anything outside that range throws
                 // instead of reaching the stream. Extending EffectTypes means widening this check
                 // and the matching one in Read together.
@@ -393,7 +391,7 @@ namespace ProtoBuf.Serializers
                 {
                     // Prices are written unpacked, one field-4 header per element, so the varint
                     // branch of the reader handles what this writer produces.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(listPricesItem, dest);
                 }
             }
@@ -444,7 +442,7 @@ namespace ProtoBuf.Serializers
                             // A packed run is read until its length is used up, and EndSubItem
                             // checks that it ended on a value boundary.
                             global::ProtoBuf.SubItemToken __pack_listPricesItem = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) listPricesList.Add(source.ReadInt32());
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) listPricesList.Add(source.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(__pack_listPricesItem, source);
                         }
                         else
@@ -477,7 +475,7 @@ namespace ProtoBuf.Serializers
             // A minimum rank of 0 is omitted like any other zero.
             if (val0 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
             }
             int val1 = obj.maxRank;
@@ -485,7 +483,7 @@ namespace ProtoBuf.Serializers
             // absent value.
             if (val1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             }
             // The ranked id is field 4 and the class id is field 1. The order of the writes
@@ -499,5 +497,4 @@ namespace ProtoBuf.Serializers
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
