@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
-using LorriTra.ProtoModule;
 using UnityEngine;
 
 namespace LorriTra.DataModel

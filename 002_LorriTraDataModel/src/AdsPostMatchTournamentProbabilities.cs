@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using LorriTra.ProtoModule;
 using UnityEngine;
 
 namespace LorriTra.DataModel

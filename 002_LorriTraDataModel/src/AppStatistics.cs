@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using System.ComponentModel;
-using LorriTra.ProtoModule;
 using UnityEngine;
 
 namespace LorriTra.DataModel

@@ -21,11 +21,14 @@ namespace LorriTra.DataModel
 
         /// <summary>
         /// Values are single bits (1, 2, 4, 8); the enum carries no Flags attribute, so combined
-        /// values are not named members.
+        /// values are not named members. None (0) is the empty mask the Inventory queries test
+        /// against.
         /// </summary>
         [ProtoBuf.ProtoContract]
         public enum Status
         {
+            [ProtoBuf.ProtoEnum]
+            None = 0x0,
             [ProtoBuf.ProtoEnum]
             Unavailable = 0x1,
             [ProtoBuf.ProtoEnum]

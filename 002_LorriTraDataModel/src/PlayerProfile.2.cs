@@ -1,6 +1,3 @@
-using LorriTra.SaveSystem;
-using LorriTra.Statistics;
-using LorriTra.UnitySystem;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

@@ -186,7 +186,13 @@ namespace LorriTra.DataModel
                     pointEventIndexes.Add(eIndex);
             }
         }
+        /// <summary>
+        /// A null point log is ignored. A point carries no statistics of its own, so it only adds
+        /// one PointWon for its winner.
+        /// </summary>
         public void AggregatePlayerStatistics(PointLog log) {
+            if (!log) return;
+            playerStatistics[log.winningPlayerIndex, PlayerStatistic.StatisticType.PointWon]++;
         }
         public EventLog GetPointLog(MatchLog matchLog, int index) {
             // Range check is against pointEventIndexes, not the match log; index 0 is the first

@@ -38,11 +38,15 @@ namespace LorriTra.DataModel
 		
 		/// <summary>
 		/// The enum values are 1, 2 and 4, not consecutive, and they are written to the wire as
-		/// numbers. Keep the existing values unchanged when adding new ones.
+		/// numbers. Keep the existing values unchanged when adding new ones. None (0) is the empty
+		/// mask the Inventory queries test against.
 		/// </summary>
 		[ProtoContract(Name=@"Status")]
 		public enum Status
 		{
+			
+			[ProtoEnum(Name=@"None", Value=0)]
+			None = 0,
 			
 			[ProtoEnum(Name=@"Unavailable", Value=1)]
 			Unavailable = 1,

@@ -121,10 +121,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     var val3 = (global::LorriTra.DataModel.CommunityGift.CommunityGiftType)source.ReadInt32();
                     switch(val3)
                     {
-                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Bonus: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Bonus; break;
-                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPremium: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPremium; break;
-                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPopup: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPopup; break;
-                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.PopupPremium: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.PopupPremium; break;
+                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.StaffHireScPriceReduction: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.StaffHireScPriceReduction; break;
+                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.TrainingScPriceReduction: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.TrainingScPriceReduction; break;
+                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.MatchScBonus: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.MatchScBonus; break;
+                        case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Any: _ = global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Any; break;
                         default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.CommunityGift.CommunityGiftType), (int)val3); break;
                     }
                     // This is reached only after the switch mapped the value to one of the four
@@ -299,10 +299,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Bonus: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Bonus, dest); break;
-            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPremium: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPremium, dest); break;
-            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPopup: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPopup, dest); break;
-            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.PopupPremium: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.PopupPremium, dest); break;
+            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.StaffHireScPriceReduction: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.StaffHireScPriceReduction, dest); break;
+            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.TrainingScPriceReduction: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.TrainingScPriceReduction, dest); break;
+            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.MatchScBonus: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.MatchScBonus, dest); break;
+            case global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Any: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Any, dest); break;
             // A value outside the declared members is refused rather than written as a raw number,
             // so the writer never emits what the reader would reject.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -315,10 +315,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var val = source.ReadInt32();
         switch(val)
         {
-            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Bonus: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Bonus;
-            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPremium: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPremium;
-            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPopup: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.BonusPopup;
-            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.PopupPremium: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.PopupPremium;
+            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.StaffHireScPriceReduction: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.StaffHireScPriceReduction;
+            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.TrainingScPriceReduction: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.TrainingScPriceReduction;
+            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.MatchScBonus: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.MatchScBonus;
+            case (int)global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Any: return global::LorriTra.DataModel.CommunityGift.CommunityGiftType.Any;
             // ThrowEnumException throws, so the default return only satisfies the compiler and is
             // never handed back.
             default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.CommunityGift.CommunityGiftType), val); return default;
@@ -331,12 +331,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case global::LorriTra.DataModel.ComparisonOperator.Equals: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.Equals, dest); break;
-            case global::LorriTra.DataModel.ComparisonOperator.Great: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.Great, dest); break;
-            case global::LorriTra.DataModel.ComparisonOperator.GreatEquals: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.GreatEquals, dest); break;
-            case global::LorriTra.DataModel.ComparisonOperator.Less: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.Less, dest); break;
-            case global::LorriTra.DataModel.ComparisonOperator.LessEquals: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.LessEquals, dest); break;
-            case global::LorriTra.DataModel.ComparisonOperator.Is: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.Is, dest); break;
+            case global::LorriTra.DataModel.ComparisonOperator.Equal: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.Equal, dest); break;
+            case global::LorriTra.DataModel.ComparisonOperator.GreaterThan: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.GreaterThan, dest); break;
+            case global::LorriTra.DataModel.ComparisonOperator.GreaterOrEqual: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.GreaterOrEqual, dest); break;
+            case global::LorriTra.DataModel.ComparisonOperator.LesserThan: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.LesserThan, dest); break;
+            case global::LorriTra.DataModel.ComparisonOperator.LesserOrEqual: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.LesserOrEqual, dest); break;
+            case global::LorriTra.DataModel.ComparisonOperator.None: ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.ComparisonOperator.None, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -345,12 +345,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var val = source.ReadInt32();
         switch(val)
         {
-            case (int)global::LorriTra.DataModel.ComparisonOperator.Equals: return global::LorriTra.DataModel.ComparisonOperator.Equals;
-            case (int)global::LorriTra.DataModel.ComparisonOperator.Great: return global::LorriTra.DataModel.ComparisonOperator.Great;
-            case (int)global::LorriTra.DataModel.ComparisonOperator.GreatEquals: return global::LorriTra.DataModel.ComparisonOperator.GreatEquals;
-            case (int)global::LorriTra.DataModel.ComparisonOperator.Less: return global::LorriTra.DataModel.ComparisonOperator.Less;
-            case (int)global::LorriTra.DataModel.ComparisonOperator.LessEquals: return global::LorriTra.DataModel.ComparisonOperator.LessEquals;
-            case (int)global::LorriTra.DataModel.ComparisonOperator.Is: return global::LorriTra.DataModel.ComparisonOperator.Is;
+            case (int)global::LorriTra.DataModel.ComparisonOperator.Equal: return global::LorriTra.DataModel.ComparisonOperator.Equal;
+            case (int)global::LorriTra.DataModel.ComparisonOperator.GreaterThan: return global::LorriTra.DataModel.ComparisonOperator.GreaterThan;
+            case (int)global::LorriTra.DataModel.ComparisonOperator.GreaterOrEqual: return global::LorriTra.DataModel.ComparisonOperator.GreaterOrEqual;
+            case (int)global::LorriTra.DataModel.ComparisonOperator.LesserThan: return global::LorriTra.DataModel.ComparisonOperator.LesserThan;
+            case (int)global::LorriTra.DataModel.ComparisonOperator.LesserOrEqual: return global::LorriTra.DataModel.ComparisonOperator.LesserOrEqual;
+            case (int)global::LorriTra.DataModel.ComparisonOperator.None: return global::LorriTra.DataModel.ComparisonOperator.None;
             default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.ComparisonOperator), val); return default;
         }
     }

@@ -781,8 +781,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// An enum is written as a wrapper message whose field 1 holds the varint. PortraitAudiobooks
-    /// becomes bytes 08 01. PortraitNotification is written explicitly as 08 00 even though 0 is
+    /// An enum is written as a wrapper message whose field 1 holds the varint. ISDEFAULT
+    /// becomes bytes 08 01. OTHER is written explicitly as 08 00 even though 0 is
     /// the default, so both values always produce a header.
     /// </summary>
     private static void Write(LorriTra.DataModel.DefaultEntryPortrait value, ProtoBuf.ProtoWriter dest)
@@ -792,10 +792,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // int, falls through and throws instead of writing an undefined number.
         switch (value)
         {
-            case LorriTra.DataModel.DefaultEntryPortrait.PortraitNotification:
+            case LorriTra.DataModel.DefaultEntryPortrait.OTHER:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 return;
-            case LorriTra.DataModel.DefaultEntryPortrait.PortraitAudiobooks:
+            case LorriTra.DataModel.DefaultEntryPortrait.ISDEFAULT:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 return;
         }
@@ -815,10 +815,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = LorriTra.DataModel.DefaultEntryPortrait.PortraitNotification;
+                result = LorriTra.DataModel.DefaultEntryPortrait.OTHER;
                 break;
             case 1:
-                result = LorriTra.DataModel.DefaultEntryPortrait.PortraitAudiobooks;
+                result = LorriTra.DataModel.DefaultEntryPortrait.ISDEFAULT;
                 break;
             default:
                 source.ThrowEnumException(typeof(LorriTra.DataModel.DefaultEntryPortrait), num);
@@ -830,17 +830,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// Same enum encoding as DefaultEntryPortrait: header for field 1, then 0 for
-    /// TabTournamentClaytab or 1 for TabAcademy. Any other value throws.
+    /// RECORD or 1 for STATS. Any other value throws.
     /// </summary>
     private static void Write(LorriTra.DataModel.DefaultTab value, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case LorriTra.DataModel.DefaultTab.TabTournamentClaytab:
+            case LorriTra.DataModel.DefaultTab.RECORD:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 return;
-            case LorriTra.DataModel.DefaultTab.TabAcademy:
+            case LorriTra.DataModel.DefaultTab.STATS:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 return;
         }
@@ -849,7 +849,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Wire value 0 maps to TabTournamentClaytab and 1 to TabAcademy. Anything else, including
+    /// Wire value 0 maps to RECORD and 1 to STATS. Anything else, including
     /// negatives, is rejected.
     /// </summary>
     private static LorriTra.DataModel.DefaultTab Read(LorriTra.DataModel.DefaultTab value, ProtoBuf.ProtoReader source)
@@ -859,10 +859,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = LorriTra.DataModel.DefaultTab.TabTournamentClaytab;
+                result = LorriTra.DataModel.DefaultTab.RECORD;
                 break;
             case 1:
-                result = LorriTra.DataModel.DefaultTab.TabAcademy;
+                result = LorriTra.DataModel.DefaultTab.STATS;
                 break;
             default:
                 source.ThrowEnumException(typeof(LorriTra.DataModel.DefaultTab), num);

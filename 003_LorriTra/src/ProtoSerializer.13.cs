@@ -186,16 +186,16 @@ public sealed partial class ProtoSerializer: TypeModel
 	{
 		// The header is always written, even for a value not listed; such a value throws after the
 		// header has been emitted, leaving the output partial.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); if (obj == global::LorriTra.DataModel.EarningType.Skill) ProtoWriter.WriteInt32(1, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.Drink) ProtoWriter.WriteInt32(2, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.BlockedLap) ProtoWriter.WriteInt32(4, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.EarningBase) ProtoWriter.WriteInt32(8, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.AllBaseBonuses) ProtoWriter.WriteInt32(15, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.ManagementBonus) ProtoWriter.WriteInt32(16, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.TenMatchesBonus) ProtoWriter.WriteInt32(32, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.ThreeMatchesBonus) ProtoWriter.WriteInt32(64, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.AllMatchesBonus) ProtoWriter.WriteInt32(128, dest);
-		else if (obj == global::LorriTra.DataModel.EarningType.AllMatchesBonusAndManagementBonus) ProtoWriter.WriteInt32(240, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); if (obj == global::LorriTra.DataModel.EarningType.BASE_REWARD) ProtoWriter.WriteInt32(1, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.RESULT_REWARD) ProtoWriter.WriteInt32(2, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.RANK_DIFFERENCE_REWARD) ProtoWriter.WriteInt32(4, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.ROUND_REWARD) ProtoWriter.WriteInt32(8, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.STAFF_SALARY) ProtoWriter.WriteInt32(15, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.UNIQUE_ENTRY) ProtoWriter.WriteInt32(16, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.MATCH_EXPERIENCE_REWARD) ProtoWriter.WriteInt32(32, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.MATCH_SOFT_CURRENCY_REWARD) ProtoWriter.WriteInt32(64, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.TOURNAMENT_HARD_CURRENCY_REWARD) ProtoWriter.WriteInt32(128, dest);
+		else if (obj == global::LorriTra.DataModel.EarningType.LEVELUP_HARD_CURRENCY_REWARD) ProtoWriter.WriteInt32(240, dest);
 		else ProtoWriter.ThrowEnumException(dest, obj);
 	}
 	/// <summary>
@@ -207,38 +207,38 @@ public sealed partial class ProtoSerializer: TypeModel
 		int value = source.ReadInt32();
 		switch (value)
 		{
-		case 1: return global::LorriTra.DataModel.EarningType.Skill;
-		case 2: return global::LorriTra.DataModel.EarningType.Drink;
-		case 4: return global::LorriTra.DataModel.EarningType.BlockedLap;
-		case 8: return global::LorriTra.DataModel.EarningType.EarningBase;
-		case 15: return global::LorriTra.DataModel.EarningType.AllBaseBonuses;
-		case 16: return global::LorriTra.DataModel.EarningType.ManagementBonus;
-		case 32: return global::LorriTra.DataModel.EarningType.TenMatchesBonus;
-		case 64: return global::LorriTra.DataModel.EarningType.ThreeMatchesBonus;
-		case 128: return global::LorriTra.DataModel.EarningType.AllMatchesBonus;
-		case 240: return global::LorriTra.DataModel.EarningType.AllMatchesBonusAndManagementBonus;
+		case 1: return global::LorriTra.DataModel.EarningType.BASE_REWARD;
+		case 2: return global::LorriTra.DataModel.EarningType.RESULT_REWARD;
+		case 4: return global::LorriTra.DataModel.EarningType.RANK_DIFFERENCE_REWARD;
+		case 8: return global::LorriTra.DataModel.EarningType.ROUND_REWARD;
+		case 15: return global::LorriTra.DataModel.EarningType.STAFF_SALARY;
+		case 16: return global::LorriTra.DataModel.EarningType.UNIQUE_ENTRY;
+		case 32: return global::LorriTra.DataModel.EarningType.MATCH_EXPERIENCE_REWARD;
+		case 64: return global::LorriTra.DataModel.EarningType.MATCH_SOFT_CURRENCY_REWARD;
+		case 128: return global::LorriTra.DataModel.EarningType.TOURNAMENT_HARD_CURRENCY_REWARD;
+		case 240: return global::LorriTra.DataModel.EarningType.LEVELUP_HARD_CURRENCY_REWARD;
 		// ThrowEnumException is expected to throw; the return after it only satisfies the
 		// compiler.
 		default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.EarningType), value); return default(global::LorriTra.DataModel.EarningType);
 		}
 	}
 	/// <summary>
-	/// Unlike EarningType, None maps to 0 and is written explicitly, so every listed member
+	/// Unlike EarningType, HC maps to 0 and is written explicitly, so every listed member
 	/// including the default produces a field.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.EffectTypes obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); if (obj == global::LorriTra.DataModel.EffectTypes.None) ProtoWriter.WriteInt32(0, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.Movement) ProtoWriter.WriteInt32(1, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.EnergyReset) ProtoWriter.WriteInt32(2, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.EnergyLoss) ProtoWriter.WriteInt32(3, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.EnergyGain) ProtoWriter.WriteInt32(4, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.EnergyLossSegment) ProtoWriter.WriteInt32(5, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.BackMovement) ProtoWriter.WriteInt32(6, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.Drink) ProtoWriter.WriteInt32(7, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.AssistantStaffMemberHelp) ProtoWriter.WriteInt32(8, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.MiniMove) ProtoWriter.WriteInt32(9, dest);
-		else if (obj == global::LorriTra.DataModel.EffectTypes.MiniMoveBack) ProtoWriter.WriteInt32(10, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); if (obj == global::LorriTra.DataModel.EffectTypes.HC) ProtoWriter.WriteInt32(0, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.SC) ProtoWriter.WriteInt32(1, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.ENERGY_DRINK) ProtoWriter.WriteInt32(2, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY) ProtoWriter.WriteInt32(3, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT) ProtoWriter.WriteInt32(4, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.SPECIAL_COACH) ProtoWriter.WriteInt32(5, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS) ProtoWriter.WriteInt32(6, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.SPORT_AGENT) ProtoWriter.WriteInt32(7, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.CHEST) ProtoWriter.WriteInt32(8, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.RANDOM_CHEST) ProtoWriter.WriteInt32(9, dest);
+		else if (obj == global::LorriTra.DataModel.EffectTypes.NEW_CURRENCY) ProtoWriter.WriteInt32(10, dest);
 		else ProtoWriter.ThrowEnumException(dest, obj);
 	}
 	/// <summary>
@@ -249,18 +249,18 @@ public sealed partial class ProtoSerializer: TypeModel
 		int value = source.ReadInt32();
 		switch (value)
 		{
-		case 0: return global::LorriTra.DataModel.EffectTypes.None;
-		case 1: return global::LorriTra.DataModel.EffectTypes.Movement;
-		case 2: return global::LorriTra.DataModel.EffectTypes.EnergyReset;
-		case 3: return global::LorriTra.DataModel.EffectTypes.EnergyLoss;
-		case 4: return global::LorriTra.DataModel.EffectTypes.EnergyGain;
-		case 5: return global::LorriTra.DataModel.EffectTypes.EnergyLossSegment;
-		case 6: return global::LorriTra.DataModel.EffectTypes.BackMovement;
-		case 7: return global::LorriTra.DataModel.EffectTypes.Drink;
-		case 8: return global::LorriTra.DataModel.EffectTypes.AssistantStaffMemberHelp;
-		case 9: return global::LorriTra.DataModel.EffectTypes.MiniMove;
-		case 10: return global::LorriTra.DataModel.EffectTypes.MiniMoveBack;
-		default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.EffectTypes), value); return global::LorriTra.DataModel.EffectTypes.None;
+		case 0: return global::LorriTra.DataModel.EffectTypes.HC;
+		case 1: return global::LorriTra.DataModel.EffectTypes.SC;
+		case 2: return global::LorriTra.DataModel.EffectTypes.ENERGY_DRINK;
+		case 3: return global::LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY;
+		case 4: return global::LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT;
+		case 5: return global::LorriTra.DataModel.EffectTypes.SPECIAL_COACH;
+		case 6: return global::LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS;
+		case 7: return global::LorriTra.DataModel.EffectTypes.SPORT_AGENT;
+		case 8: return global::LorriTra.DataModel.EffectTypes.CHEST;
+		case 9: return global::LorriTra.DataModel.EffectTypes.RANDOM_CHEST;
+		case 10: return global::LorriTra.DataModel.EffectTypes.NEW_CURRENCY;
+		default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.EffectTypes), value); return global::LorriTra.DataModel.EffectTypes.HC;
 		}
 	}
 	private static void Write(global::LorriTra.DataModel.EmojiDefinition obj, ProtoWriter dest)

@@ -193,18 +193,18 @@ private static LorriTra.DataModel.EventItemsUnlocked Read(LorriTra.DataModel.Eve
 private static void Write(LorriTra.DataModel.EventLog obj1, ProtoWriter dest) {
     if(((object)obj1).GetType() != typeof(LorriTra.DataModel.EventLog)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.EventLog), ((object)obj1).GetType());
     LorriTra.DataModel.EventLog.EventType num2 = obj1.eventType;
-    // Field 1 is omitted when the event type is ReplaySuccessfulNoLoss, whose wire value is 0. A
-    // reader that finds no field 1 keeps the type's default, so NoLoss still round-trips as long
+    // Field 1 is omitted when the event type is ChangeSide, whose wire value is 0. A reader
+    // that finds no field 1 keeps the type's default, so ChangeSide still round-trips as long
     // as that member stays the enum default.
-    if ((int)num2 != (int)LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulNoLoss) {
+    if ((int)num2 != (int)LorriTra.DataModel.EventLog.EventType.ChangeSide) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (num2)
         {
-            case LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulNoLoss: ProtoWriter.WriteInt32((int)0, dest); break;
-            case LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectPoint: ProtoWriter.WriteInt32((int)1, dest); break;
-            case LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectMatch: ProtoWriter.WriteInt32((int)2, dest); break;
-            case LorriTra.DataModel.EventLog.EventType.FailLosePoint: ProtoWriter.WriteInt32((int)3, dest); break;
-            case LorriTra.DataModel.EventLog.EventType.FailLost: ProtoWriter.WriteInt32((int)4, dest); break;
+            case LorriTra.DataModel.EventLog.EventType.ChangeSide: ProtoWriter.WriteInt32((int)0, dest); break;
+            case LorriTra.DataModel.EventLog.EventType.PauseBetweenPoints: ProtoWriter.WriteInt32((int)1, dest); break;
+            case LorriTra.DataModel.EventLog.EventType.Ace: ProtoWriter.WriteInt32((int)2, dest); break;
+            case LorriTra.DataModel.EventLog.EventType.DoubleFault: ProtoWriter.WriteInt32((int)3, dest); break;
+            case LorriTra.DataModel.EventLog.EventType.ClassicRally: ProtoWriter.WriteInt32((int)4, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, num2); break;
         }
     }
@@ -245,11 +245,11 @@ private static LorriTra.DataModel.EventLog Read(LorriTra.DataModel.EventLog fiel
                 int num1 = __reader.ReadInt32();
                 switch (num1)
                 {
-                    case 0: tmp1 = LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulNoLoss; break;
-                    case 1: tmp1 = LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectPoint; break;
-                    case 2: tmp1 = LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectMatch; break;
-                    case 3: tmp1 = LorriTra.DataModel.EventLog.EventType.FailLosePoint; break;
-                    case 4: tmp1 = LorriTra.DataModel.EventLog.EventType.FailLost; break;
+                    case 0: tmp1 = LorriTra.DataModel.EventLog.EventType.ChangeSide; break;
+                    case 1: tmp1 = LorriTra.DataModel.EventLog.EventType.PauseBetweenPoints; break;
+                    case 2: tmp1 = LorriTra.DataModel.EventLog.EventType.Ace; break;
+                    case 3: tmp1 = LorriTra.DataModel.EventLog.EventType.DoubleFault; break;
+                    case 4: tmp1 = LorriTra.DataModel.EventLog.EventType.ClassicRally; break;
                     // An unknown number such as 5 throws here instead of being kept as extension
                     // data, so data from a writer with more event types cannot be read by this
                     // method.
@@ -304,11 +304,11 @@ private static void Write(LorriTra.DataModel.EventLog.EventType obj1, ProtoWrite
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj1)
     {
-        case LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulNoLoss: ProtoWriter.WriteInt32((int)0, dest); break;
-        case LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectPoint: ProtoWriter.WriteInt32((int)1, dest); break;
-        case LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectMatch: ProtoWriter.WriteInt32((int)2, dest); break;
-        case LorriTra.DataModel.EventLog.EventType.FailLosePoint: ProtoWriter.WriteInt32((int)3, dest); break;
-        case LorriTra.DataModel.EventLog.EventType.FailLost: ProtoWriter.WriteInt32((int)4, dest); break;
+        case LorriTra.DataModel.EventLog.EventType.ChangeSide: ProtoWriter.WriteInt32((int)0, dest); break;
+        case LorriTra.DataModel.EventLog.EventType.PauseBetweenPoints: ProtoWriter.WriteInt32((int)1, dest); break;
+        case LorriTra.DataModel.EventLog.EventType.Ace: ProtoWriter.WriteInt32((int)2, dest); break;
+        case LorriTra.DataModel.EventLog.EventType.DoubleFault: ProtoWriter.WriteInt32((int)3, dest); break;
+        case LorriTra.DataModel.EventLog.EventType.ClassicRally: ProtoWriter.WriteInt32((int)4, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, obj1); break;
     }
 }
@@ -322,11 +322,11 @@ private static LorriTra.DataModel.EventLog.EventType Read(LorriTra.DataModel.Eve
     int num1 = __reader.ReadInt32();
     switch (num1)
     {
-        case 0: tmp1 = LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulNoLoss; break;
-        case 1: tmp1 = LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectPoint; break;
-        case 2: tmp1 = LorriTra.DataModel.EventLog.EventType.ReplaySuccessfulPerfectMatch; break;
-        case 3: tmp1 = LorriTra.DataModel.EventLog.EventType.FailLosePoint; break;
-        case 4: tmp1 = LorriTra.DataModel.EventLog.EventType.FailLost; break;
+        case 0: tmp1 = LorriTra.DataModel.EventLog.EventType.ChangeSide; break;
+        case 1: tmp1 = LorriTra.DataModel.EventLog.EventType.PauseBetweenPoints; break;
+        case 2: tmp1 = LorriTra.DataModel.EventLog.EventType.Ace; break;
+        case 3: tmp1 = LorriTra.DataModel.EventLog.EventType.DoubleFault; break;
+        case 4: tmp1 = LorriTra.DataModel.EventLog.EventType.ClassicRally; break;
         default: __reader.ThrowEnumException(typeof(LorriTra.DataModel.EventLog.EventType), num1); break;
     }
 
@@ -503,14 +503,14 @@ private static LorriTra.DataModel.FirstOpponent Read(LorriTra.DataModel.FirstOpp
 private static void Write(LorriTra.DataModel.Float2FloatConfiguration obj1, ProtoWriter dest) {
     if(((object)obj1).GetType() != typeof(LorriTra.DataModel.Float2FloatConfiguration)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Float2FloatConfiguration), ((object)obj1).GetType());
     LorriTra.DataModel.Float2FloatConfigurationType num2 = obj1.type;
-    // NoChangeOnFloat has wire value 0 and is skipped on write. The reader depends on the default
-    // being NoChangeOnFloat for the missing field.
-    if ((int)num2 != (int)LorriTra.DataModel.Float2FloatConfigurationType.NoChangeOnFloat) {
+    // EnergyLossPerSimulatedPoint has wire value 0 and is skipped on write. The reader depends
+    // on the default being EnergyLossPerSimulatedPoint for the missing field.
+    if ((int)num2 != (int)LorriTra.DataModel.Float2FloatConfigurationType.EnergyLossPerSimulatedPoint) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (num2)
         {
-            case LorriTra.DataModel.Float2FloatConfigurationType.NoChangeOnFloat: ProtoWriter.WriteInt32((int)0, dest); break;
-            case LorriTra.DataModel.Float2FloatConfigurationType.ThresholdComputation: ProtoWriter.WriteInt32((int)1, dest); break;
+            case LorriTra.DataModel.Float2FloatConfigurationType.EnergyLossPerSimulatedPoint: ProtoWriter.WriteInt32((int)0, dest); break;
+            case LorriTra.DataModel.Float2FloatConfigurationType.EnergyRecoveryPerSecond: ProtoWriter.WriteInt32((int)1, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, num2); break;
         }
     }
@@ -540,8 +540,8 @@ private static LorriTra.DataModel.Float2FloatConfiguration Read(LorriTra.DataMod
                 int num1 = __reader.ReadInt32();
                 switch (num1)
                 {
-                    case 0: tmp0 = LorriTra.DataModel.Float2FloatConfigurationType.NoChangeOnFloat; break;
-                    case 1: tmp0 = LorriTra.DataModel.Float2FloatConfigurationType.ThresholdComputation; break;
+                    case 0: tmp0 = LorriTra.DataModel.Float2FloatConfigurationType.EnergyLossPerSimulatedPoint; break;
+                    case 1: tmp0 = LorriTra.DataModel.Float2FloatConfigurationType.EnergyRecoveryPerSecond; break;
                     // Only 0 and 1 are accepted. Any other value throws rather than falling back
                     // to a default type.
                     default: __reader.ThrowEnumException(typeof(LorriTra.DataModel.Float2FloatConfigurationType), num1); break;
@@ -578,14 +578,14 @@ private static LorriTra.DataModel.Float2FloatConfiguration Read(LorriTra.DataMod
 
 /// <summary>
 /// The standalone enum writer for Float2FloatConfigurationType, with the same 0/1 mapping as the
-/// Float2FloatConfiguration writer. It emits field 1 even for NoChangeOnFloat.
+/// Float2FloatConfiguration writer. It emits field 1 even for EnergyLossPerSimulatedPoint.
 /// </summary>
 private static void Write(LorriTra.DataModel.Float2FloatConfigurationType obj1, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj1)
     {
-        case LorriTra.DataModel.Float2FloatConfigurationType.NoChangeOnFloat: ProtoWriter.WriteInt32((int)0, dest); break;
-        case LorriTra.DataModel.Float2FloatConfigurationType.ThresholdComputation: ProtoWriter.WriteInt32((int)1, dest); break;
+        case LorriTra.DataModel.Float2FloatConfigurationType.EnergyLossPerSimulatedPoint: ProtoWriter.WriteInt32((int)0, dest); break;
+        case LorriTra.DataModel.Float2FloatConfigurationType.EnergyRecoveryPerSecond: ProtoWriter.WriteInt32((int)1, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, obj1); break;
     }
 }

@@ -2,8 +2,9 @@
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// An unknown wire value throws instead of being mapped to a default. 0 is Linear and 1 is
-    /// Squared, and these numbers must stay fixed for stored data.
+    /// An unknown wire value throws instead of being mapped to a default. 0 is
+    /// EnergyLossPerSimulatedPoint and 1 is EnergyRecoveryPerSecond, and these numbers must stay
+    /// fixed for stored data.
     /// </summary>
     private static LorriTra.DataModel.Float2FloatConfigurationType Read(LorriTra.DataModel.Float2FloatConfigurationType _, global::ProtoBuf.ProtoReader source)
     {
@@ -11,8 +12,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            case 0: result = LorriTra.DataModel.Float2FloatConfigurationType.Linear; return result;
-            case 1: result = LorriTra.DataModel.Float2FloatConfigurationType.Squared; return result;
+            case 0: result = LorriTra.DataModel.Float2FloatConfigurationType.EnergyLossPerSimulatedPoint; return result;
+            case 1: result = LorriTra.DataModel.Float2FloatConfigurationType.EnergyRecoveryPerSecond; return result;
             default: source.ThrowEnumException(typeof(LorriTra.DataModel.Float2FloatConfigurationType), value); return result;
         }
     }
@@ -36,10 +37,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (val_gameType)
             {
-                // Wire numbers are fixed per member: Free4All is 0 and Teams is 1. Reordering the
+                // Wire numbers are fixed per member: Normal is 0 and TieBreak is 1. Reordering the
                 // enum must not change these, or stored logs decode to the other mode.
-                case LorriTra.DataModel.GameLog.GameType.Free4All: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case LorriTra.DataModel.GameLog.GameType.Teams: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case LorriTra.DataModel.GameLog.GameType.Normal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case LorriTra.DataModel.GameLog.GameType.TieBreak: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val_gameType); break;
             }
         }
@@ -117,8 +118,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int val_gameTypeValue = source.ReadInt32();
                 switch (val_gameTypeValue)
                 {
-                    case 0: __gameType = LorriTra.DataModel.GameLog.GameType.Free4All; break;
-                    case 1: __gameType = LorriTra.DataModel.GameLog.GameType.Teams; break;
+                    case 0: __gameType = LorriTra.DataModel.GameLog.GameType.Normal; break;
+                    case 1: __gameType = LorriTra.DataModel.GameLog.GameType.TieBreak; break;
                     default: source.ThrowEnumException(typeof(LorriTra.DataModel.GameLog.GameType), val_gameTypeValue); break;
                 }
                 obj.gameType = __gameType;
@@ -276,8 +277,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (val)
         {
-            case LorriTra.DataModel.GameLog.GameType.Free4All: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case LorriTra.DataModel.GameLog.GameType.Teams: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case LorriTra.DataModel.GameLog.GameType.Normal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case LorriTra.DataModel.GameLog.GameType.TieBreak: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
     }
@@ -290,8 +291,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            case 0: result = LorriTra.DataModel.GameLog.GameType.Free4All; return result;
-            case 1: result = LorriTra.DataModel.GameLog.GameType.Teams; return result;
+            case 0: result = LorriTra.DataModel.GameLog.GameType.Normal; return result;
+            case 1: result = LorriTra.DataModel.GameLog.GameType.TieBreak; return result;
             default: source.ThrowEnumException(typeof(LorriTra.DataModel.GameLog.GameType), value); return result;
         }
     }

@@ -364,16 +364,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value.endOfCareerNotificationCount, dest);
         }
-        // NOT_STARTED is the omitted value, so a reader must treat a missing field 53 as
-        // NOT_STARTED. Only the named checkpoints are written, each as its underlying int.
-        if (value.currentNTUEStep != LorriTra.DataModel.GameState.NTUECheckPoint.NOT_STARTED)
+        // NoNTUE is the omitted value, so a reader must treat a missing field 53 as
+        // NoNTUE. Only the named checkpoints are written, each as its underlying int.
+        if (value.currentNTUEStep != LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, dest);
             switch (value.currentNTUEStep)
             {
-                case LorriTra.DataModel.GameState.NTUECheckPoint.TENNIS_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.GameState.NTUECheckPoint.TENNIS_LEVEL, dest); break;
-                case LorriTra.DataModel.GameState.NTUECheckPoint.FIRST_BUY_IN: ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.GameState.NTUECheckPoint.FIRST_BUY_IN, dest); break;
-                case LorriTra.DataModel.GameState.NTUECheckPoint.NOT_STARTED: ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.GameState.NTUECheckPoint.NOT_STARTED, dest); break;
+                case LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan: ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan, dest); break;
+                case LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated: ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated, dest); break;
+                case LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE: ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE, dest); break;
                 // An undefined value, such as a cast from an out-of-range int, throws here after
                 // the field 53 header has already gone to dest. The output is then incomplete and
                 // must not be kept. A new checkpoint needs a case added here, or saving it will

@@ -397,28 +397,28 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // stable.
             switch (num)
             {
-                case global::LorriTra.DataModel.AdsUnitType.Undefined:
+                case global::LorriTra.DataModel.AdsUnitType.Unknow:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.WatchRatingVideo:
+                case global::LorriTra.DataModel.AdsUnitType.RVStaff:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.ShowOdd:
+                case global::LorriTra.DataModel.AdsUnitType.RVTraining:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.PostMatch:
+                case global::LorriTra.DataModel.AdsUnitType.RVEnergy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.DuplicatePrize:
+                case global::LorriTra.DataModel.AdsUnitType.RVHardCurrency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.MaxRank:
+                case global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.MaxRankJackpot:
+                case global::LorriTra.DataModel.AdsUnitType.RVWorldMap:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.ResurrectionEnergy:
+                case global::LorriTra.DataModel.AdsUnitType.RVPostMatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
                 default:
@@ -486,28 +486,28 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         switch (enumRaw)
                         {
                             case 0:
-                                idField = global::LorriTra.DataModel.AdsUnitType.Undefined;
+                                idField = global::LorriTra.DataModel.AdsUnitType.Unknow;
                                 break;
                             case 1:
-                                idField = global::LorriTra.DataModel.AdsUnitType.WatchRatingVideo;
+                                idField = global::LorriTra.DataModel.AdsUnitType.RVStaff;
                                 break;
                             case 2:
-                                idField = global::LorriTra.DataModel.AdsUnitType.ShowOdd;
+                                idField = global::LorriTra.DataModel.AdsUnitType.RVTraining;
                                 break;
                             case 3:
-                                idField = global::LorriTra.DataModel.AdsUnitType.PostMatch;
+                                idField = global::LorriTra.DataModel.AdsUnitType.RVEnergy;
                                 break;
                             case 4:
-                                idField = global::LorriTra.DataModel.AdsUnitType.DuplicatePrize;
+                                idField = global::LorriTra.DataModel.AdsUnitType.RVHardCurrency;
                                 break;
                             case 5:
-                                idField = global::LorriTra.DataModel.AdsUnitType.MaxRank;
+                                idField = global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency;
                                 break;
                             case 6:
-                                idField = global::LorriTra.DataModel.AdsUnitType.MaxRankJackpot;
+                                idField = global::LorriTra.DataModel.AdsUnitType.RVWorldMap;
                                 break;
                             case 7:
-                                idField = global::LorriTra.DataModel.AdsUnitType.ResurrectionEnergy;
+                                idField = global::LorriTra.DataModel.AdsUnitType.RVPostMatch;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::LorriTra.DataModel.AdsUnitType), enumRaw);
@@ -659,28 +659,28 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (num)
             {
-                case global::LorriTra.DataModel.AdsUnitType.Undefined:
+                case global::LorriTra.DataModel.AdsUnitType.Unknow:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.WatchRatingVideo:
+                case global::LorriTra.DataModel.AdsUnitType.RVStaff:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.ShowOdd:
+                case global::LorriTra.DataModel.AdsUnitType.RVTraining:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.PostMatch:
+                case global::LorriTra.DataModel.AdsUnitType.RVEnergy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.DuplicatePrize:
+                case global::LorriTra.DataModel.AdsUnitType.RVHardCurrency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.MaxRank:
+                case global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.MaxRankJackpot:
+                case global::LorriTra.DataModel.AdsUnitType.RVWorldMap:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case global::LorriTra.DataModel.AdsUnitType.ResurrectionEnergy:
+                case global::LorriTra.DataModel.AdsUnitType.RVPostMatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
                 default:

@@ -145,13 +145,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         // values. Any other value throws. A new member therefore needs matching cases here and in
         // Read, or saving it fails.
         switch(value) {
-                case global::LorriTra.DataModel.GameState.NTUECheckPoint.TUTORIAL_START:
+                case global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-                case global::LorriTra.DataModel.GameState.NTUECheckPoint.TUTORIAL_FINISH:
+                case global::LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-                case global::LorriTra.DataModel.GameState.NTUECheckPoint.TUTORIAL_GO_RANKED:
+                case global::LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
                 default:
@@ -171,13 +171,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         int tmp = source.ReadInt32();
         switch(tmp) {
                 case (int)1:
-                result = global::LorriTra.DataModel.GameState.NTUECheckPoint.TUTORIAL_START;
+                result = global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE;
                 break;
                 case (int)2:
-                result = global::LorriTra.DataModel.GameState.NTUECheckPoint.TUTORIAL_FINISH;
+                result = global::LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan;
                 break;
                 case (int)3:
-                result = global::LorriTra.DataModel.GameState.NTUECheckPoint.TUTORIAL_GO_RANKED;
+                result = global::LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated;
                 break;
                 default:
                 // A save containing a wire number outside 1 to 3 fails to load this value. The

@@ -90,24 +90,24 @@ public sealed partial class ProtoSerializer : TypeModel
         Type writeType = instance.GetType();
         if (writeType != typeof(global::LorriTra.DataModel.GameStateLogs.Log)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.GameStateLogs.Log), writeType);
         global::LorriTra.DataModel.GameStateLogs.Log.LogType __enumToTrim = instance.logType;
-        // Duel is never written. A Log saved with Duel therefore comes back with whatever logType
+        // CHEST_CONSUMPTION is never written. A Log saved with CHEST_CONSUMPTION therefore comes back with whatever logType
         // a new Log starts with, because the reader assigns logType only when field 1 is present.
-        if (__enumToTrim != global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel)
+        if (__enumToTrim != global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(__enumToTrim)
             {
-                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel, dest);
+                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION, dest);
                     break;
-                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet, dest);
+                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED, dest);
                     break;
-                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily, dest);
+                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED, dest);
                     break;
-                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament, dest);
+                case global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA, dest);
                     break;
                 // Any numeric value outside the four named members throws, so a cast integer
                 // cannot reach the stream.
@@ -258,17 +258,17 @@ public sealed partial class ProtoSerializer : TypeModel
                     int __enum = source.ReadInt32();
                     switch(__enum)
                     {
-                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel:
-                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel;
+                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION:
+                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION;
                             break;
-                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet:
-                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet;
+                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED:
+                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED;
                             break;
-                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily:
-                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily;
+                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED:
+                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED;
                             break;
-                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament:
-                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament;
+                        case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA:
+                            val = global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA;
                             break;
                         default:
                             // Unknown enum numbers throw here rather than being stored or kept as
@@ -512,25 +512,25 @@ public sealed partial class ProtoSerializer : TypeModel
 
 #pragma warning disable CS0414
     /// <summary>
-    /// This standalone form always emits field 1, including for Duel, whereas the Log member write
-    /// omits Duel. The two paths therefore give different bytes for the same value.
+    /// This standalone form always emits field 1, including for CHEST_CONSUMPTION, whereas the Log member write
+    /// omits CHEST_CONSUMPTION. The two paths therefore give different bytes for the same value.
     /// </summary>
     private static void Write(global::LorriTra.DataModel.GameStateLogs.Log.LogType value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch((int)value)
         {
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel, dest);
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION, dest);
                 break;
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet, dest);
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED, dest);
                 break;
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily, dest);
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED, dest);
                 break;
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament, dest);
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -547,14 +547,14 @@ public sealed partial class ProtoSerializer : TypeModel
         int __enum = source.ReadInt32();
         switch(__enum)
         {
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel:
-                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.Duel;
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet:
-                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.Gauntlet;
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily:
-                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.Daily;
-            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament:
-                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.Tournament;
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION:
+                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION;
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED:
+                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED;
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED:
+                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED;
+            case (int)global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA:
+                return global::LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA;
             default:
                 source.ThrowEnumException(typeof(global::LorriTra.DataModel.GameStateLogs.Log.LogType), __enum);
                 return default(global::LorriTra.DataModel.GameStateLogs.Log.LogType);
@@ -562,7 +562,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
 
     /// <summary>
-    /// Gender is written as field 1 with no default omitted, so both Male and Female always appear.
+    /// Gender is written as field 1 with no default omitted, so both MALE and FEMALE always appear.
     /// Values other than those two throw.
     /// </summary>
     private static void Write(global::LorriTra.DataModel.Gender value, global::ProtoBuf.ProtoWriter dest)
@@ -570,11 +570,11 @@ public sealed partial class ProtoSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch((int)value)
         {
-            case (int)global::LorriTra.DataModel.Gender.Male:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.Gender.Male, dest);
+            case (int)global::LorriTra.DataModel.Gender.MALE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.Gender.MALE, dest);
                 break;
-            case (int)global::LorriTra.DataModel.Gender.Female:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.Gender.Female, dest);
+            case (int)global::LorriTra.DataModel.Gender.FEMALE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.Gender.FEMALE, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -591,10 +591,10 @@ public sealed partial class ProtoSerializer : TypeModel
         int __enum = source.ReadInt32();
         switch(__enum)
         {
-            case (int)global::LorriTra.DataModel.Gender.Male:
-                return global::LorriTra.DataModel.Gender.Male;
-            case (int)global::LorriTra.DataModel.Gender.Female:
-                return global::LorriTra.DataModel.Gender.Female;
+            case (int)global::LorriTra.DataModel.Gender.MALE:
+                return global::LorriTra.DataModel.Gender.MALE;
+            case (int)global::LorriTra.DataModel.Gender.FEMALE:
+                return global::LorriTra.DataModel.Gender.FEMALE;
             default:
                 source.ThrowEnumException(typeof(global::LorriTra.DataModel.Gender), __enum);
                 return default(global::LorriTra.DataModel.Gender);

@@ -363,23 +363,23 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // throws here instead of reaching the stream.
             switch (val2)
             {
-                case global::LorriTra.DataModel.InGameEventStatus.Unknown:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.Unknown, dest);
+                case global::LorriTra.DataModel.InGameEventStatus.Disappeared:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.Disappeared, dest);
                     break;
-                case global::LorriTra.DataModel.InGameEventStatus.NotStarted:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.NotStarted, dest);
+                case global::LorriTra.DataModel.InGameEventStatus.ToBeDownloaded:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.ToBeDownloaded, dest);
                     break;
-                case global::LorriTra.DataModel.InGameEventStatus.Enabled:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.Enabled, dest);
+                case global::LorriTra.DataModel.InGameEventStatus.Active:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.Active, dest);
                     break;
                 case global::LorriTra.DataModel.InGameEventStatus.Finished:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.Finished, dest);
                     break;
-                case global::LorriTra.DataModel.InGameEventStatus.Disabled:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.Disabled, dest);
+                case global::LorriTra.DataModel.InGameEventStatus.Downloaded:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.Downloaded, dest);
                     break;
-                case global::LorriTra.DataModel.InGameEventStatus.HardDisabled:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.HardDisabled, dest);
+                case global::LorriTra.DataModel.InGameEventStatus.TournamentStarted:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.InGameEventStatus.TournamentStarted, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
@@ -418,23 +418,23 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     int tmp1 = source.ReadInt32();
                     switch (tmp1)
                     {
-                        case (int)global::LorriTra.DataModel.InGameEventStatus.Unknown:
-                            tmp = global::LorriTra.DataModel.InGameEventStatus.Unknown;
+                        case (int)global::LorriTra.DataModel.InGameEventStatus.Disappeared:
+                            tmp = global::LorriTra.DataModel.InGameEventStatus.Disappeared;
                             break;
-                        case (int)global::LorriTra.DataModel.InGameEventStatus.NotStarted:
-                            tmp = global::LorriTra.DataModel.InGameEventStatus.NotStarted;
+                        case (int)global::LorriTra.DataModel.InGameEventStatus.ToBeDownloaded:
+                            tmp = global::LorriTra.DataModel.InGameEventStatus.ToBeDownloaded;
                             break;
-                        case (int)global::LorriTra.DataModel.InGameEventStatus.Enabled:
-                            tmp = global::LorriTra.DataModel.InGameEventStatus.Enabled;
+                        case (int)global::LorriTra.DataModel.InGameEventStatus.Active:
+                            tmp = global::LorriTra.DataModel.InGameEventStatus.Active;
                             break;
                         case (int)global::LorriTra.DataModel.InGameEventStatus.Finished:
                             tmp = global::LorriTra.DataModel.InGameEventStatus.Finished;
                             break;
-                        case (int)global::LorriTra.DataModel.InGameEventStatus.Disabled:
-                            tmp = global::LorriTra.DataModel.InGameEventStatus.Disabled;
+                        case (int)global::LorriTra.DataModel.InGameEventStatus.Downloaded:
+                            tmp = global::LorriTra.DataModel.InGameEventStatus.Downloaded;
                             break;
-                        case (int)global::LorriTra.DataModel.InGameEventStatus.HardDisabled:
-                            tmp = global::LorriTra.DataModel.InGameEventStatus.HardDisabled;
+                        case (int)global::LorriTra.DataModel.InGameEventStatus.TournamentStarted:
+                            tmp = global::LorriTra.DataModel.InGameEventStatus.TournamentStarted;
                             break;
                         default:
                             // This throws, so an unrecognised status never reaches eventStatus.

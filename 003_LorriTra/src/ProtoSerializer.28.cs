@@ -420,7 +420,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(LorriTra.DataModel.InGameEventUnlockItemType a, ProtoBuf.ProtoWriter b) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        if (a == LorriTra.DataModel.InGameEventUnlockItemType.BonusTeamCandidate)
+        if (a == LorriTra.DataModel.InGameEventUnlockItemType.PlayerPortraitCustomization)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
         }
@@ -432,7 +432,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// Reads only the value; no field header is consumed here, so the caller must already be
-    /// positioned at the varint. 0 maps to BonusTeamCandidate. Any other number throws, which means
+    /// positioned at the varint. 0 maps to PlayerPortraitCustomization. Any other number throws, which means
     /// data carrying a different number cannot be read by this method.
     /// </summary>
     private static LorriTra.DataModel.InGameEventUnlockItemType Read(LorriTra.DataModel.InGameEventUnlockItemType a, ProtoBuf.ProtoReader b) {
@@ -440,7 +440,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         LorriTra.DataModel.InGameEventUnlockItemType d = default(LorriTra.DataModel.InGameEventUnlockItemType);
         if ((c = b.ReadInt32()) == 0)
         {
-            d = LorriTra.DataModel.InGameEventUnlockItemType.BonusTeamCandidate;
+            d = LorriTra.DataModel.InGameEventUnlockItemType.PlayerPortraitCustomization;
         }
         else
         {

@@ -27,21 +27,21 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // the enum's own numeric values. Every Write branch must use the same pairs, or
                 // stored data will decode to different members.
                 if(rawValue == 0) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.COIN;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.Unknow;
                 } else if(rawValue == 1) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.BUTTON_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVStaff;
                 } else if(rawValue == 2) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.INSERTIONAL;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVTraining;
                 } else if(rawValue == 3) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.MATCH_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVEnergy;
                 } else if(rawValue == 4) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.WICKET_ADVICE;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVHardCurrency;
                 } else if(rawValue == 5) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.SCHEDULE_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency;
                 } else if(rawValue == 6) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.TIME_SKIP;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVWorldMap;
                 } else if(rawValue == 7) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.TIME_CREDIT;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVPostMatch;
                 } else {
                     // A number outside 0 to 7 throws here instead of storing an unnamed enum
                     // value. Adding a member means extending this chain and every matching one in
@@ -172,26 +172,26 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         global::LorriTra.DataModel.AdsUnitType unitType = obj.idField;
-        // COIN maps to wire 0, the protobuf default, so it is not written. On reading, an absent
-        // field 3 leaves idField as constructed, not necessarily COIN.
-        if(unitType != global::LorriTra.DataModel.AdsUnitType.COIN) {
+        // Unknow maps to wire 0, the protobuf default, so it is not written. On reading, an absent
+        // field 3 leaves idField as constructed, not necessarily Unknow.
+        if(unitType != global::LorriTra.DataModel.AdsUnitType.Unknow) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::LorriTra.DataModel.AdsUnitType value = unitType;
-            if(value == global::LorriTra.DataModel.AdsUnitType.COIN) {
+            if(value == global::LorriTra.DataModel.AdsUnitType.Unknow) {
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.BUTTON_REWARD) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVStaff) {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.INSERTIONAL) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVTraining) {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.MATCH_REWARD) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVEnergy) {
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.WICKET_ADVICE) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVHardCurrency) {
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.SCHEDULE_REWARD) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency) {
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.TIME_SKIP) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVWorldMap) {
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.TIME_CREDIT) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVPostMatch) {
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -226,21 +226,21 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoBuf.ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.AdsUnitSegmentation()), source);
                 int rawValue = source.ReadInt32();
                 if(rawValue == 0) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.COIN;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.Unknow;
                 } else if(rawValue == 1) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.BUTTON_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVStaff;
                 } else if(rawValue == 2) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.INSERTIONAL;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVTraining;
                 } else if(rawValue == 3) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.MATCH_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVEnergy;
                 } else if(rawValue == 4) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.WICKET_ADVICE;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVHardCurrency;
                 } else if(rawValue == 5) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.SCHEDULE_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency;
                 } else if(rawValue == 6) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.TIME_SKIP;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVWorldMap;
                 } else if(rawValue == 7) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.TIME_CREDIT;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVPostMatch;
                 } else {
                     source.ThrowEnumException(typeof(global::LorriTra.DataModel.AdsUnitType), rawValue);
                 }
@@ -264,24 +264,24 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(type != typeof(AdsUnitSkipTime))
             TypeModel.ThrowUnexpectedSubtype(typeof(AdsUnitSkipTime), type);
         global::LorriTra.DataModel.AdsUnitType unitType = obj.idField;
-        if(unitType != global::LorriTra.DataModel.AdsUnitType.COIN) {
+        if(unitType != global::LorriTra.DataModel.AdsUnitType.Unknow) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::LorriTra.DataModel.AdsUnitType value = unitType;
-            if(value == global::LorriTra.DataModel.AdsUnitType.COIN) {
+            if(value == global::LorriTra.DataModel.AdsUnitType.Unknow) {
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.BUTTON_REWARD) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVStaff) {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.INSERTIONAL) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVTraining) {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.MATCH_REWARD) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVEnergy) {
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.WICKET_ADVICE) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVHardCurrency) {
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.SCHEDULE_REWARD) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency) {
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.TIME_SKIP) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVWorldMap) {
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
-            } else if(value == global::LorriTra.DataModel.AdsUnitType.TIME_CREDIT) {
+            } else if(value == global::LorriTra.DataModel.AdsUnitType.RVPostMatch) {
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -331,21 +331,21 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoBuf.ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.AdsUnitSkipTime()), source);
                 rawValue = source.ReadInt32();
                 if(rawValue == 0) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.COIN;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.Unknow;
                 } else if(rawValue == 1) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.BUTTON_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVStaff;
                 } else if(rawValue == 2) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.INSERTIONAL;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVTraining;
                 } else if(rawValue == 3) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.MATCH_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVEnergy;
                 } else if(rawValue == 4) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.WICKET_ADVICE;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVHardCurrency;
                 } else if(rawValue == 5) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.SCHEDULE_REWARD;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency;
                 } else if(rawValue == 6) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.TIME_SKIP;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVWorldMap;
                 } else if(rawValue == 7) {
-                    unitType = global::LorriTra.DataModel.AdsUnitType.TIME_CREDIT;
+                    unitType = global::LorriTra.DataModel.AdsUnitType.RVPostMatch;
                 } else {
                     source.ThrowEnumException(typeof(global::LorriTra.DataModel.AdsUnitType), rawValue);
                 }
@@ -397,27 +397,27 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     /// <summary>
-    /// Unlike the member writers, this always emits field 1, even for COIN. A bare enum value must
+    /// Unlike the member writers, this always emits field 1, even for Unknow. A bare enum value must
     /// be present on the wire to be read back.
     /// </summary>
     private static void Write(global::LorriTra.DataModel.AdsUnitType value, ProtoBuf.ProtoWriter dest) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::LorriTra.DataModel.AdsUnitType unitType = value;
-        if(unitType == global::LorriTra.DataModel.AdsUnitType.COIN) {
+        if(unitType == global::LorriTra.DataModel.AdsUnitType.Unknow) {
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.BUTTON_REWARD) {
+        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.RVStaff) {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.INSERTIONAL) {
+        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.RVTraining) {
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.MATCH_REWARD) {
+        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.RVEnergy) {
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.WICKET_ADVICE) {
+        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.RVHardCurrency) {
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.SCHEDULE_REWARD) {
+        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency) {
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
-        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.TIME_SKIP) {
+        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.RVWorldMap) {
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
-        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.TIME_CREDIT) {
+        } else if(unitType == global::LorriTra.DataModel.AdsUnitType.RVPostMatch) {
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         } else {
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, unitType);
@@ -431,21 +431,21 @@ public sealed partial class ProtoSerializer : TypeModel {
         LorriTra.DataModel.AdsUnitType result = default(global::LorriTra.DataModel.AdsUnitType);
         int rawValue = source.ReadInt32();
         if(rawValue == 0) {
-            result = global::LorriTra.DataModel.AdsUnitType.COIN;
+            result = global::LorriTra.DataModel.AdsUnitType.Unknow;
         } else if(rawValue == 1) {
-            result = global::LorriTra.DataModel.AdsUnitType.BUTTON_REWARD;
+            result = global::LorriTra.DataModel.AdsUnitType.RVStaff;
         } else if(rawValue == 2) {
-            result = global::LorriTra.DataModel.AdsUnitType.INSERTIONAL;
+            result = global::LorriTra.DataModel.AdsUnitType.RVTraining;
         } else if(rawValue == 3) {
-            result = global::LorriTra.DataModel.AdsUnitType.MATCH_REWARD;
+            result = global::LorriTra.DataModel.AdsUnitType.RVEnergy;
         } else if(rawValue == 4) {
-            result = global::LorriTra.DataModel.AdsUnitType.WICKET_ADVICE;
+            result = global::LorriTra.DataModel.AdsUnitType.RVHardCurrency;
         } else if(rawValue == 5) {
-            result = global::LorriTra.DataModel.AdsUnitType.SCHEDULE_REWARD;
+            result = global::LorriTra.DataModel.AdsUnitType.RVSoftCurrency;
         } else if(rawValue == 6) {
-            result = global::LorriTra.DataModel.AdsUnitType.TIME_SKIP;
+            result = global::LorriTra.DataModel.AdsUnitType.RVWorldMap;
         } else if(rawValue == 7) {
-            result = global::LorriTra.DataModel.AdsUnitType.TIME_CREDIT;
+            result = global::LorriTra.DataModel.AdsUnitType.RVPostMatch;
         } else {
             source.ThrowEnumException(typeof(global::LorriTra.DataModel.AdsUnitType), rawValue);
         }

@@ -445,11 +445,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		if (unlockItemType != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			// Partner is the only member with a wire mapping, and it goes out as 0. Any other
+			// PlayerPortraitCustomization is the only member with a wire mapping, and it goes out as 0. Any other
 			// value throws instead of writing a number the reader would reject.
 			switch (unlockItemType)
 			{
-			case global::LorriTra.DataModel.InGameEventUnlockItemType.Partner:
+			case global::LorriTra.DataModel.InGameEventUnlockItemType.PlayerPortraitCustomization:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
 			default:
@@ -536,13 +536,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
 				}
-				// Only wire value 0 is accepted and maps to Partner. Any other number throws. The
+				// Only wire value 0 is accepted and maps to PlayerPortraitCustomization. Any other number throws. The
 				// default assignment after the throw exists only so the variable is definitely
 				// assigned.
 				int num2 = reader.ReadInt32();
 				if (num2 == 0)
 				{
-					inGameEventUnlockItemType = global::LorriTra.DataModel.InGameEventUnlockItemType.Partner;
+					inGameEventUnlockItemType = global::LorriTra.DataModel.InGameEventUnlockItemType.PlayerPortraitCustomization;
 				}
 				else
 				{

@@ -187,25 +187,25 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         
         LorriTra.DataModel.NPCWinTag val9 = obj.winAgainstTag;
-        // The enum is written only when it differs from NPCWinTag.player. A record that uses
-        // player therefore sends no field 10, and the reader leaves winAgainstTag as the object
+        // The enum is written only when it differs from NPCWinTag.NoNPCWinTag. A record that uses
+        // NoNPCWinTag therefore sends no field 10, and the reader leaves winAgainstTag as the object
         // already holds it.
-        if (val9 != LorriTra.DataModel.NPCWinTag.player)
+        if (val9 != LorriTra.DataModel.NPCWinTag.NoNPCWinTag)
         {
             ProtoWriter.WriteFieldHeader(10,WireType.Variant,dest);
             LorriTra.DataModel.NPCWinTag num = val9;
             
-            // Wire numbers differ from declaration order: player is 1, npc is 2, opponent is 3.
+            // Wire numbers: NoNPCWinTag is 1, StraightsetWin_Against_Weaker is 2, Win_Against_Weaker is 3.
             // The reader maps them back with the same table, so both sides must change together.
-            if (num == LorriTra.DataModel.NPCWinTag.player)
+            if (num == LorriTra.DataModel.NPCWinTag.NoNPCWinTag)
             {
                 ProtoWriter.WriteInt32(1,dest);
             }
-            else if (num == LorriTra.DataModel.NPCWinTag.npc)
+            else if (num == LorriTra.DataModel.NPCWinTag.StraightsetWin_Against_Weaker)
             {
                 ProtoWriter.WriteInt32(2,dest);
             }
-            else if (num == LorriTra.DataModel.NPCWinTag.opponent)
+            else if (num == LorriTra.DataModel.NPCWinTag.Win_Against_Weaker)
             {
                 ProtoWriter.WriteInt32(3,dest);
             }
@@ -387,19 +387,19 @@ public sealed partial class ProtoSerializer : TypeModel
                 
                 if (num2 == 1)
                 {
-                    winTag = LorriTra.DataModel.NPCWinTag.player;
+                    winTag = LorriTra.DataModel.NPCWinTag.NoNPCWinTag;
                 }
                 else
                 {
                     if (num2 == 2)
                     {
-                        winTag = LorriTra.DataModel.NPCWinTag.npc;
+                        winTag = LorriTra.DataModel.NPCWinTag.StraightsetWin_Against_Weaker;
                     }
                     else
                     {
                         if (num2 == 3)
                         {
-                            winTag = LorriTra.DataModel.NPCWinTag.opponent;
+                            winTag = LorriTra.DataModel.NPCWinTag.Win_Against_Weaker;
                         }
                         else
                         {

@@ -233,9 +233,9 @@ public sealed partial class ProtoSerializer: TypeModel {
         // value that cannot be read back.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (data) {
-            case NPCWinTag.win: ProtoWriter.WriteInt32((int) 1, dest); break;
-            case NPCWinTag.winAndRank: ProtoWriter.WriteInt32((int) 2, dest); break;
-            case NPCWinTag.previousWin: ProtoWriter.WriteInt32((int) 3, dest); break;
+            case NPCWinTag.NoNPCWinTag: ProtoWriter.WriteInt32((int) 1, dest); break;
+            case NPCWinTag.StraightsetWin_Against_Weaker: ProtoWriter.WriteInt32((int) 2, dest); break;
+            case NPCWinTag.Win_Against_Weaker: ProtoWriter.WriteInt32((int) 3, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, data); break;
         }
     }
@@ -245,9 +245,9 @@ public sealed partial class ProtoSerializer: TypeModel {
         NPCWinTag result = default(NPCWinTag);
         int wireValue = source.ReadInt32();
         switch (wireValue) {
-            case 1: result = NPCWinTag.win; break;
-            case 2: result = NPCWinTag.winAndRank; break;
-            case 3: result = NPCWinTag.previousWin; break;
+            case 1: result = NPCWinTag.NoNPCWinTag; break;
+            case 2: result = NPCWinTag.StraightsetWin_Against_Weaker; break;
+            case 3: result = NPCWinTag.Win_Against_Weaker; break;
             default: source.ThrowEnumException(typeof(NPCWinTag), wireValue); break;
         }
         return result;

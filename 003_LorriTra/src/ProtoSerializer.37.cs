@@ -138,19 +138,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // The header is written before the value is checked, so an unknown value throws after the
         // header is already in the stream.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        if(obj == global::LorriTra.DataModel.OrderStats.BY_HIGHEST_WIN_RATE)
+        if(obj == global::LorriTra.DataModel.OrderStats.RankEvolution)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-        else if(obj == global::LorriTra.DataModel.OrderStats.BY_LOWEST_WIN_RATE)
+        else if(obj == global::LorriTra.DataModel.OrderStats.WinLossRatio)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-        else if(obj == global::LorriTra.DataModel.OrderStats.BY_MOST_PLAYED)
+        else if(obj == global::LorriTra.DataModel.OrderStats.TennisStats)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-        else if(obj == global::LorriTra.DataModel.OrderStats.BY_LEAST_PLAYED)
+        else if(obj == global::LorriTra.DataModel.OrderStats.MostFaced)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
@@ -181,28 +181,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        result = global::LorriTra.DataModel.OrderStats.BY_LEAST_PLAYED;
+                        result = global::LorriTra.DataModel.OrderStats.MostFaced;
                     }
                 }
                 else
                 {
-                    result = global::LorriTra.DataModel.OrderStats.BY_MOST_PLAYED;
+                    result = global::LorriTra.DataModel.OrderStats.TennisStats;
                 }
             }
             else
             {
-                result = global::LorriTra.DataModel.OrderStats.BY_LOWEST_WIN_RATE;
+                result = global::LorriTra.DataModel.OrderStats.WinLossRatio;
             }
         }
         else
         {
-            result = global::LorriTra.DataModel.OrderStats.BY_HIGHEST_WIN_RATE;
+            result = global::LorriTra.DataModel.OrderStats.RankEvolution;
         }
         return result;
     }
     /// <summary>
     /// Writes one PlayerBodyPart. Fields holding their default value (null or empty string, zero,
-    /// false, NONE, NO_DEFAULT, NEW) are left out, so a reader sees them as missing and keeps its
+    /// false, NOSLOT, NOCOLOR, OTHER, IS_UNLOCK) are left out, so a reader sees them as missing and keeps its
     /// own default.
     /// </summary>
     private static void Write(global::LorriTra.DataModel.PlayerBodyPart obj, ProtoBuf.ProtoWriter dest)
@@ -225,99 +225,99 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         global::LorriTra.DataModel.SlotPortrait playerPortraitSlot = obj.playerPortraitSlot;
-        // NONE is skipped, so the NONE branch below that writes 0 is never reached from this
-        // check.
-        if(playerPortraitSlot != global::LorriTra.DataModel.SlotPortrait.NONE)
+        // NOSLOT is skipped, so the square branch below that writes 0 (NOSLOT's number too) is never
+        // reached from this check.
+        if(playerPortraitSlot != global::LorriTra.DataModel.SlotPortrait.NOSLOT)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Each enum member gets a fixed wire number; inserting or reordering members must not
             // change these numbers, or existing data decodes to a different slot.
             global::LorriTra.DataModel.SlotPortrait num = playerPortraitSlot;
-            if(num == global::LorriTra.DataModel.SlotPortrait.NONE)
+            if(num == global::LorriTra.DataModel.SlotPortrait.square)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.EARS)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.circle)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.EARS_FOR_DEFAULT)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.heart)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.FACEMASK)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.pentagon)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAIR_DISPLAY_COLOR)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.hexagon)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAT)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.oval)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HEAD_SLOT)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.rectangle)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HEAD)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.octagon)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HEAD_HIDE_MIDDLE_HAIR)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.decagon)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HEAD_HIDE_HAIR)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.pentagram)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.MOUTH)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.diamond)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAIR)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.trapezium)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAIR_BACK)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.triangle_up)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAIR_FACE)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.tiangle_down)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAIR_FACE_OVER_HAT)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.hexagram)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.FRONTHAIR)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.parallelogram)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAIR_MIDDLE)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.house)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HAIR_MIDDLE_HIDE_HEAD)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.star)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.GLASSES)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.cross)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.CHEEK_MAKEUP)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.radioactive)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.EYE_MAKEUP)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.random)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 			}
-            else if(num == global::LorriTra.DataModel.SlotPortrait.HEAD_HIDE_HAIR_DEFAULT)
+            else if(num == global::LorriTra.DataModel.SlotPortrait.empty)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 			}
@@ -329,88 +329,88 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         global::LorriTra.DataModel.ColorPortrait playerPortraitColor = obj.playerPortraitColor;
-        // As with the slot, NONE is not written, so the reader keeps its default for field 3.
-        if(playerPortraitColor != global::LorriTra.DataModel.ColorPortrait.NONE)
+        // As with the slot, NOCOLOR is not written, so the reader keeps its default for field 3.
+        if(playerPortraitColor != global::LorriTra.DataModel.ColorPortrait.NOCOLOR)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             global::LorriTra.DataModel.ColorPortrait num2 = playerPortraitColor;
-            if(num2 == global::LorriTra.DataModel.ColorPortrait.NONE)
+            if(num2 == global::LorriTra.DataModel.ColorPortrait.NOCOLOR)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HAIR)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.YELLOWSKIN)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.EARS)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.WHITESKIN)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HAT)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.REDSKIN)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HEAD_DISTORTION)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BROWNSKIN)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HEAD_HIDE_MIDDLE_HAIR)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLACKSKIN)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HEAD_HIDE_HAIR)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLONDLIGHTHAIR)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HAIR_FACE)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLONDHAIR)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HAIR_FACE_OVER_HAT)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.REDHAIR)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.GLASSES)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BROWNHAIR)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.LIPS)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLACKHAIR)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.FRONTHAIR)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLUEEYES)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.NOSES)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.GREENEYES)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.MOUTHS)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BROWNEYES)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLUSH)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLACKEYES)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.CHEEK_MAKEUP)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.YELLOWACCESSORY)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.EYE_MAKEUP)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.GREENACCESSORY)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLUR_BACKGROUND)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLUEACCESSORY)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.HEAD_HIDE_HAIR_DEFAULT)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.ORANGEACCESSORY)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 			}
-            else if(num2 == global::LorriTra.DataModel.ColorPortrait.BLUR_BACKGROUND_FACE)
+            else if(num2 == global::LorriTra.DataModel.ColorPortrait.REDACCESSORY)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 			}
@@ -437,15 +437,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         global::LorriTra.DataModel.DefaultEntryPortrait isDefault = obj.isDefault;
-        if(isDefault != global::LorriTra.DataModel.DefaultEntryPortrait.NO_DEFAULT)
+        if(isDefault != global::LorriTra.DataModel.DefaultEntryPortrait.OTHER)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             global::LorriTra.DataModel.DefaultEntryPortrait num3 = isDefault;
-            if(num3 == global::LorriTra.DataModel.DefaultEntryPortrait.NO_DEFAULT)
+            if(num3 == global::LorriTra.DataModel.DefaultEntryPortrait.OTHER)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-            else if(num3 == global::LorriTra.DataModel.DefaultEntryPortrait.CAN_BE_USED)
+            else if(num3 == global::LorriTra.DataModel.DefaultEntryPortrait.ISDEFAULT)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
@@ -455,20 +455,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         global::LorriTra.DataModel.BodyItemState itemState = obj.itemState;
-        // NEW is the default state and is omitted, so a missing field 8 must be read as NEW.
-        if(itemState != global::LorriTra.DataModel.BodyItemState.NEW)
+        // IS_UNLOCK is the default state and is omitted, so a missing field 8 must be read as IS_UNLOCK.
+        if(itemState != global::LorriTra.DataModel.BodyItemState.IS_UNLOCK)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             global::LorriTra.DataModel.BodyItemState num4 = itemState;
-            if(num4 == global::LorriTra.DataModel.BodyItemState.NEW)
+            if(num4 == global::LorriTra.DataModel.BodyItemState.IS_UNLOCK)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-            else if(num4 == global::LorriTra.DataModel.BodyItemState.LOCKED)
+            else if(num4 == global::LorriTra.DataModel.BodyItemState.IS_LOCK)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-            else if(num4 == global::LorriTra.DataModel.BodyItemState.USED)
+            else if(num4 == global::LorriTra.DataModel.BodyItemState.IS_HIDE)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}

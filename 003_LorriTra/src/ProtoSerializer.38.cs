@@ -40,70 +40,70 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotHead;
+                        slot = LorriTra.DataModel.SlotPortrait.square;
                         break;
                     case 1:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEar;
+                        slot = LorriTra.DataModel.SlotPortrait.circle;
                         break;
                     case 2:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEye;
+                        slot = LorriTra.DataModel.SlotPortrait.heart;
                         break;
                     case 3:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyes;
+                        slot = LorriTra.DataModel.SlotPortrait.pentagon;
                         break;
                     case 4:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotArm;
+                        slot = LorriTra.DataModel.SlotPortrait.hexagon;
                         break;
                     case 5:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotHorn;
+                        slot = LorriTra.DataModel.SlotPortrait.oval;
                         break;
                     case 6:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotTail;
+                        slot = LorriTra.DataModel.SlotPortrait.rectangle;
                         break;
                     case 7:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotWing;
+                        slot = LorriTra.DataModel.SlotPortrait.octagon;
                         break;
                     case 8:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotMouth;
+                        slot = LorriTra.DataModel.SlotPortrait.decagon;
                         break;
                     case 9:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotNose;
+                        slot = LorriTra.DataModel.SlotPortrait.pentagram;
                         break;
                     case 10:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotBody;
+                        slot = LorriTra.DataModel.SlotPortrait.diamond;
                         break;
                     case 11:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotScalp;
+                        slot = LorriTra.DataModel.SlotPortrait.trapezium;
                         break;
                     case 12:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyebrow;
+                        slot = LorriTra.DataModel.SlotPortrait.triangle_up;
                         break;
                     case 13:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyebrowL;
+                        slot = LorriTra.DataModel.SlotPortrait.tiangle_down;
                         break;
                     case 14:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyebrowR;
+                        slot = LorriTra.DataModel.SlotPortrait.hexagram;
                         break;
                     case 15:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyeLashes;
+                        slot = LorriTra.DataModel.SlotPortrait.parallelogram;
                         break;
                     case 16:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyelashLower;
+                        slot = LorriTra.DataModel.SlotPortrait.house;
                         break;
                     case 17:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyelashLowerL;
+                        slot = LorriTra.DataModel.SlotPortrait.star;
                         break;
                     case 18:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyelashLowerR;
+                        slot = LorriTra.DataModel.SlotPortrait.cross;
                         break;
                     case 19:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyelashL;
+                        slot = LorriTra.DataModel.SlotPortrait.radioactive;
                         break;
                     case 20:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyelashR;
+                        slot = LorriTra.DataModel.SlotPortrait.random;
                         break;
                     case 21:
-                        slot = LorriTra.DataModel.SlotPortrait.SlotEyelashU;
+                        slot = LorriTra.DataModel.SlotPortrait.empty;
                         break;
                     default:
                         // Any number outside 0 to 21, for example 22 or -1, raises an enum error.
@@ -122,64 +122,64 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0:
-                        color = LorriTra.DataModel.ColorPortrait.Hue;
+                        color = LorriTra.DataModel.ColorPortrait.NOCOLOR;
                         break;
                     case 1:
-                        color = LorriTra.DataModel.ColorPortrait.Lightness;
+                        color = LorriTra.DataModel.ColorPortrait.YELLOWSKIN;
                         break;
                     case 2:
-                        color = LorriTra.DataModel.ColorPortrait.Saturation;
+                        color = LorriTra.DataModel.ColorPortrait.WHITESKIN;
                         break;
                     case 3:
-                        color = LorriTra.DataModel.ColorPortrait.Specularity;
+                        color = LorriTra.DataModel.ColorPortrait.REDSKIN;
                         break;
                     case 4:
-                        color = LorriTra.DataModel.ColorPortrait.Shadow;
+                        color = LorriTra.DataModel.ColorPortrait.BROWNSKIN;
                         break;
                     case 5:
-                        color = LorriTra.DataModel.ColorPortrait.Caustics;
+                        color = LorriTra.DataModel.ColorPortrait.BLACKSKIN;
                         break;
                     case 6:
-                        color = LorriTra.DataModel.ColorPortrait.Spread;
+                        color = LorriTra.DataModel.ColorPortrait.BLONDLIGHTHAIR;
                         break;
                     case 7:
-                        color = LorriTra.DataModel.ColorPortrait.Monochrome;
+                        color = LorriTra.DataModel.ColorPortrait.BLONDHAIR;
                         break;
                     case 8:
-                        color = LorriTra.DataModel.ColorPortrait.MonochromeFactor;
+                        color = LorriTra.DataModel.ColorPortrait.REDHAIR;
                         break;
                     case 9:
-                        color = LorriTra.DataModel.ColorPortrait.R;
+                        color = LorriTra.DataModel.ColorPortrait.BROWNHAIR;
                         break;
                     case 10:
-                        color = LorriTra.DataModel.ColorPortrait.G;
+                        color = LorriTra.DataModel.ColorPortrait.BLACKHAIR;
                         break;
                     case 11:
-                        color = LorriTra.DataModel.ColorPortrait.B;
+                        color = LorriTra.DataModel.ColorPortrait.BLUEEYES;
                         break;
                     case 12:
-                        color = LorriTra.DataModel.ColorPortrait.Sunbleach;
+                        color = LorriTra.DataModel.ColorPortrait.GREENEYES;
                         break;
                     case 13:
-                        color = LorriTra.DataModel.ColorPortrait.Ingrain;
+                        color = LorriTra.DataModel.ColorPortrait.BROWNEYES;
                         break;
                     case 14:
-                        color = LorriTra.DataModel.ColorPortrait.Contour;
+                        color = LorriTra.DataModel.ColorPortrait.BLACKEYES;
                         break;
                     case 15:
-                        color = LorriTra.DataModel.ColorPortrait.Iridescent;
+                        color = LorriTra.DataModel.ColorPortrait.YELLOWACCESSORY;
                         break;
                     case 16:
-                        color = LorriTra.DataModel.ColorPortrait.Blacken;
+                        color = LorriTra.DataModel.ColorPortrait.GREENACCESSORY;
                         break;
                     case 17:
-                        color = LorriTra.DataModel.ColorPortrait.Smoke;
+                        color = LorriTra.DataModel.ColorPortrait.BLUEACCESSORY;
                         break;
                     case 18:
-                        color = LorriTra.DataModel.ColorPortrait.Emission;
+                        color = LorriTra.DataModel.ColorPortrait.ORANGEACCESSORY;
                         break;
                     case 19:
-                        color = LorriTra.DataModel.ColorPortrait.Dye; 
+                        color = LorriTra.DataModel.ColorPortrait.REDACCESSORY; 
                         break;
                     default:
                         reader.ThrowEnumException(typeof(LorriTra.DataModel.ColorPortrait), value);
@@ -209,10 +209,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0:
-                        defaultEntry = LorriTra.DataModel.DefaultEntryPortrait.NotDefault;
+                        defaultEntry = LorriTra.DataModel.DefaultEntryPortrait.OTHER;
                         break;
                     case 1:
-                        defaultEntry = LorriTra.DataModel.DefaultEntryPortrait.Default;
+                        defaultEntry = LorriTra.DataModel.DefaultEntryPortrait.ISDEFAULT;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(LorriTra.DataModel.DefaultEntryPortrait), value);
@@ -227,13 +227,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0:
-                        state = LorriTra.DataModel.BodyItemState.AvailableForPlay;
+                        state = LorriTra.DataModel.BodyItemState.IS_UNLOCK;
                         break;
                     case 1:
-                        state = LorriTra.DataModel.BodyItemState.NotBeenSeen;
+                        state = LorriTra.DataModel.BodyItemState.IS_LOCK;
                         break;
                     case 2:
-                        state = LorriTra.DataModel.BodyItemState.Used;
+                        state = LorriTra.DataModel.BodyItemState.IS_HIDE;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(LorriTra.DataModel.BodyItemState), value);
@@ -388,75 +388,75 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // encode, so it is rejected.
         if (((object)obj).GetType() != typeof(LorriTra.DataModel.PlayerPortraitButtonOrder)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.PlayerPortraitButtonOrder), ((object)obj).GetType());
         LorriTra.DataModel.ColorPortrait colorButton = obj.playerPortraitColorButton;
-        // Hue is wire value 0, the default. It is skipped because the reader's local already
-        // starts at Hue, and an absent field 1 reads back the same. This holds only while Hue
+        // NOCOLOR is wire value 0, the default. It is skipped because the reader's local already
+        // starts at NOCOLOR, and an absent field 1 reads back the same. This holds only while NOCOLOR
         // stays number 0.
-        if(colorButton != LorriTra.DataModel.ColorPortrait.Hue)
+        if(colorButton != LorriTra.DataModel.ColorPortrait.NOCOLOR)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             LorriTra.DataModel.ColorPortrait color = colorButton;
-            // This must be the exact inverse of the read table: Hue is 0 through Dye at 19. A
+            // This must be the exact inverse of the read table: NOCOLOR is 0 through REDACCESSORY at 19. A
             // value outside the declared members reaches the default case and throws.
             switch (color)
             {
-                case LorriTra.DataModel.ColorPortrait.Hue:
+                case LorriTra.DataModel.ColorPortrait.NOCOLOR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Lightness:
+                case LorriTra.DataModel.ColorPortrait.YELLOWSKIN:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Saturation:
+                case LorriTra.DataModel.ColorPortrait.WHITESKIN:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Specularity:
+                case LorriTra.DataModel.ColorPortrait.REDSKIN:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Shadow:
+                case LorriTra.DataModel.ColorPortrait.BROWNSKIN:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Caustics:
+                case LorriTra.DataModel.ColorPortrait.BLACKSKIN:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Spread:
+                case LorriTra.DataModel.ColorPortrait.BLONDLIGHTHAIR:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Monochrome:
+                case LorriTra.DataModel.ColorPortrait.BLONDHAIR:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.MonochromeFactor:
+                case LorriTra.DataModel.ColorPortrait.REDHAIR:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.R:
+                case LorriTra.DataModel.ColorPortrait.BROWNHAIR:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.G:
+                case LorriTra.DataModel.ColorPortrait.BLACKHAIR:
                     ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.B:
+                case LorriTra.DataModel.ColorPortrait.BLUEEYES:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Sunbleach:
+                case LorriTra.DataModel.ColorPortrait.GREENEYES:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Ingrain:
+                case LorriTra.DataModel.ColorPortrait.BROWNEYES:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Contour:
+                case LorriTra.DataModel.ColorPortrait.BLACKEYES:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Iridescent:
+                case LorriTra.DataModel.ColorPortrait.YELLOWACCESSORY:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Blacken:
+                case LorriTra.DataModel.ColorPortrait.GREENACCESSORY:
                     ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Smoke:
+                case LorriTra.DataModel.ColorPortrait.BLUEACCESSORY:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Emission:
+                case LorriTra.DataModel.ColorPortrait.ORANGEACCESSORY:
                     ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case LorriTra.DataModel.ColorPortrait.Dye:
+                case LorriTra.DataModel.ColorPortrait.REDACCESSORY:
                     ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
                 default:
@@ -491,68 +491,68 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if (obj == null) { var fld = new LorriTra.DataModel.PlayerPortraitButtonOrder(); ProtoBuf.ProtoReader.NoteObject(fld, reader); obj = fld; }
                 int value = reader.ReadInt32();
-                // Must mirror the writer's table: 0 for Hue up to 19 for Dye. Other numbers throw.
+                // Must mirror the writer's table: 0 for NOCOLOR up to 19 for REDACCESSORY. Other numbers throw.
                 switch (value)
                 {
                     case 0:
-                        color = LorriTra.DataModel.ColorPortrait.Hue;
+                        color = LorriTra.DataModel.ColorPortrait.NOCOLOR;
                         break;
                     case 1:
-                        color = LorriTra.DataModel.ColorPortrait.Lightness;
+                        color = LorriTra.DataModel.ColorPortrait.YELLOWSKIN;
                         break;
                     case 2:
-                        color = LorriTra.DataModel.ColorPortrait.Saturation;
+                        color = LorriTra.DataModel.ColorPortrait.WHITESKIN;
                         break;
                     case 3:
-                        color = LorriTra.DataModel.ColorPortrait.Specularity;
+                        color = LorriTra.DataModel.ColorPortrait.REDSKIN;
                         break;
                     case 4:
-                        color = LorriTra.DataModel.ColorPortrait.Shadow;
+                        color = LorriTra.DataModel.ColorPortrait.BROWNSKIN;
                         break;
                     case 5:
-                        color = LorriTra.DataModel.ColorPortrait.Caustics;
+                        color = LorriTra.DataModel.ColorPortrait.BLACKSKIN;
                         break;
                     case 6:
-                        color = LorriTra.DataModel.ColorPortrait.Spread;
+                        color = LorriTra.DataModel.ColorPortrait.BLONDLIGHTHAIR;
                         break;
                     case 7:
-                        color = LorriTra.DataModel.ColorPortrait.Monochrome;
+                        color = LorriTra.DataModel.ColorPortrait.BLONDHAIR;
                         break;
                     case 8:
-                        color = LorriTra.DataModel.ColorPortrait.MonochromeFactor;
+                        color = LorriTra.DataModel.ColorPortrait.REDHAIR;
                         break;
                     case 9:
-                        color = LorriTra.DataModel.ColorPortrait.R;
+                        color = LorriTra.DataModel.ColorPortrait.BROWNHAIR;
                         break;
                     case 10:
-                        color = LorriTra.DataModel.ColorPortrait.G;
+                        color = LorriTra.DataModel.ColorPortrait.BLACKHAIR;
                         break;
                     case 11:
-                        color = LorriTra.DataModel.ColorPortrait.B;
+                        color = LorriTra.DataModel.ColorPortrait.BLUEEYES;
                         break;
                     case 12:
-                        color = LorriTra.DataModel.ColorPortrait.Sunbleach;
+                        color = LorriTra.DataModel.ColorPortrait.GREENEYES;
                         break;
                     case 13:
-                        color = LorriTra.DataModel.ColorPortrait.Ingrain;
+                        color = LorriTra.DataModel.ColorPortrait.BROWNEYES;
                         break;
                     case 14:
-                        color = LorriTra.DataModel.ColorPortrait.Contour;
+                        color = LorriTra.DataModel.ColorPortrait.BLACKEYES;
                         break;
                     case 15:
-                        color = LorriTra.DataModel.ColorPortrait.Iridescent;
+                        color = LorriTra.DataModel.ColorPortrait.YELLOWACCESSORY;
                         break;
                     case 16:
-                        color = LorriTra.DataModel.ColorPortrait.Blacken;
+                        color = LorriTra.DataModel.ColorPortrait.GREENACCESSORY;
                         break;
                     case 17:
-                        color = LorriTra.DataModel.ColorPortrait.Smoke;
+                        color = LorriTra.DataModel.ColorPortrait.BLUEACCESSORY;
                         break;
                     case 18:
-                        color = LorriTra.DataModel.ColorPortrait.Emission;
+                        color = LorriTra.DataModel.ColorPortrait.ORANGEACCESSORY;
                         break;
                     case 19:
-                        color = LorriTra.DataModel.ColorPortrait.Dye;
+                        color = LorriTra.DataModel.ColorPortrait.REDACCESSORY;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(LorriTra.DataModel.ColorPortrait), value);

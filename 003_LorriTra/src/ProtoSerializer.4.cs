@@ -430,13 +430,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			// so reordering the enum does not change the stored data.
 			switch(type_)
 			{
-			case LorriTra.DataModel.AudioType.Sound:
+			case LorriTra.DataModel.AudioType.MUSIC:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case LorriTra.DataModel.AudioType.Ambiance:
+			case LorriTra.DataModel.AudioType.SFX:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case LorriTra.DataModel.AudioType.Music:
+			case LorriTra.DataModel.AudioType.SFX_AMBIANCE:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -505,13 +505,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (tmpInt)
 				{
 				case 0:
-					tmpAudioType = LorriTra.DataModel.AudioType.Sound;
+					tmpAudioType = LorriTra.DataModel.AudioType.MUSIC;
 					break;
 				case 1:
-					tmpAudioType = LorriTra.DataModel.AudioType.Ambiance;
+					tmpAudioType = LorriTra.DataModel.AudioType.SFX;
 					break;
 				case 2:
-					tmpAudioType = LorriTra.DataModel.AudioType.Music;
+					tmpAudioType = LorriTra.DataModel.AudioType.SFX_AMBIANCE;
 					break;
 				default:
 					// An unknown stored number throws rather than producing an undefined enum
@@ -541,13 +541,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(value)
 		{
-			case LorriTra.DataModel.AudioType.Sound:
+			case LorriTra.DataModel.AudioType.MUSIC:
 			ProtoWriter.WriteInt32(0, dest);
 				break;
-			case LorriTra.DataModel.AudioType.Ambiance:
+			case LorriTra.DataModel.AudioType.SFX:
 			ProtoWriter.WriteInt32(1, dest);
 				break;
-			case LorriTra.DataModel.AudioType.Music:
+			case LorriTra.DataModel.AudioType.SFX_AMBIANCE:
 			ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -563,13 +563,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (tmpInt)
 		{
 			case 0:
-				value = LorriTra.DataModel.AudioType.Sound;
+				value = LorriTra.DataModel.AudioType.MUSIC;
 				break;
 			case 1:
-				value = LorriTra.DataModel.AudioType.Ambiance;
+				value = LorriTra.DataModel.AudioType.SFX;
 				break;
 			case 2:
-				value = LorriTra.DataModel.AudioType.Music;
+				value = LorriTra.DataModel.AudioType.SFX_AMBIANCE;
 				break;
 			default:
 				source.ThrowEnumException(typeof(LorriTra.DataModel.AudioType), tmpInt);

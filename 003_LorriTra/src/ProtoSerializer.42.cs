@@ -12,43 +12,41 @@ public sealed partial class ProtoSerializer : TypeModel
 		private static global::LorriTra.DataModel.PlayerStatistic.StatisticType Read(global::LorriTra.DataModel.PlayerStatistic.StatisticType value, global::ProtoBuf.ProtoReader source)
 		{
 			int num = source.ReadInt32();
-			// Face14 and Foot14 come between 1 and 2 in this numbering. Keep the numbers as they
-			// are and do not re-sort them by the digits in the name.
 			switch (num)
 			{
 				case 1: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Ace;
-				case 2: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallAttackCrossCourt;
-				case 3: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallAttackCrossCourtInPlay;
-				case 4: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallAttackDownTheLine;
-				case 5: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallAttackDownTheLineInPlay;
-				case 6: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallAttackMiddle;
-				case 7: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallAttackMiddleInPlay;
-				case 8: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallSmashCrossCourt;
-				case 9: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallSmashDownTheLine;
-				case 10: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallSmashMiddle;
-				case 11: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallSmashedCrossCourt;
-				case 12: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallSmashedDownTheLine;
-				case 13: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BallSmashedMiddle;
-				case 14: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BlockWon;
-				case 15: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.CompetitionFirstTitle;
-				case 16: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.CompetitionsWon;
-				case 17: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Double;
-				case 18: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.DropShotCrossCourt;
-				case 19: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.DropShotDownTheLine;
-				case 20: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Except;
-				case 21: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face1;
-				case 22: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face14;
-				case 23: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face2;
-				case 24: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face3;
-				case 25: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face4;
-				case 26: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face5;
-				case 27: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face6;
-				case 28: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Face7;
-				case 29: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.FaultServe;
-				case 30: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.FirstServe;
-				case 31: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Foot1;
-				case 32: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Foot14;
-				case 33: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Foot2;
+				case 2: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.DoubleFault;
+				case 3: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.UnforcedError;
+				case 4: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.PointWon;
+				case 5: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BreakPointPlayed;
+				case 6: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BreakPointWon;
+				case 7: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.GameWon;
+				case 8: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.TieBreakWon;
+				case 9: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.SetWon;
+				case 10: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.MatchWon;
+				case 11: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.PointPlayed;
+				case 12: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.BasicPointWon;
+				case 13: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.NormalServes;
+				case 14: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.FirstServe;
+				case 15: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.SecondServe;
+				case 16: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.WinnerPoint;
+				case 17: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.Serve;
+				case 18: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.MatchPlayed;
+				case 19: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.FirstServeWon;
+				case 20: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.SecondServeWon;
+				case 21: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.WinnerForehand;
+				case 22: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.WinnerBackhand;
+				case 23: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.WinnerVolley;
+				case 24: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.WinnerDropshot;
+				case 25: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.UnforcedErrorForehand;
+				case 26: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.UnforcedErrorBackhand;
+				case 27: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.UnforcedErrorVolley;
+				case 28: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.UnforcedErrorDropshot;
+				case 29: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.ServeWithoutTieBreak;
+				case 30: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.NormalGamePlayed;
+				case 31: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.TieBreakGamePlayed;
+				case 32: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.NormalGameServed;
+				case 33: return global::LorriTra.DataModel.PlayerStatistic.StatisticType.NormalPointPlayed;
 				default:
 					// ThrowEnumException throws; the return after it is there only because C#
 					// requires a value on every path.
@@ -296,21 +294,21 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch(value)
 			{
-				// Ace is code 0 and every other code is a distinct power of two up to 2048.
+				// Normal is code 0 and every other code is a distinct power of two up to 2048.
 				// Changing a code changes how existing data is read.
-				case global::LorriTra.DataModel.PointLog.PointType.Ace: ProtoWriter.WriteInt32(0, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.Fault: ProtoWriter.WriteInt32(1, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.DoubleFault: ProtoWriter.WriteInt32(2, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.FirstServe: ProtoWriter.WriteInt32(4, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.IndefiniteServe: ProtoWriter.WriteInt32(8, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.Except: ProtoWriter.WriteInt32(16, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.Double: ProtoWriter.WriteInt32(32, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.DropShotCrossCourt: ProtoWriter.WriteInt32(64, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.DropShotDownTheLine: ProtoWriter.WriteInt32(128, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.BallAttackCrossCourt: ProtoWriter.WriteInt32(256, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.BallAttackDownTheLine: ProtoWriter.WriteInt32(512, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.BallAttackMiddle: ProtoWriter.WriteInt32(1024, dest); break;
-				case global::LorriTra.DataModel.PointLog.PointType.Other: ProtoWriter.WriteInt32(2048, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.Normal: ProtoWriter.WriteInt32(0, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.BreakPoint: ProtoWriter.WriteInt32(1, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.GamePoint: ProtoWriter.WriteInt32(2, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.SetPoint: ProtoWriter.WriteInt32(4, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.MatchPoint: ProtoWriter.WriteInt32(8, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.DoubleBreakPoint: ProtoWriter.WriteInt32(16, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.DoubleGamePoint: ProtoWriter.WriteInt32(32, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.DoubleSetPoint: ProtoWriter.WriteInt32(64, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.DoubleMatchPoint: ProtoWriter.WriteInt32(128, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.TripleBreakPoint: ProtoWriter.WriteInt32(256, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.TripleGamePoint: ProtoWriter.WriteInt32(512, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.TripleSetPoint: ProtoWriter.WriteInt32(1024, dest); break;
+				case global::LorriTra.DataModel.PointLog.PointType.TripleMatchPoint: ProtoWriter.WriteInt32(2048, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -323,19 +321,19 @@ public sealed partial class ProtoSerializer : TypeModel
 			int num = source.ReadInt32();
 			switch (num)
 			{
-				case 0: return global::LorriTra.DataModel.PointLog.PointType.Ace;
-				case 1: return global::LorriTra.DataModel.PointLog.PointType.Fault;
-				case 2: return global::LorriTra.DataModel.PointLog.PointType.DoubleFault;
-				case 4: return global::LorriTra.DataModel.PointLog.PointType.FirstServe;
-				case 8: return global::LorriTra.DataModel.PointLog.PointType.IndefiniteServe;
-				case 16: return global::LorriTra.DataModel.PointLog.PointType.Except;
-				case 32: return global::LorriTra.DataModel.PointLog.PointType.Double;
-				case 64: return global::LorriTra.DataModel.PointLog.PointType.DropShotCrossCourt;
-				case 128: return global::LorriTra.DataModel.PointLog.PointType.DropShotDownTheLine;
-				case 256: return global::LorriTra.DataModel.PointLog.PointType.BallAttackCrossCourt;
-				case 512: return global::LorriTra.DataModel.PointLog.PointType.BallAttackDownTheLine;
-				case 1024: return global::LorriTra.DataModel.PointLog.PointType.BallAttackMiddle;
-				case 2048: return global::LorriTra.DataModel.PointLog.PointType.Other;
+				case 0: return global::LorriTra.DataModel.PointLog.PointType.Normal;
+				case 1: return global::LorriTra.DataModel.PointLog.PointType.BreakPoint;
+				case 2: return global::LorriTra.DataModel.PointLog.PointType.GamePoint;
+				case 4: return global::LorriTra.DataModel.PointLog.PointType.SetPoint;
+				case 8: return global::LorriTra.DataModel.PointLog.PointType.MatchPoint;
+				case 16: return global::LorriTra.DataModel.PointLog.PointType.DoubleBreakPoint;
+				case 32: return global::LorriTra.DataModel.PointLog.PointType.DoubleGamePoint;
+				case 64: return global::LorriTra.DataModel.PointLog.PointType.DoubleSetPoint;
+				case 128: return global::LorriTra.DataModel.PointLog.PointType.DoubleMatchPoint;
+				case 256: return global::LorriTra.DataModel.PointLog.PointType.TripleBreakPoint;
+				case 512: return global::LorriTra.DataModel.PointLog.PointType.TripleGamePoint;
+				case 1024: return global::LorriTra.DataModel.PointLog.PointType.TripleSetPoint;
+				case 2048: return global::LorriTra.DataModel.PointLog.PointType.TripleMatchPoint;
 				default:
 					source.ThrowEnumException(typeof(global::LorriTra.DataModel.PointLog.PointType), num);
 					return default(global::LorriTra.DataModel.PointLog.PointType);
@@ -349,16 +347,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch(value)
 			{
-				case global::LorriTra.DataModel.PositionChestThematicImage.Control: ProtoWriter.WriteInt32(0, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.Power: ProtoWriter.WriteInt32(1, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.Variety: ProtoWriter.WriteInt32(2, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.TechniqueState: ProtoWriter.WriteInt32(3, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.TechniqueStaticValue: ProtoWriter.WriteInt32(4, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.MentalState: ProtoWriter.WriteInt32(5, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.AtomStaticValue: ProtoWriter.WriteInt32(6, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.ForceState: ProtoWriter.WriteInt32(7, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.ForceStaticValue: ProtoWriter.WriteInt32(8, dest); break;
-				case global::LorriTra.DataModel.PositionChestThematicImage.Victory: ProtoWriter.WriteInt32(9, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.TOP_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(0, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.LEFT_BUTTON_CHEST: ProtoWriter.WriteInt32(1, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.BOT_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(2, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.MIDDLE_BUTTON_CHEST: ProtoWriter.WriteInt32(3, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(4, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_MIDDLE_POPUP_CHEST: ProtoWriter.WriteInt32(5, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(6, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.TOP_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(7, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.RIGHT_BUTTON_CHEST: ProtoWriter.WriteInt32(8, dest); break;
+				case global::LorriTra.DataModel.PositionChestThematicImage.BOT_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(9, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -370,16 +368,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			int num = source.ReadInt32();
 			switch (num)
 			{
-				case 0: return global::LorriTra.DataModel.PositionChestThematicImage.Control;
-				case 1: return global::LorriTra.DataModel.PositionChestThematicImage.Power;
-				case 2: return global::LorriTra.DataModel.PositionChestThematicImage.Variety;
-				case 3: return global::LorriTra.DataModel.PositionChestThematicImage.TechniqueState;
-				case 4: return global::LorriTra.DataModel.PositionChestThematicImage.TechniqueStaticValue;
-				case 5: return global::LorriTra.DataModel.PositionChestThematicImage.MentalState;
-				case 6: return global::LorriTra.DataModel.PositionChestThematicImage.AtomStaticValue;
-				case 7: return global::LorriTra.DataModel.PositionChestThematicImage.ForceState;
-				case 8: return global::LorriTra.DataModel.PositionChestThematicImage.ForceStaticValue;
-				case 9: return global::LorriTra.DataModel.PositionChestThematicImage.Victory;
+				case 0: return global::LorriTra.DataModel.PositionChestThematicImage.TOP_LEFT_POPUP_CHEST;
+				case 1: return global::LorriTra.DataModel.PositionChestThematicImage.LEFT_BUTTON_CHEST;
+				case 2: return global::LorriTra.DataModel.PositionChestThematicImage.BOT_LEFT_POPUP_CHEST;
+				case 3: return global::LorriTra.DataModel.PositionChestThematicImage.MIDDLE_BUTTON_CHEST;
+				case 4: return global::LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_LEFT_POPUP_CHEST;
+				case 5: return global::LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_MIDDLE_POPUP_CHEST;
+				case 6: return global::LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_RIGHT_POPUP_CHEST;
+				case 7: return global::LorriTra.DataModel.PositionChestThematicImage.TOP_RIGHT_POPUP_CHEST;
+				case 8: return global::LorriTra.DataModel.PositionChestThematicImage.RIGHT_BUTTON_CHEST;
+				case 9: return global::LorriTra.DataModel.PositionChestThematicImage.BOT_RIGHT_POPUP_CHEST;
 				default:
 					source.ThrowEnumException(typeof(global::LorriTra.DataModel.PositionChestThematicImage), num);
 					return default(global::LorriTra.DataModel.PositionChestThematicImage);

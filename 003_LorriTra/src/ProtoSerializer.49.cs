@@ -24,53 +24,53 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.WriteString(ach_achievementdIdANDROID, writer);
         }
         ach.AchievementType ach_achievementType = a.achievementType;
-        if (ach_achievementType != ach.AchievementType.DEFAULT) {
+        if (ach_achievementType != ach.AchievementType.Incremental) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (ach_achievementType) {
-                case ach.AchievementType.DEFAULT: ProtoWriter.WriteInt32(((int)ach.AchievementType.DEFAULT), writer); break;
-                case ach.AchievementType.INCREMENTAL: ProtoWriter.WriteInt32(((int)ach.AchievementType.INCREMENTAL), writer); break;
-                case ach.AchievementType.VALIDATION: ProtoWriter.WriteInt32(((int)ach.AchievementType.VALIDATION), writer); break;
+                case ach.AchievementType.Incremental: ProtoWriter.WriteInt32(((int)ach.AchievementType.Incremental), writer); break;
+                case ach.AchievementType.DailyChallenge: ProtoWriter.WriteInt32(((int)ach.AchievementType.DailyChallenge), writer); break;
+                case ach.AchievementType.ShortLived: ProtoWriter.WriteInt32(((int)ach.AchievementType.ShortLived), writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, ach_achievementType); break;
             }
         }
         ach.AchievementFamily ach_familyId = a.familyId;
-        if (ach_familyId != ach.AchievementFamily.DEFAULT) {
+        if (ach_familyId != ach.AchievementFamily.NoFamily) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             switch (ach_familyId) {
-                case ach.AchievementFamily.DEFAULT: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.DEFAULT), writer); break;
-                case ach.AchievementFamily.FAMILY_CASTLE: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CASTLE), writer); break;
-                case ach.AchievementFamily.FAMILY_EARLY_GAME: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EARLY_GAME), writer); break;
-                case ach.AchievementFamily.FAMILY_EPISODE_1: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EPISODE_1), writer); break;
-                case ach.AchievementFamily.FAMILY_EPISODE_2: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EPISODE_2), writer); break;
-                case ach.AchievementFamily.FAMILY_EPISODE_3: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EPISODE_3), writer); break;
-                case ach.AchievementFamily.FAMILY_EPISODE_4: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EPISODE_4), writer); break;
-                case ach.AchievementFamily.FAMILY_EPISODE_5: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EPISODE_5), writer); break;
-                case ach.AchievementFamily.FAMILY_SIDE_DUNGEON: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_SIDE_DUNGEON), writer); break;
-                case ach.AchievementFamily.FAMILY_INTERMISSION: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_INTERMISSION), writer); break;
-                case ach.AchievementFamily.FAMILY_OBELISK: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_OBELISK), writer); break;
-                case ach.AchievementFamily.FAMILY_CASTLE_DEFENSE: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CASTLE_DEFENSE), writer); break;
-                case ach.AchievementFamily.FAMILY_CHEST_ACHIEVEMENTS: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CHEST_ACHIEVEMENTS), writer); break;
-                case ach.AchievementFamily.FAMILY_HERO_ACHIEVEMENTS: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_HERO_ACHIEVEMENTS), writer); break;
-                case ach.AchievementFamily.FAMILY_RUNE_ACHIEVEMENTS: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_RUNE_ACHIEVEMENTS), writer); break;
-                case ach.AchievementFamily.FAMILY_PVP_ACHIEVEMENTS: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_PVP_ACHIEVEMENTS), writer); break;
-                case ach.AchievementFamily.FAMILY_EPISODE_6: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EPISODE_6), writer); break;
-                case ach.AchievementFamily.FAMILY_EPISODE_7: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_EPISODE_7), writer); break;
-                case ach.AchievementFamily.FAMILY_MINO_DUNGEON: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_MINO_DUNGEON), writer); break;
-                case ach.AchievementFamily.FAMILY_MAZE_DUNGEON: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_MAZE_DUNGEON), writer); break;
-                case ach.AchievementFamily.FAMILY_PROLOGUE: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_PROLOGUE), writer); break;
-                case ach.AchievementFamily.FAMILY_WM_EXPLORE: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_WM_EXPLORE), writer); break;
-                case ach.AchievementFamily.FAMILY_CP_FINALS_1: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CP_FINALS_1), writer); break;
-                case ach.AchievementFamily.FAMILY_CP_FINALS_2: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CP_FINALS_2), writer); break;
-                case ach.AchievementFamily.FAMILY_CASTLE_SWAP: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CASTLE_SWAP), writer); break;
-                case ach.AchievementFamily.FAMILY_HIRE_TREASURE_CHEST: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_HIRE_TREASURE_CHEST), writer); break;
-                case ach.AchievementFamily.FAMILY_HIRE_WIND_PHOENIX: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_HIRE_WIND_PHOENIX), writer); break;
-                case ach.AchievementFamily.FAMILY_HIRE_SKULL_LORD: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_HIRE_SKULL_LORD), writer); break;
-                case ach.AchievementFamily.FAMILY_HIRE_FISHER: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_HIRE_FISHER), writer); break;
-                case ach.AchievementFamily.FAMILY_HIRE_MERCHANT: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_HIRE_MERCHANT), writer); break;
-                case ach.AchievementFamily.FAMILY_HIRE_ALCHEMIST: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_HIRE_ALCHEMIST), writer); break;
-                case ach.AchievementFamily.FAMILY_CP_FINALS_3: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CP_FINALS_3), writer); break;
-                case ach.AchievementFamily.FAMILY_CP_FINALS_4: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CP_FINALS_4), writer); break;
-                case ach.AchievementFamily.FAMILY_CP_FINALS_5: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FAMILY_CP_FINALS_5), writer); break;
+                case ach.AchievementFamily.NoFamily: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.NoFamily), writer); break;
+                case ach.AchievementFamily.RoadToGlory: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.RoadToGlory), writer); break;
+                case ach.AchievementFamily.UniqueChance: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.UniqueChance), writer); break;
+                case ach.AchievementFamily.TimeToMakeHistory: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TimeToMakeHistory), writer); break;
+                case ach.AchievementFamily.Serve: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.Serve), writer); break;
+                case ach.AchievementFamily.Tennisator: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.Tennisator), writer); break;
+                case ach.AchievementFamily.NoTimeToWaste: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.NoTimeToWaste), writer); break;
+                case ach.AchievementFamily.MentalToughness: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.MentalToughness), writer); break;
+                case ach.AchievementFamily.SerialBreaker: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.SerialBreaker), writer); break;
+                case ach.AchievementFamily.TieBreakSpecialist: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TieBreakSpecialist), writer); break;
+                case ach.AchievementFamily.FutureGOAT: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FutureGOAT), writer); break;
+                case ach.AchievementFamily.AllAroundPlayer: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.AllAroundPlayer), writer); break;
+                case ach.AchievementFamily.KingOfClay: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.KingOfClay), writer); break;
+                case ach.AchievementFamily.MasterOfGrass: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.MasterOfGrass), writer); break;
+                case ach.AchievementFamily.AmericanDream: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.AmericanDream), writer); break;
+                case ach.AchievementFamily.WallabyLegend: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.WallabyLegend), writer); break;
+                case ach.AchievementFamily.CareerGrandSlam: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.CareerGrandSlam), writer); break;
+                case ach.AchievementFamily.GrandSlam: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.GrandSlam), writer); break;
+                case ach.AchievementFamily.MTFFinals: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.MTFFinals), writer); break;
+                case ach.AchievementFamily.TrophyCabinet: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TrophyCabinet), writer); break;
+                case ach.AchievementFamily.HungryForVictory: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.HungryForVictory), writer); break;
+                case ach.AchievementFamily.KeepYourCareerSafe: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.KeepYourCareerSafe), writer); break;
+                case ach.AchievementFamily.FriendshipIsImportant: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FriendshipIsImportant), writer); break;
+                case ach.AchievementFamily.BusinessIsBusiness: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.BusinessIsBusiness), writer); break;
+                case ach.AchievementFamily.FullTeam: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FullTeam), writer); break;
+                case ach.AchievementFamily.TotalTraining: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TotalTraining), writer); break;
+                case ach.AchievementFamily.HallOfFame: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.HallOfFame), writer); break;
+                case ach.AchievementFamily.ShareInterview: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.ShareInterview), writer); break;
+                case ach.AchievementFamily.FavorableTactics: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FavorableTactics), writer); break;
+                case ach.AchievementFamily.AmongTheGreatest: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.AmongTheGreatest), writer); break;
+                case ach.AchievementFamily.TopLevelStability: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TopLevelStability), writer); break;
+                case ach.AchievementFamily.EventChristmas2017_KingInTheNorth: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.EventChristmas2017_KingInTheNorth), writer); break;
+                case ach.AchievementFamily.EventChristmas2017_WinterLegend: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.EventChristmas2017_WinterLegend), writer); break;
+                case ach.AchievementFamily.EventChristmas2017_ChristmasCollector: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.EventChristmas2017_ChristmasCollector), writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, ach_familyId); break;
             }
         }
@@ -80,46 +80,46 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.WriteInt32(ach_familyLevel, writer);
         }
         ach.AchievementValidationGroup ach_validationGroup = a.validationGroup;
-        if (ach_validationGroup != ach.AchievementValidationGroup.NONE) {
+        if (ach_validationGroup != ach.AchievementValidationGroup.WinTournamentMatches) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             switch (ach_validationGroup) {
-                case ach.AchievementValidationGroup.NONE: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.NONE), writer); break;
-                case ach.AchievementValidationGroup.COMPLETE_SPECIFIC_QUEST: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.COMPLETE_SPECIFIC_QUEST), writer); break;
-                case ach.AchievementValidationGroup.UNIT_STAGE_PROGRESS_SUM: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.UNIT_STAGE_PROGRESS_SUM), writer); break;
-                case ach.AchievementValidationGroup.LEVEL_CHECK: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.LEVEL_CHECK), writer); break;
-                case ach.AchievementValidationGroup.COMPLETE_QUEST_GROUP_LIST: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.COMPLETE_QUEST_GROUP_LIST), writer); break;
-                case ach.AchievementValidationGroup.CALIBRATION_QUEST_PROGRESS_SUM: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CALIBRATION_QUEST_PROGRESS_SUM), writer); break;
-                case ach.AchievementValidationGroup.ACHIEVEMENTS_FAMILY_LEVEL_SUM: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ACHIEVEMENTS_FAMILY_LEVEL_SUM), writer); break;
-                case ach.AchievementValidationGroup.ACHIEVEMENTS_FAMILY_COUNT: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ACHIEVEMENTS_FAMILY_COUNT), writer); break;
-                case ach.AchievementValidationGroup.CHEST_INTERACTION: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CHEST_INTERACTION), writer); break;
-                case ach.AchievementValidationGroup.CASTLE_LEVEL: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CASTLE_LEVEL), writer); break;
-                case ach.AchievementValidationGroup.CASTLE_EVOLVED: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CASTLE_EVOLVED), writer); break;
-                case ach.AchievementValidationGroup.TREASURE_CHEST_MAZE: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.TREASURE_CHEST_MAZE), writer); break;
-                case ach.AchievementValidationGroup.CASTLE_SWAPPED: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CASTLE_SWAPPED), writer); break;
-                case ach.AchievementValidationGroup.CASTLE_GEM_UPGRADE: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CASTLE_GEM_UPGRADE), writer); break;
-                case ach.AchievementValidationGroup.HIRE_CHEST_ROLLED: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.HIRE_CHEST_ROLLED), writer); break;
-                case ach.AchievementValidationGroup.LEADERBOARD_POINTS_REACH: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.LEADERBOARD_POINTS_REACH), writer); break;
-                case ach.AchievementValidationGroup.UNLOCK_ALL_HEROES: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.UNLOCK_ALL_HEROES), writer); break;
-                case ach.AchievementValidationGroup.COMPLETE_CERTAIN_QUEST_WITH_CASTLE: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.COMPLETE_CERTAIN_QUEST_WITH_CASTLE), writer); break;
-                case ach.AchievementValidationGroup.WIN_PVP_MATCHES: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WIN_PVP_MATCHES), writer); break;
-                case ach.AchievementValidationGroup.HERO_LEVEL_SUM: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.HERO_LEVEL_SUM), writer); break;
-                case ach.AchievementValidationGroup.HERO_EVOLVED_SUM: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.HERO_EVOLVED_SUM), writer); break;
-                case ach.AchievementValidationGroup.UNLOCK_ALL_RUNES: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.UNLOCK_ALL_RUNES), writer); break;
-                case ach.AchievementValidationGroup.RUNE_LEVEL_SUM: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.RUNE_LEVEL_SUM), writer); break;
-                case ach.AchievementValidationGroup.RUNE_STARS_SUM: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.RUNE_STARS_SUM), writer); break;
-                case ach.AchievementValidationGroup.CUMULATE_PVP_MATCHES: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CUMULATE_PVP_MATCHES), writer); break;
-                case ach.AchievementValidationGroup.SEQUENCE_PVP_MATCHES: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.SEQUENCE_PVP_MATCHES), writer); break;
-                case ach.AchievementValidationGroup.PERFORM_ROLL: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PERFORM_ROLL), writer); break;
-                case ach.AchievementValidationGroup.PURIFY_CORRUPTION_SPECIFIC_WELL: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PURIFY_CORRUPTION_SPECIFIC_WELL), writer); break;
-                case ach.AchievementValidationGroup.PURIFY_CORRUPTION: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PURIFY_CORRUPTION), writer); break;
-                case ach.AchievementValidationGroup.WM_FIGHT_BOSS: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WM_FIGHT_BOSS), writer); break;
-                case ach.AchievementValidationGroup.CASTLE_LEVEL_CERTAIN_QUEST: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CASTLE_LEVEL_CERTAIN_QUEST), writer); break;
-                case ach.AchievementValidationGroup.SPEND_GEMS: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.SPEND_GEMS), writer); break;
-                case ach.AchievementValidationGroup.OPEN_CHESTS: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.OPEN_CHESTS), writer); break;
-                case ach.AchievementValidationGroup.COMPLETE_DAILY_ACHIEVEMENTS: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.COMPLETE_DAILY_ACHIEVEMENTS), writer); break;
-                case ach.AchievementValidationGroup.REACH_PVP_LEAGUE: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.REACH_PVP_LEAGUE), writer); break;
-                case ach.AchievementValidationGroup.HIRE_HELPER: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.HIRE_HELPER), writer); break;
-                case ach.AchievementValidationGroup.WM_EXPLORE_PROGRESS: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WM_EXPLORE_PROGRESS), writer); break;
+                case ach.AchievementValidationGroup.WinTournamentMatches: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentMatches), writer); break;
+                case ach.AchievementValidationGroup.BreakThroughRank: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakThroughRank), writer); break;
+                case ach.AchievementValidationGroup.BeatPlayerBeforeRetirement: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BeatPlayerBeforeRetirement), writer); break;
+                case ach.AchievementValidationGroup.ServeSpeed: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ServeSpeed), writer); break;
+                case ach.AchievementValidationGroup.WinSetWithoutLosingGame: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinSetWithoutLosingGame), writer); break;
+                case ach.AchievementValidationGroup.WinMatchesInStraightSet: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinMatchesInStraightSet), writer); break;
+                case ach.AchievementValidationGroup.SaveBreakpointInSameSet: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.SaveBreakpointInSameSet), writer); break;
+                case ach.AchievementValidationGroup.SaveBreakpointInSameSetTop10: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.SaveBreakpointInSameSetTop10), writer); break;
+                case ach.AchievementValidationGroup.BreakOpponentInSameSet: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakOpponentInSameSet), writer); break;
+                case ach.AchievementValidationGroup.BreakOpponentInSameSetTop10: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakOpponentInSameSetTop10), writer); break;
+                case ach.AchievementValidationGroup.WinTieBreakInTournamentMatches: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTieBreakInTournamentMatches), writer); break;
+                case ach.AchievementValidationGroup.WinCategoryTournamentAtAge: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinCategoryTournamentAtAge), writer); break;
+                case ach.AchievementValidationGroup.BreakthroughTop100BeforeAge: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakthroughTop100BeforeAge), writer); break;
+                case ach.AchievementValidationGroup.WinTournamentOnSurfaceType: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentOnSurfaceType), writer); break;
+                case ach.AchievementValidationGroup.WinTournamentOnTournamentId: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentOnTournamentId), writer); break;
+                case ach.AchievementValidationGroup.WinAllTournamentIds: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinAllTournamentIds), writer); break;
+                case ach.AchievementValidationGroup.WinAllTournamentIdsInTheSameYear: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinAllTournamentIdsInTheSameYear), writer); break;
+                case ach.AchievementValidationGroup.WinAnyTournamentIdsNumberOfTime: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinAnyTournamentIdsNumberOfTime), writer); break;
+                case ach.AchievementValidationGroup.WinCareerTitleNumberOfTime: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinCareerTitleNumberOfTime), writer); break;
+                case ach.AchievementValidationGroup.WinNumberOfTournamentInTheSameSeason: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinNumberOfTournamentInTheSameSeason), writer); break;
+                case ach.AchievementValidationGroup.ActivateFacebookAutoSave: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ActivateFacebookAutoSave), writer); break;
+                case ach.AchievementValidationGroup.GetMoneyFromNumberOfTimeDifferentFriends: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.GetMoneyFromNumberOfTimeDifferentFriends), writer); break;
+                case ach.AchievementValidationGroup.CompleteNumberOfTimeWeeksOfSponsorship: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CompleteNumberOfTimeWeeksOfSponsorship), writer); break;
+                case ach.AchievementValidationGroup.AssembleFullStaffOfLevel: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.AssembleFullStaffOfLevel), writer); break;
+                case ach.AchievementValidationGroup.BringAllCategorySkillsToMaxLevelBeforeAge: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BringAllCategorySkillsToMaxLevelBeforeAge), writer); break;
+                case ach.AchievementValidationGroup.BringAllSkillsToMaxLevel: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BringAllSkillsToMaxLevel), writer); break;
+                case ach.AchievementValidationGroup.BecomeNumber1WithNumberOfTimeDifferentPlayers: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BecomeNumber1WithNumberOfTimeDifferentPlayers), writer); break;
+                case ach.AchievementValidationGroup.ShareInterviewNumberOfTime: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ShareInterviewNumberOfTime), writer); break;
+                case ach.AchievementValidationGroup.WinMatchesOnSurfaceType: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinMatchesOnSurfaceType), writer); break;
+                case ach.AchievementValidationGroup.BeatHigherRankedPlayer: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BeatHigherRankedPlayer), writer); break;
+                case ach.AchievementValidationGroup.PlayGrindingWithDifferentOpponents: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PlayGrindingWithDifferentOpponents), writer); break;
+                case ach.AchievementValidationGroup.PlayTacticsFavorableContext: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PlayTacticsFavorableContext), writer); break;
+                case ach.AchievementValidationGroup.PlayGrinding: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PlayGrinding), writer); break;
+                case ach.AchievementValidationGroup.QualifyMtfNumberOfTimes: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.QualifyMtfNumberOfTimes), writer); break;
+                case ach.AchievementValidationGroup.WinTournamentNumberOfTimes: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentNumberOfTimes), writer); break;
+                case ach.AchievementValidationGroup.EventsGetReputationXFromEvent: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.EventsGetReputationXFromEvent), writer); break;
+                case ach.AchievementValidationGroup.EventsCollectXRewardFromEvent: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.EventsCollectXRewardFromEvent), writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, ach_validationGroup); break;
             }
         }
@@ -144,17 +144,17 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.WriteInt32(ach_displayLevelPlayerProfile, writer);
         }
         ach.DisplayType ach_displayType = a.displayType;
-        if (ach_displayType != ach.DisplayType.DISPLAY_ON_PROFILE) {
+        if (ach_displayType != ach.DisplayType.ProgressBar) {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             switch (ach_displayType) {
-                case ach.DisplayType.DISPLAY_ON_PROFILE: ProtoWriter.WriteInt32(((int)ach.DisplayType.DISPLAY_ON_PROFILE), writer); break;
-                case ach.DisplayType.DISPLAY_ON_GOAL_LIST: ProtoWriter.WriteInt32(((int)ach.DisplayType.DISPLAY_ON_GOAL_LIST), writer); break;
-                case ach.DisplayType.DISPLAY_ON_MAIN_NODE: ProtoWriter.WriteInt32(((int)ach.DisplayType.DISPLAY_ON_MAIN_NODE), writer); break;
-                case ach.DisplayType.NOT_DISPLAYED: ProtoWriter.WriteInt32(((int)ach.DisplayType.NOT_DISPLAYED), writer); break;
-                case ach.DisplayType.DISPLAY_ON_CENTERED_PROFILE: ProtoWriter.WriteInt32(((int)ach.DisplayType.DISPLAY_ON_CENTERED_PROFILE), writer); break;
-                case ach.DisplayType.DISPLAY_ON_GOAL_LIST_DAILY: ProtoWriter.WriteInt32(((int)ach.DisplayType.DISPLAY_ON_GOAL_LIST_DAILY), writer); break;
-                case ach.DisplayType.DISPLAY_ON_GOAL_LIST_WEEKLY: ProtoWriter.WriteInt32(((int)ach.DisplayType.DISPLAY_ON_GOAL_LIST_WEEKLY), writer); break;
-                case ach.DisplayType.DISPLAY_ON_GOAL_LIST_SEASON: ProtoWriter.WriteInt32(((int)ach.DisplayType.DISPLAY_ON_GOAL_LIST_SEASON), writer); break;
+                case ach.DisplayType.ProgressBar: ProtoWriter.WriteInt32(((int)ach.DisplayType.ProgressBar), writer); break;
+                case ach.DisplayType.Tournaments: ProtoWriter.WriteInt32(((int)ach.DisplayType.Tournaments), writer); break;
+                case ach.DisplayType.BigServe: ProtoWriter.WriteInt32(((int)ach.DisplayType.BigServe), writer); break;
+                case ach.DisplayType.Rank: ProtoWriter.WriteInt32(((int)ach.DisplayType.Rank), writer); break;
+                case ach.DisplayType.Opponent: ProtoWriter.WriteInt32(((int)ach.DisplayType.Opponent), writer); break;
+                case ach.DisplayType.Staff: ProtoWriter.WriteInt32(((int)ach.DisplayType.Staff), writer); break;
+                case ach.DisplayType.Trainings: ProtoWriter.WriteInt32(((int)ach.DisplayType.Trainings), writer); break;
+                case ach.DisplayType.Surfaces: ProtoWriter.WriteInt32(((int)ach.DisplayType.Surfaces), writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, ach_displayType); break;
             }
         }
@@ -184,20 +184,20 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.WriteString(ach_rewardLocaFormatId, writer);
         }
         LorriTra.DataModel.EffectTypes ach_rewardType = a.rewardType;
-        if (ach_rewardType != LorriTra.DataModel.EffectTypes.COIN) {
+        if (ach_rewardType != LorriTra.DataModel.EffectTypes.HC) {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             switch (ach_rewardType) {
-                case LorriTra.DataModel.EffectTypes.COIN: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.COIN), writer); break;
-                case LorriTra.DataModel.EffectTypes.GEM: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.GEM), writer); break;
+                case LorriTra.DataModel.EffectTypes.HC: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.HC), writer); break;
+                case LorriTra.DataModel.EffectTypes.SC: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.SC), writer); break;
                 case LorriTra.DataModel.EffectTypes.CHEST: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.CHEST), writer); break;
-                case LorriTra.DataModel.EffectTypes.RERACE: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.RERACE), writer); break;
-                case LorriTra.DataModel.EffectTypes.REROLL: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.REROLL), writer); break;
-                case LorriTra.DataModel.EffectTypes.CONSUMABLE_SPECIFIC: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.CONSUMABLE_SPECIFIC), writer); break;
-                case LorriTra.DataModel.EffectTypes.RUNE_GEM: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.RUNE_GEM), writer); break;
-                case LorriTra.DataModel.EffectTypes.RANDOM_ITEM: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.RANDOM_ITEM), writer); break;
-                case LorriTra.DataModel.EffectTypes.TP: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.TP), writer); break;
-                case LorriTra.DataModel.EffectTypes.RUNE_GEM_BOX: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.RUNE_GEM_BOX), writer); break;
-                case LorriTra.DataModel.EffectTypes.HERO_SHARD: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.HERO_SHARD), writer); break;
+                case LorriTra.DataModel.EffectTypes.ENERGY_DRINK: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.ENERGY_DRINK), writer); break;
+                case LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY), writer); break;
+                case LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT), writer); break;
+                case LorriTra.DataModel.EffectTypes.SPECIAL_COACH: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.SPECIAL_COACH), writer); break;
+                case LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS), writer); break;
+                case LorriTra.DataModel.EffectTypes.SPORT_AGENT: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.SPORT_AGENT), writer); break;
+                case LorriTra.DataModel.EffectTypes.RANDOM_CHEST: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.RANDOM_CHEST), writer); break;
+                case LorriTra.DataModel.EffectTypes.NEW_CURRENCY: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.NEW_CURRENCY), writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, ach_rewardType); break;
             }
         }

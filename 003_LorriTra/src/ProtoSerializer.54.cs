@@ -264,6 +264,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			value = new LorriTra.DataModel.TournamentDefinition();
 			ProtoReader.NoteObject(value, source);
 		}
+		// As Unity does after its own deserialization: the participant ranges are rebuilt from the loaded data.
+		value.OnAfterDeserialize();
 		return value;
 	}
 	/// <summary>

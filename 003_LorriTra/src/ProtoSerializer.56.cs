@@ -280,21 +280,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteString(trainingClassId, dest);
 		}
 		LorriTra.DataModel.TrainingInstance.Status status = obj.status;
-		// CanBeUnlocked is treated as the default and is not written. The reader then leaves
-		// status untouched, so a fresh instance only comes back as CanBeUnlocked if that is its
+		// Unavailable is treated as the default and is not written. The reader then leaves
+		// status untouched, so a fresh instance only comes back as Unavailable if that is its
 		// initial value.
-		if (status != LorriTra.DataModel.TrainingInstance.Status.CanBeUnlocked)
+		if (status != LorriTra.DataModel.TrainingInstance.Status.Unavailable)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			switch (status)
 			{
-			case LorriTra.DataModel.TrainingInstance.Status.CanBeUnlocked:
+			case LorriTra.DataModel.TrainingInstance.Status.None:
+				ProtoWriter.WriteInt32(0, dest);
+				break;
+			case LorriTra.DataModel.TrainingInstance.Status.Unavailable:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case LorriTra.DataModel.TrainingInstance.Status.CannotBeUnlockedYet:
+			case LorriTra.DataModel.TrainingInstance.Status.InProgress:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case LorriTra.DataModel.TrainingInstance.Status.Acquired:
+			case LorriTra.DataModel.TrainingInstance.Status.Available:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -401,19 +404,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					trainingInstance = trainingInstance4;
 				}
 				num2 = source.ReadInt32();
-				// Status uses the wire values 1, 2 and 4, matching the write side. Any other
+				// Status uses the wire values 0, 1, 2 and 4, matching the write side. Any other
 				// number, 3 included, makes the reader throw instead of producing an unnamed enum
 				// value.
 				switch (num2)
 				{
+				case 0:
+					status = LorriTra.DataModel.TrainingInstance.Status.None;
+					break;
 				case 1:
-					status = LorriTra.DataModel.TrainingInstance.Status.CanBeUnlocked;
+					status = LorriTra.DataModel.TrainingInstance.Status.Unavailable;
 					break;
 				case 2:
-					status = LorriTra.DataModel.TrainingInstance.Status.CannotBeUnlockedYet;
+					status = LorriTra.DataModel.TrainingInstance.Status.InProgress;
 					break;
 				case 4:
-					status = LorriTra.DataModel.TrainingInstance.Status.Acquired;
+					status = LorriTra.DataModel.TrainingInstance.Status.Available;
 					break;
 				default:
 					source.ThrowEnumException(typeof(LorriTra.DataModel.TrainingInstance.Status), num2);
@@ -514,20 +520,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
 	/// <summary>
 	/// These wire values must stay in step with the status mapping inside the TrainingInstance
-	/// writer and reader (1, 2, 4).
+	/// writer and reader (0, 1, 2, 4).
 	/// </summary>
 	private static void Write(LorriTra.DataModel.TrainingInstance.Status value, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-		case LorriTra.DataModel.TrainingInstance.Status.CanBeUnlocked:
+		case LorriTra.DataModel.TrainingInstance.Status.None:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case LorriTra.DataModel.TrainingInstance.Status.Unavailable:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case LorriTra.DataModel.TrainingInstance.Status.CannotBeUnlockedYet:
+		case LorriTra.DataModel.TrainingInstance.Status.InProgress:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case LorriTra.DataModel.TrainingInstance.Status.Acquired:
+		case LorriTra.DataModel.TrainingInstance.Status.Available:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:
@@ -545,14 +554,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		int num = source.ReadInt32();
 		switch (num)
 		{
+		case 0:
+			result = LorriTra.DataModel.TrainingInstance.Status.None;
+			break;
 		case 1:
-			result = LorriTra.DataModel.TrainingInstance.Status.CanBeUnlocked;
+			result = LorriTra.DataModel.TrainingInstance.Status.Unavailable;
 			break;
 		case 2:
-			result = LorriTra.DataModel.TrainingInstance.Status.CannotBeUnlockedYet;
+			result = LorriTra.DataModel.TrainingInstance.Status.InProgress;
 			break;
 		case 4:
-			result = LorriTra.DataModel.TrainingInstance.Status.Acquired;
+			result = LorriTra.DataModel.TrainingInstance.Status.Available;
 			break;
 		default:
 			source.ThrowEnumException(typeof(LorriTra.DataModel.TrainingInstance.Status), num);

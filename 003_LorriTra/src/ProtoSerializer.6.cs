@@ -65,17 +65,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             var tmp = valDefault1;
             switch (tmp)
             {
-                case LorriTra.DataModel.EffectTypes.NONE: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.NONE, writer); break;
-                case LorriTra.DataModel.EffectTypes.TOPUP_U1: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.TOPUP_U1, writer); break;
-                case LorriTra.DataModel.EffectTypes.TOPUP_U2: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.TOPUP_U2, writer); break;
-                case LorriTra.DataModel.EffectTypes.THROW_ADS: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.THROW_ADS, writer); break;
-                case LorriTra.DataModel.EffectTypes.REMOVE_ADS: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.REMOVE_ADS, writer); break;
-                case LorriTra.DataModel.EffectTypes.HINT: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.HINT, writer); break;
-                case LorriTra.DataModel.EffectTypes.REROLL: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.REROLL, writer); break;
-                case LorriTra.DataModel.EffectTypes.UNDO: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.UNDO, writer); break;
-                case LorriTra.DataModel.EffectTypes.SHUFFLE: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.SHUFFLE, writer); break;
-                case LorriTra.DataModel.EffectTypes.CONSUMABLE: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.CONSUMABLE, writer); break;
-                case LorriTra.DataModel.EffectTypes.CUMULATIVE_PURCHASE: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.CUMULATIVE_PURCHASE, writer); break;
+                case LorriTra.DataModel.EffectTypes.HC: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.HC, writer); break;
+                case LorriTra.DataModel.EffectTypes.SC: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.SC, writer); break;
+                case LorriTra.DataModel.EffectTypes.ENERGY_DRINK: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.ENERGY_DRINK, writer); break;
+                case LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY, writer); break;
+                case LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT, writer); break;
+                case LorriTra.DataModel.EffectTypes.SPECIAL_COACH: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.SPECIAL_COACH, writer); break;
+                case LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS, writer); break;
+                case LorriTra.DataModel.EffectTypes.SPORT_AGENT: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.SPORT_AGENT, writer); break;
+                case LorriTra.DataModel.EffectTypes.CHEST: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.CHEST, writer); break;
+                case LorriTra.DataModel.EffectTypes.RANDOM_CHEST: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.RANDOM_CHEST, writer); break;
+                case LorriTra.DataModel.EffectTypes.NEW_CURRENCY: ProtoWriter.WriteInt32((int)LorriTra.DataModel.EffectTypes.NEW_CURRENCY, writer); break;
                 // A value not declared in EffectTypes, for example one produced by a cast from an
                 // int, throws here instead of being stored as a raw number that readers could not
                 // map back.
@@ -301,17 +301,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // types that this build does not define.
                     switch (val19)
                     {
-                        case (int)LorriTra.DataModel.EffectTypes.NONE: val17 = LorriTra.DataModel.EffectTypes.NONE; break;
-                        case (int)LorriTra.DataModel.EffectTypes.TOPUP_U1: val17 = LorriTra.DataModel.EffectTypes.TOPUP_U1; break;
-                        case (int)LorriTra.DataModel.EffectTypes.TOPUP_U2: val17 = LorriTra.DataModel.EffectTypes.TOPUP_U2; break;
-                        case (int)LorriTra.DataModel.EffectTypes.THROW_ADS: val17 = LorriTra.DataModel.EffectTypes.THROW_ADS; break;
-                        case (int)LorriTra.DataModel.EffectTypes.REMOVE_ADS: val17 = LorriTra.DataModel.EffectTypes.REMOVE_ADS; break;
-                        case (int)LorriTra.DataModel.EffectTypes.HINT: val17 = LorriTra.DataModel.EffectTypes.HINT; break;
-                        case (int)LorriTra.DataModel.EffectTypes.REROLL: val17 = LorriTra.DataModel.EffectTypes.REROLL; break;
-                        case (int)LorriTra.DataModel.EffectTypes.UNDO: val17 = LorriTra.DataModel.EffectTypes.UNDO; break;
-                        case (int)LorriTra.DataModel.EffectTypes.SHUFFLE: val17 = LorriTra.DataModel.EffectTypes.SHUFFLE; break;
-                        case (int)LorriTra.DataModel.EffectTypes.CONSUMABLE: val17 = LorriTra.DataModel.EffectTypes.CONSUMABLE; break;
-                        case (int)LorriTra.DataModel.EffectTypes.CUMULATIVE_PURCHASE: val17 = LorriTra.DataModel.EffectTypes.CUMULATIVE_PURCHASE; break;
+                        case (int)LorriTra.DataModel.EffectTypes.HC: val17 = LorriTra.DataModel.EffectTypes.HC; break;
+                        case (int)LorriTra.DataModel.EffectTypes.SC: val17 = LorriTra.DataModel.EffectTypes.SC; break;
+                        case (int)LorriTra.DataModel.EffectTypes.ENERGY_DRINK: val17 = LorriTra.DataModel.EffectTypes.ENERGY_DRINK; break;
+                        case (int)LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY: val17 = LorriTra.DataModel.EffectTypes.UNLIMITED_ENERGY; break;
+                        case (int)LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT: val17 = LorriTra.DataModel.EffectTypes.SPECIAL_OFFER_EFFECT; break;
+                        case (int)LorriTra.DataModel.EffectTypes.SPECIAL_COACH: val17 = LorriTra.DataModel.EffectTypes.SPECIAL_COACH; break;
+                        case (int)LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS: val17 = LorriTra.DataModel.EffectTypes.UNLIMITED_CHESTS; break;
+                        case (int)LorriTra.DataModel.EffectTypes.SPORT_AGENT: val17 = LorriTra.DataModel.EffectTypes.SPORT_AGENT; break;
+                        case (int)LorriTra.DataModel.EffectTypes.CHEST: val17 = LorriTra.DataModel.EffectTypes.CHEST; break;
+                        case (int)LorriTra.DataModel.EffectTypes.RANDOM_CHEST: val17 = LorriTra.DataModel.EffectTypes.RANDOM_CHEST; break;
+                        case (int)LorriTra.DataModel.EffectTypes.NEW_CURRENCY: val17 = LorriTra.DataModel.EffectTypes.NEW_CURRENCY; break;
                         default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.EffectTypes), val19); break;
                     }
                     // Once assigned, val17 is copied into the member only after the switch, so an

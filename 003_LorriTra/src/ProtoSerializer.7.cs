@@ -415,9 +415,9 @@ obj = tmp;
 /// </summary>
 private static void Write(LorriTra.DataModel.BodyItemState obj, ProtoWriter dest){
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-if (obj == LorriTra.DataModel.BodyItemState.Active) ProtoWriter.WriteInt32(0, dest);
-else if (obj == LorriTra.DataModel.BodyItemState.Disabled) ProtoWriter.WriteInt32(1, dest);
-else if (obj == LorriTra.DataModel.BodyItemState.Locked) ProtoWriter.WriteInt32(2, dest);
+if (obj == LorriTra.DataModel.BodyItemState.IS_UNLOCK) ProtoWriter.WriteInt32(0, dest);
+else if (obj == LorriTra.DataModel.BodyItemState.IS_LOCK) ProtoWriter.WriteInt32(1, dest);
+else if (obj == LorriTra.DataModel.BodyItemState.IS_HIDE) ProtoWriter.WriteInt32(2, dest);
 else ProtoWriter.ThrowEnumException(dest, obj);
 }
 private static  LorriTra.DataModel.BodyItemState Read(LorriTra.DataModel.BodyItemState obj, ProtoReader source){
@@ -427,14 +427,14 @@ private static  LorriTra.DataModel.BodyItemState Read(LorriTra.DataModel.BodyIte
 switch(num)
 {
 case 0:
- obj = LorriTra.DataModel.BodyItemState.Active;
-break; // Active
+ obj = LorriTra.DataModel.BodyItemState.IS_UNLOCK;
+break; // IS_UNLOCK
 case 1:
- obj = LorriTra.DataModel.BodyItemState.Disabled;
-break; // Disabled
+ obj = LorriTra.DataModel.BodyItemState.IS_LOCK;
+break; // IS_LOCK
 case 2:
- obj = LorriTra.DataModel.BodyItemState.Locked;
-break; // Locked
+ obj = LorriTra.DataModel.BodyItemState.IS_HIDE;
+break; // IS_HIDE
 default:
 source.ThrowEnumException(typeof(LorriTra.DataModel.BodyItemState), num);
 break;

@@ -252,10 +252,10 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(LorriTra.DataModel.ChestCondition instance,  ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (instance) {
-      case LorriTra.DataModel.ChestCondition.NoCondition: ProtoWriter.WriteInt32(0, dest); break;
-      case LorriTra.DataModel.ChestCondition.PlayerMustWin: ProtoWriter.WriteInt32(1, dest); break;
-      case LorriTra.DataModel.ChestCondition.PlayerMustWinXCombat: ProtoWriter.WriteInt32(2, dest); break;
-      case LorriTra.DataModel.ChestCondition.PlayerMustWinXCombatInARow: ProtoWriter.WriteInt32(3, dest); break;
+      case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY: ProtoWriter.WriteInt32(0, dest); break;
+      case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS: ProtoWriter.WriteInt32(1, dest); break;
+      case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR: ProtoWriter.WriteInt32(2, dest); break;
+      case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD: ProtoWriter.WriteInt32(3, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, instance); break;
     }
   }
@@ -266,31 +266,31 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static LorriTra.DataModel.ChestCondition Read(LorriTra.DataModel.ChestCondition instance, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
-      case 0: instance = LorriTra.DataModel.ChestCondition.NoCondition; break;
-      case 1: instance = LorriTra.DataModel.ChestCondition.PlayerMustWin; break;
-      case 2: instance = LorriTra.DataModel.ChestCondition.PlayerMustWinXCombat; break;
-      case 3: instance = LorriTra.DataModel.ChestCondition.PlayerMustWinXCombatInARow; break;
+      case 0: instance = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY; break;
+      case 1: instance = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS; break;
+      case 2: instance = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR; break;
+      case 3: instance = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD; break;
       default: source.ThrowEnumException(typeof(LorriTra.DataModel.ChestCondition), value); break;
     }
     return instance;
   }
   /// <summary>
-  /// This uses the same fixed mapping as ChestCondition: ANDCondition is 0, ORCondition is 1, and
+  /// This uses the same fixed mapping as ChestCondition: AND is 0, OR is 1, and
   /// any other value throws.
   /// </summary>
   private static void Write(LorriTra.DataModel.ChestConditionAndOR instance,  ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (instance) {
-      case LorriTra.DataModel.ChestConditionAndOR.ANDCondition: ProtoWriter.WriteInt32(0, dest); break;
-      case LorriTra.DataModel.ChestConditionAndOR.ORCondition: ProtoWriter.WriteInt32(1, dest); break;
+      case LorriTra.DataModel.ChestConditionAndOR.AND: ProtoWriter.WriteInt32(0, dest); break;
+      case LorriTra.DataModel.ChestConditionAndOR.OR: ProtoWriter.WriteInt32(1, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, instance); break;
     }
   }
   private static LorriTra.DataModel.ChestConditionAndOR Read(LorriTra.DataModel.ChestConditionAndOR instance, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
-      case 0: instance = LorriTra.DataModel.ChestConditionAndOR.ANDCondition; break;
-      case 1: instance = LorriTra.DataModel.ChestConditionAndOR.ORCondition; break;
+      case 0: instance = LorriTra.DataModel.ChestConditionAndOR.AND; break;
+      case 1: instance = LorriTra.DataModel.ChestConditionAndOR.OR; break;
       default: source.ThrowEnumException(typeof(LorriTra.DataModel.ChestConditionAndOR), value); break;
     }
     return instance;
@@ -364,16 +364,16 @@ public sealed partial class ProtoSerializer : TypeModel {
     if ((tmp10 = instance.bankThematicImagePosition)!=0) {
       ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
       switch (tmp10) {
-        case LorriTra.DataModel.PositionChestThematicImage.TopLeft: ProtoWriter.WriteInt32(0, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.TopMiddle: ProtoWriter.WriteInt32(1, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.TopRight: ProtoWriter.WriteInt32(2, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.MiddleLeft: ProtoWriter.WriteInt32(3, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.Middle: ProtoWriter.WriteInt32(4, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.MiddleRight: ProtoWriter.WriteInt32(5, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.BottomLeft: ProtoWriter.WriteInt32(6, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.BottomMiddle: ProtoWriter.WriteInt32(7, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.BottomRight: ProtoWriter.WriteInt32(8, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.Replace: ProtoWriter.WriteInt32(9, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.TOP_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(0, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.LEFT_BUTTON_CHEST: ProtoWriter.WriteInt32(1, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(2, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.MIDDLE_BUTTON_CHEST: ProtoWriter.WriteInt32(3, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(4, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_MIDDLE_POPUP_CHEST: ProtoWriter.WriteInt32(5, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(6, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.TOP_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(7, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.RIGHT_BUTTON_CHEST: ProtoWriter.WriteInt32(8, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(9, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp10); break;
       }
     }
@@ -416,16 +416,16 @@ public sealed partial class ProtoSerializer : TypeModel {
     if ((tmp18 = instance.popupThematicImagePosition)!=0) {
       ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
       switch (tmp18) {
-        case LorriTra.DataModel.PositionChestThematicImage.TopLeft: ProtoWriter.WriteInt32(0, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.TopMiddle: ProtoWriter.WriteInt32(1, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.TopRight: ProtoWriter.WriteInt32(2, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.MiddleLeft: ProtoWriter.WriteInt32(3, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.Middle: ProtoWriter.WriteInt32(4, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.MiddleRight: ProtoWriter.WriteInt32(5, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.BottomLeft: ProtoWriter.WriteInt32(6, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.BottomMiddle: ProtoWriter.WriteInt32(7, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.BottomRight: ProtoWriter.WriteInt32(8, dest); break;
-        case LorriTra.DataModel.PositionChestThematicImage.Replace: ProtoWriter.WriteInt32(9, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.TOP_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(0, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.LEFT_BUTTON_CHEST: ProtoWriter.WriteInt32(1, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(2, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.MIDDLE_BUTTON_CHEST: ProtoWriter.WriteInt32(3, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_LEFT_POPUP_CHEST: ProtoWriter.WriteInt32(4, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_MIDDLE_POPUP_CHEST: ProtoWriter.WriteInt32(5, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(6, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.TOP_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(7, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.RIGHT_BUTTON_CHEST: ProtoWriter.WriteInt32(8, dest); break;
+        case LorriTra.DataModel.PositionChestThematicImage.BOT_RIGHT_POPUP_CHEST: ProtoWriter.WriteInt32(9, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp18); break;
       }
     }
@@ -437,10 +437,10 @@ public sealed partial class ProtoSerializer : TypeModel {
       foreach (LorriTra.DataModel.ChestCondition tmp20 in tmp19) {
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
         switch (tmp20) {
-          case LorriTra.DataModel.ChestCondition.NoCondition: ProtoWriter.WriteInt32(0, dest); break;
-          case LorriTra.DataModel.ChestCondition.PlayerMustWin: ProtoWriter.WriteInt32(1, dest); break;
-          case LorriTra.DataModel.ChestCondition.PlayerMustWinXCombat: ProtoWriter.WriteInt32(2, dest); break;
-          case LorriTra.DataModel.ChestCondition.PlayerMustWinXCombatInARow: ProtoWriter.WriteInt32(3, dest); break;
+          case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY: ProtoWriter.WriteInt32(0, dest); break;
+          case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS: ProtoWriter.WriteInt32(1, dest); break;
+          case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR: ProtoWriter.WriteInt32(2, dest); break;
+          case LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD: ProtoWriter.WriteInt32(3, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, tmp20); break;
         }
       }
@@ -450,8 +450,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     if ((tmp21 = instance.chestConditionAndOr)!=0) {
       ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
       switch (tmp21) {
-        case LorriTra.DataModel.ChestConditionAndOR.ANDCondition: ProtoWriter.WriteInt32(0, dest); break;
-        case LorriTra.DataModel.ChestConditionAndOR.ORCondition: ProtoWriter.WriteInt32(1, dest); break;
+        case LorriTra.DataModel.ChestConditionAndOR.AND: ProtoWriter.WriteInt32(0, dest); break;
+        case LorriTra.DataModel.ChestConditionAndOR.OR: ProtoWriter.WriteInt32(1, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp21); break;
       }
     }

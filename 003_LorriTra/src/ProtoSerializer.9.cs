@@ -135,23 +135,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																									int field = reader.FieldNumber;
 																									do
 																									{
-																										// Condition wire values are 0 CollectiveQuests, 1
-																										// Skins, 2 LevelingSystem and 3 BossOSC. Any other
+																										// Condition wire values 0 to 3 are the four
+																										// CURRENT_TOURNAMENT_ members in order. Any other
 																										// value throws, and the exception leaves this
 																										// method, so one unknown entry stops the whole read.
 																										int num25 = reader.ReadInt32();
 																										LorriTra.DataModel.ChestCondition item;
 																										if (num25 == 0)
 																										{
-																											item = LorriTra.DataModel.ChestCondition.CollectiveQuests;
+																											item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY;
 																										}
 																										else if (num25 == 1)
 																										{
-																											item = LorriTra.DataModel.ChestCondition.Skins;
+																											item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS;
 																										}
 																										else if (num25 == 2)
 																										{
-																											item = LorriTra.DataModel.ChestCondition.LevelingSystem;
+																											item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR;
 																										}
 																										else
 																										{
@@ -159,7 +159,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																											{
 																												reader.ThrowEnumException(typeof(LorriTra.DataModel.ChestCondition), num25);
 																											}
-																											item = LorriTra.DataModel.ChestCondition.BossOSC;
+																											item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD;
 																										}
 																										list.Add(item);
 																									}
@@ -178,15 +178,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																										LorriTra.DataModel.ChestCondition item2;
 																										if (num26 == 0)
 																										{
-																											item2 = LorriTra.DataModel.ChestCondition.CollectiveQuests;
+																											item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY;
 																										}
 																										else if (num26 == 1)
 																										{
-																											item2 = LorriTra.DataModel.ChestCondition.Skins;
+																											item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS;
 																										}
 																										else if (num26 == 2)
 																										{
-																											item2 = LorriTra.DataModel.ChestCondition.LevelingSystem;
+																											item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR;
 																										}
 																										else
 																										{
@@ -194,7 +194,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																											{
 																												reader.ThrowEnumException(typeof(LorriTra.DataModel.ChestCondition), num26);
 																											}
-																											item2 = LorriTra.DataModel.ChestCondition.BossOSC;
+																											item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD;
 																										}
 																										list.Add(item2);
 																									}
@@ -211,45 +211,45 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																								obj = chestInBank3;
 																							}
 																							// Shares its 0 to 9 mapping with field 12. Values 0
-																							// to 8 are TopLeft through BottomRight, and 9 is
-																							// Positioned. Any other value throws.
+																							// to 9 are the members in declared order. Any
+																							// other value throws.
 																							int num5 = reader.ReadInt32();
 																							LorriTra.DataModel.PositionChestThematicImage popupThematicImagePosition;
 																							if (num5 == 0)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TopLeft;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TOP_LEFT_POPUP_CHEST;
 																							}
 																							else if (num5 == 1)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TopCenter;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.LEFT_BUTTON_CHEST;
 																							}
 																							else if (num5 == 2)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TopRight;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_LEFT_POPUP_CHEST;
 																							}
 																							else if (num5 == 3)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.CenterLeft;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.MIDDLE_BUTTON_CHEST;
 																							}
 																							else if (num5 == 4)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.CenterCenter;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_LEFT_POPUP_CHEST;
 																							}
 																							else if (num5 == 5)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.CenterRight;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_MIDDLE_POPUP_CHEST;
 																							}
 																							else if (num5 == 6)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BottomLeft;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_RIGHT_POPUP_CHEST;
 																							}
 																							else if (num5 == 7)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BottomCenter;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TOP_RIGHT_POPUP_CHEST;
 																							}
 																							else if (num5 == 8)
 																							{
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BottomRight;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.RIGHT_BUTTON_CHEST;
 																							}
 																							else
 																							{
@@ -257,7 +257,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																								{
 																									reader.ThrowEnumException(typeof(LorriTra.DataModel.PositionChestThematicImage), num5);
 																								}
-																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.Positioned;
+																								popupThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_RIGHT_POPUP_CHEST;
 																							}
 																							obj.popupThematicImagePosition = popupThematicImagePosition;
 																						}
@@ -383,39 +383,39 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 															LorriTra.DataModel.PositionChestThematicImage bankThematicImagePosition;
 															if (num7 == 0)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TopLeft;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TOP_LEFT_POPUP_CHEST;
 															}
 															else if (num7 == 1)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TopCenter;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.LEFT_BUTTON_CHEST;
 															}
 															else if (num7 == 2)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TopRight;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_LEFT_POPUP_CHEST;
 															}
 															else if (num7 == 3)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.CenterLeft;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.MIDDLE_BUTTON_CHEST;
 															}
 															else if (num7 == 4)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.CenterCenter;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_LEFT_POPUP_CHEST;
 															}
 															else if (num7 == 5)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.CenterRight;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_MIDDLE_POPUP_CHEST;
 															}
 															else if (num7 == 6)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BottomLeft;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_MIDDLE_RIGHT_POPUP_CHEST;
 															}
 															else if (num7 == 7)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BottomCenter;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.TOP_RIGHT_POPUP_CHEST;
 															}
 															else if (num7 == 8)
 															{
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BottomRight;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.RIGHT_BUTTON_CHEST;
 															}
 															else
 															{
@@ -423,7 +423,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																{
 																	reader.ThrowEnumException(typeof(LorriTra.DataModel.PositionChestThematicImage), num7);
 																}
-																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.Positioned;
+																bankThematicImagePosition = LorriTra.DataModel.PositionChestThematicImage.BOT_RIGHT_POPUP_CHEST;
 															}
 															obj.bankThematicImagePosition = bankThematicImagePosition;
 														}
@@ -707,7 +707,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(chestNumber, writer);
 		}
 		// Written unpacked, as one field 16 header and one varint per entry. The wire values are 0
-		// CollectiveQuests, 1 Skins, 2 LevelingSystem and 3 BossOSC, and they must stay in step
+		// to 3 for the four CURRENT_TOURNAMENT_ members in order, and they must stay in step
 		// with the reader's mapping. Any other enum value throws.
 		System.Collections.Generic.List<LorriTra.DataModel.ChestCondition> chestConditionsWatched = obj.chestConditionsWatched;
 		if (chestConditionsWatched != null)
@@ -720,21 +720,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					LorriTra.DataModel.ChestCondition chestCondition = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 					LorriTra.DataModel.ChestCondition chestCondition2 = chestCondition;
-					if (chestCondition2 == LorriTra.DataModel.ChestCondition.CollectiveQuests)
+					if (chestCondition2 == LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY)
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					}
-					else if (chestCondition2 == LorriTra.DataModel.ChestCondition.Skins)
+					else if (chestCondition2 == LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS)
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					}
-					else if (chestCondition2 == LorriTra.DataModel.ChestCondition.LevelingSystem)
+					else if (chestCondition2 == LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR)
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					}
 					else
 					{
-						if (chestCondition2 != LorriTra.DataModel.ChestCondition.BossOSC)
+						if (chestCondition2 != LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD)
 						{
 							ProtoBuf.ProtoWriter.ThrowEnumException(writer, chestCondition);
 						}
@@ -829,15 +829,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																					LorriTra.DataModel.ChestCondition item;
 																					if (num23 == 0)
 																					{
-																						item = LorriTra.DataModel.ChestCondition.CollectiveQuests;
+																						item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY;
 																					}
 																					else if (num23 == 1)
 																					{
-																						item = LorriTra.DataModel.ChestCondition.Skins;
+																						item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS;
 																					}
 																					else if (num23 == 2)
 																					{
-																						item = LorriTra.DataModel.ChestCondition.LevelingSystem;
+																						item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR;
 																					}
 																					else
 																					{
@@ -845,7 +845,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																						{
 																							reader.ThrowEnumException(typeof(LorriTra.DataModel.ChestCondition), num23);
 																						}
-																						item = LorriTra.DataModel.ChestCondition.BossOSC;
+																						item = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD;
 																					}
 																					list.Add(item);
 																				}
@@ -860,15 +860,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																					LorriTra.DataModel.ChestCondition item2;
 																					if (num24 == 0)
 																					{
-																						item2 = LorriTra.DataModel.ChestCondition.CollectiveQuests;
+																						item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_CLAY;
 																					}
 																					else if (num24 == 1)
 																					{
-																						item2 = LorriTra.DataModel.ChestCondition.Skins;
+																						item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_GRASS;
 																					}
 																					else if (num24 == 2)
 																					{
-																						item2 = LorriTra.DataModel.ChestCondition.LevelingSystem;
+																						item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_INDOOR;
 																					}
 																					else
 																					{
@@ -876,7 +876,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																						{
 																							reader.ThrowEnumException(typeof(LorriTra.DataModel.ChestCondition), num24);
 																						}
-																						item2 = LorriTra.DataModel.ChestCondition.BossOSC;
+																						item2 = LorriTra.DataModel.ChestCondition.CURRENT_TOURNAMENT_HARD;
 																					}
 																					list.Add(item2);
 																				}

@@ -12,115 +12,115 @@ public sealed partial class ProtoSerializer : TypeModel
     switch (wireValue)
     {
       case 1:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UP;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinTournamentMatches;
         break;
       case 2:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWN;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BreakThroughRank;
         break;
       case 3:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.LEFT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BeatPlayerBeforeRetirement;
         break;
       case 4:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.RIGHT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ServeSpeed;
         break;
       case 5:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UPLEFT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinSetWithoutLosingGame;
         break;
       case 6:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UPRIGHT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinMatchesInStraightSet;
         break;
       case 7:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWNLEFT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.SaveBreakpointInSameSet;
         break;
       case 8:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWNRIGHT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.SaveBreakpointInSameSetTop10;
         break;
       case 9:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_LEFT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BreakOpponentInSameSet;
         break;
       case 10:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_RIGHT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BreakOpponentInSameSetTop10;
         break;
       case 11:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.NEO_ASCENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinTieBreakInTournamentMatches;
         break;
       case 12:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinCategoryTournamentAtAge;
         break;
       case 13:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UP_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BreakthroughTop100BeforeAge;
         break;
       case 14:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWN_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinTournamentOnSurfaceType;
         break;
       case 15:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.LEFT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinTournamentOnTournamentId;
         break;
       case 16:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.RIGHT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinAllTournamentIds;
         break;
       case 17:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UPLEFT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinAllTournamentIdsInTheSameYear;
         break;
       case 18:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UPRIGHT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinAnyTournamentIdsNumberOfTime;
         break;
       case 19:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWNLEFT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinCareerTitleNumberOfTime;
         break;
       case 20:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWNRIGHT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinNumberOfTournamentInTheSameSeason;
         break;
       case 21:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_LEFT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ActivateFacebookAutoSave;
         break;
       case 22:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_RIGHT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.GetMoneyFromNumberOfTimeDifferentFriends;
         break;
       case 23:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.NEO_ASCENT_ITEM;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.CompleteNumberOfTimeWeeksOfSponsorship;
         break;
       case 24:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.AssembleFullStaffOfLevel;
         break;
       case 25:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UP_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BringAllCategorySkillsToMaxLevelBeforeAge;
         break;
       case 26:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWN_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BringAllSkillsToMaxLevel;
         break;
       case 27:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.LEFT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BecomeNumber1WithNumberOfTimeDifferentPlayers;
         break;
       case 28:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.RIGHT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ShareInterviewNumberOfTime;
         break;
       case 29:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UPLEFT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinMatchesOnSurfaceType;
         break;
       case 30:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.UPRIGHT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.BeatHigherRankedPlayer;
         break;
       case 31:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWNLEFT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.PlayGrindingWithDifferentOpponents;
         break;
       case 32:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.DOWNRIGHT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.PlayTacticsFavorableContext;
         break;
       case 33:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_LEFT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.PlayGrinding;
         break;
       case 34:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_RIGHT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.QualifyMtfNumberOfTimes;
         break;
       case 35:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.NEO_ASCENT_ACHIEVEMENT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.WinTournamentNumberOfTimes;
         break;
       case 36:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_GIFT;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.EventsGetReputationXFromEvent;
         break;
       case 37:
-        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.ANY_MATCH;
+        id = LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup.EventsCollectXRewardFromEvent;
         break;
       default:
         source.ThrowEnumException(typeof (LorriTra.DataModel.TopSeedAchievement.AchievementValidationGroup), wireValue);
@@ -132,28 +132,28 @@ public sealed partial class ProtoSerializer : TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (value)
     {
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Achievement:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.ProgressBar:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.CommunityBadge:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Tournaments:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.DlcIcon:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.BigServe:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.FeaturedGiftIcon:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Rank:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.ItemInventCutscene:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Opponent:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Title:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Staff:
         ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Content:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Trainings:
         ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         break;
-      case LorriTra.DataModel.TopSeedAchievement.DisplayType.ItemMatch:
+      case LorriTra.DataModel.TopSeedAchievement.DisplayType.Surfaces:
         ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         break;
       default:
@@ -167,28 +167,28 @@ public sealed partial class ProtoSerializer : TypeModel
     switch (wireValue)
     {
       case 1:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Achievement;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.ProgressBar;
         break;
       case 2:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.CommunityBadge;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Tournaments;
         break;
       case 3:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.DlcIcon;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.BigServe;
         break;
       case 4:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.FeaturedGiftIcon;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Rank;
         break;
       case 5:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.ItemInventCutscene;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Opponent;
         break;
       case 6:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Title;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Staff;
         break;
       case 7:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Content;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Trainings;
         break;
       case 8:
-        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.ItemMatch;
+        id = LorriTra.DataModel.TopSeedAchievement.DisplayType.Surfaces;
         break;
       default:
         source.ThrowEnumException(typeof (LorriTra.DataModel.TopSeedAchievement.DisplayType), wireValue);

@@ -90,10 +90,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteString(instance.countryCode, dest);
 		}
-		// Left maps to 0, the wire default, so it is never written. A reader that sees no field 4
-		// keeps the member's constructed value. This only matches Left if the constructor leaves
-		// it at Left.
-		if (instance.mainHand != global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left)
+		// Right maps to 0, the wire default, so it is never written. A reader that sees no field 4
+		// keeps the member's constructed value, which is Right.
+		if (instance.mainHand != global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			// Only values with an explicit case can be written. Any other enum value, such as one
@@ -103,15 +102,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.mainHand);
 				break;
-			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
+			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
+			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
 		}
-		if (instance.backHand != global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Left)
+		if (instance.backHand != global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			switch (instance.backHand)
@@ -119,10 +118,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.backHand);
 				break;
-			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Left:
+			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Right:
+			case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
@@ -246,10 +245,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 					source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand), num3);
 					break;
 				case 0:
-					mainHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left;
+					mainHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right;
 					break;
 				case 1:
-					mainHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right;
+					mainHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left;
 					break;
 				}
 				instance.mainHand = mainHand;
@@ -270,10 +269,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 					source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand), num4);
 					break;
 				case 0:
-					backHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Left;
+					backHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded;
 					break;
 				case 1:
-					backHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Right;
+					backHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded;
 					break;
 				}
 				instance.backHand = backHand;
@@ -399,8 +398,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 		return instance;
 	}
 	/// <summary>
-	/// The standalone enum form always writes field 1, including Left (0). This differs from the
-	/// member form in PersonalInformation, which omits Left.
+	/// The standalone enum form always writes field 1, including OneHanded (0). This differs from the
+	/// member form in PersonalInformation, which omits OneHanded.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand value, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -410,10 +409,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 		default:
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			break;
-		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Left:
+		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Right:
+		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
 		}
@@ -432,10 +431,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 			source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand), num);
 			break;
 		case 0:
-			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Left;
+			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded;
 			break;
 		case 1:
-			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.Right;
+			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded;
 			break;
 		}
 		return result;
@@ -448,16 +447,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 		default:
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			break;
-		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
+		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
+		case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
 		}
 	}
 	/// <summary>
-	/// Same mapping as BackHand: 0 is Left, 1 is Right, and anything else throws.
+	/// 0 is Right, 1 is Left, and anything else throws.
 	/// </summary>
 	private static global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand Read(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand value, global::ProtoBuf.ProtoReader source)
 	{
@@ -469,10 +468,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 			source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand), num);
 			break;
 		case 0:
-			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left;
+			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right;
 			break;
 		case 1:
-			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right;
+			result = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left;
 			break;
 		}
 		return result;
@@ -747,6 +746,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 			global::ProtoBuf.ProtoReader.NoteObject(instance4, source);
 			instance = instance4;
 		}
+		// As Unity does after its own deserialization: the entry index is rebuilt from the loaded list.
+		instance.OnAfterDeserialize();
 		return instance;
 	}
 }

@@ -161,24 +161,27 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
     }
     {
         LorriTra.DataModel.StaffInstance.Status val = obj.status;
-        // For status the omitted value is Locked, not numeric zero. A reader that sees no field 3
-        // therefore relies on its object already holding Locked.
-        if(val != LorriTra.DataModel.StaffInstance.Status.Locked)
+        // For status the omitted value is Unavailable, not numeric zero. A reader that sees no field 3
+        // therefore relies on its object already holding Unavailable.
+        if(val != LorriTra.DataModel.StaffInstance.Status.Unavailable)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
-            case LorriTra.DataModel.StaffInstance.Status.Locked:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Locked)), dest);
+            case LorriTra.DataModel.StaffInstance.Status.None:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.None)), dest);
                 break;
-            case LorriTra.DataModel.StaffInstance.Status.UnderNegotiation:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.UnderNegotiation)), dest);
+            case LorriTra.DataModel.StaffInstance.Status.Unavailable:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Unavailable)), dest);
+                break;
+            case LorriTra.DataModel.StaffInstance.Status.HiringInProcess:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.HiringInProcess)), dest);
                 break;
             case LorriTra.DataModel.StaffInstance.Status.Hired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Hired)), dest);
                 break;
-            case LorriTra.DataModel.StaffInstance.Status.Away:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Away)), dest);
+            case LorriTra.DataModel.StaffInstance.Status.OffDuty:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.OffDuty)), dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -197,6 +200,9 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
             {
             case LorriTra.DataModel.StaffCategory.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffCategory.None)), dest);
+                break;
+            case LorriTra.DataModel.StaffCategory.TENNIS_COACH:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffCategory.TENNIS_COACH)), dest);
                 break;
             case LorriTra.DataModel.StaffCategory.Timedribbling:
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffCategory.Timedribbling)), dest);
@@ -307,14 +313,15 @@ private static LorriTra.DataModel.StaffInstance Read(LorriTra.DataModel.StaffIns
             if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.StaffInstance(), source);
             {
                 int val = source.ReadInt32();
-                // A status number outside the four declared members throws instead of producing an
+                // A status number outside the five declared members throws instead of producing an
                 // unnamed status.
                 switch (val)
                 {
-                    case ((int)LorriTra.DataModel.StaffInstance.Status.Locked): obj.status = (LorriTra.DataModel.StaffInstance.Status.Locked); break;
-                    case ((int)LorriTra.DataModel.StaffInstance.Status.UnderNegotiation): obj.status = (LorriTra.DataModel.StaffInstance.Status.UnderNegotiation); break;
+                    case ((int)LorriTra.DataModel.StaffInstance.Status.None): obj.status = (LorriTra.DataModel.StaffInstance.Status.None); break;
+                    case ((int)LorriTra.DataModel.StaffInstance.Status.Unavailable): obj.status = (LorriTra.DataModel.StaffInstance.Status.Unavailable); break;
+                    case ((int)LorriTra.DataModel.StaffInstance.Status.HiringInProcess): obj.status = (LorriTra.DataModel.StaffInstance.Status.HiringInProcess); break;
                     case ((int)LorriTra.DataModel.StaffInstance.Status.Hired): obj.status = (LorriTra.DataModel.StaffInstance.Status.Hired); break;
-                    case ((int)LorriTra.DataModel.StaffInstance.Status.Away): obj.status = (LorriTra.DataModel.StaffInstance.Status.Away); break;
+                    case ((int)LorriTra.DataModel.StaffInstance.Status.OffDuty): obj.status = (LorriTra.DataModel.StaffInstance.Status.OffDuty); break;
                     default: source.ThrowEnumException(typeof(LorriTra.DataModel.StaffInstance.Status), val); break;
                 }
             }
@@ -327,6 +334,7 @@ private static LorriTra.DataModel.StaffInstance Read(LorriTra.DataModel.StaffIns
                 switch (val)
                 {
                     case ((int)LorriTra.DataModel.StaffCategory.None): obj.category = (LorriTra.DataModel.StaffCategory.None); break;
+                    case ((int)LorriTra.DataModel.StaffCategory.TENNIS_COACH): obj.category = (LorriTra.DataModel.StaffCategory.TENNIS_COACH); break;
                     case ((int)LorriTra.DataModel.StaffCategory.Timedribbling): obj.category = (LorriTra.DataModel.StaffCategory.Timedribbling); break;
                     case ((int)LorriTra.DataModel.StaffCategory.Momentum): obj.category = (LorriTra.DataModel.StaffCategory.Momentum); break;
                     case ((int)LorriTra.DataModel.StaffCategory.Finisher): obj.category = (LorriTra.DataModel.StaffCategory.Finisher); break;
@@ -394,11 +402,11 @@ private static void Write(LorriTra.DataModel.StaffInstance.NotificationStatus ob
     case LorriTra.DataModel.StaffInstance.NotificationStatus.None:
         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.NotificationStatus.None)), dest);
         break;
-    case LorriTra.DataModel.StaffInstance.NotificationStatus.ActiveNotification:
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.NotificationStatus.ActiveNotification)), dest);
+    case LorriTra.DataModel.StaffInstance.NotificationStatus.CloseToEnd:
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.NotificationStatus.CloseToEnd)), dest);
         break;
-    case LorriTra.DataModel.StaffInstance.NotificationStatus.Seen:
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.NotificationStatus.Seen)), dest);
+    case LorriTra.DataModel.StaffInstance.NotificationStatus.Ended:
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.NotificationStatus.Ended)), dest);
         break;
     default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -407,7 +415,7 @@ private static void Write(LorriTra.DataModel.StaffInstance.NotificationStatus ob
 }
 /// <summary>
 /// Reads a bare varint whose header the caller has already consumed. Any number outside None,
-/// ActiveNotification and Seen throws.
+/// CloseToEnd and Ended throws.
 /// </summary>
 private static LorriTra.DataModel.StaffInstance.NotificationStatus Read(LorriTra.DataModel.StaffInstance.NotificationStatus obj, global::ProtoBuf.ProtoReader source)
 {
@@ -415,30 +423,33 @@ private static LorriTra.DataModel.StaffInstance.NotificationStatus Read(LorriTra
     switch (value)
     {
         case ((int)LorriTra.DataModel.StaffInstance.NotificationStatus.None): return (LorriTra.DataModel.StaffInstance.NotificationStatus.None);
-        case ((int)LorriTra.DataModel.StaffInstance.NotificationStatus.ActiveNotification): return (LorriTra.DataModel.StaffInstance.NotificationStatus.ActiveNotification);
-        case ((int)LorriTra.DataModel.StaffInstance.NotificationStatus.Seen): return (LorriTra.DataModel.StaffInstance.NotificationStatus.Seen);
+        case ((int)LorriTra.DataModel.StaffInstance.NotificationStatus.CloseToEnd): return (LorriTra.DataModel.StaffInstance.NotificationStatus.CloseToEnd);
+        case ((int)LorriTra.DataModel.StaffInstance.NotificationStatus.Ended): return (LorriTra.DataModel.StaffInstance.NotificationStatus.Ended);
         default: source.ThrowEnumException(typeof(LorriTra.DataModel.StaffInstance.NotificationStatus), value); return default(LorriTra.DataModel.StaffInstance.NotificationStatus);
     }
 }
 /// <summary>
-/// Standalone status writer. Unlike the member path, Locked is written explicitly here.
+/// Standalone status writer. Unlike the member path, Unavailable is written explicitly here.
 /// </summary>
 private static void Write(LorriTra.DataModel.StaffInstance.Status obj, global::ProtoBuf.ProtoWriter dest)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
-    case LorriTra.DataModel.StaffInstance.Status.Locked:
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Locked)), dest);
+    case LorriTra.DataModel.StaffInstance.Status.None:
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.None)), dest);
         break;
-    case LorriTra.DataModel.StaffInstance.Status.UnderNegotiation:
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.UnderNegotiation)), dest);
+    case LorriTra.DataModel.StaffInstance.Status.Unavailable:
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Unavailable)), dest);
+        break;
+    case LorriTra.DataModel.StaffInstance.Status.HiringInProcess:
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.HiringInProcess)), dest);
         break;
     case LorriTra.DataModel.StaffInstance.Status.Hired:
         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Hired)), dest);
         break;
-    case LorriTra.DataModel.StaffInstance.Status.Away:
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.Away)), dest);
+    case LorriTra.DataModel.StaffInstance.Status.OffDuty:
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(LorriTra.DataModel.StaffInstance.Status.OffDuty)), dest);
         break;
     default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -446,7 +457,7 @@ private static void Write(LorriTra.DataModel.StaffInstance.Status obj, global::P
     }
 }
 /// <summary>
-/// Status values are accepted only for the four declared members. Anything else throws, and the
+/// Status values are accepted only for the five declared members. Anything else throws, and the
 /// trailing return is unreachable.
 /// </summary>
 private static LorriTra.DataModel.StaffInstance.Status Read(LorriTra.DataModel.StaffInstance.Status obj, global::ProtoBuf.ProtoReader source)
@@ -454,10 +465,11 @@ private static LorriTra.DataModel.StaffInstance.Status Read(LorriTra.DataModel.S
     int value = source.ReadInt32();
     switch (value)
     {
-        case ((int)LorriTra.DataModel.StaffInstance.Status.Locked): return (LorriTra.DataModel.StaffInstance.Status.Locked);
-        case ((int)LorriTra.DataModel.StaffInstance.Status.UnderNegotiation): return (LorriTra.DataModel.StaffInstance.Status.UnderNegotiation);
+        case ((int)LorriTra.DataModel.StaffInstance.Status.None): return (LorriTra.DataModel.StaffInstance.Status.None);
+        case ((int)LorriTra.DataModel.StaffInstance.Status.Unavailable): return (LorriTra.DataModel.StaffInstance.Status.Unavailable);
+        case ((int)LorriTra.DataModel.StaffInstance.Status.HiringInProcess): return (LorriTra.DataModel.StaffInstance.Status.HiringInProcess);
         case ((int)LorriTra.DataModel.StaffInstance.Status.Hired): return (LorriTra.DataModel.StaffInstance.Status.Hired);
-        case ((int)LorriTra.DataModel.StaffInstance.Status.Away): return (LorriTra.DataModel.StaffInstance.Status.Away);
+        case ((int)LorriTra.DataModel.StaffInstance.Status.OffDuty): return (LorriTra.DataModel.StaffInstance.Status.OffDuty);
         default: source.ThrowEnumException(typeof(LorriTra.DataModel.StaffInstance.Status), value); return default(LorriTra.DataModel.StaffInstance.Status);
     }
 }

@@ -7,18 +7,11 @@ using UnityEngine.EventSystems;
 namespace LorriTra.UI
 {
 
-    public interface IValueView<TType> : IListItem
-    {
-
-        TType value { get; set; }
-
-    }
-
     /// <summary>
     /// Base for a view of one value. Setting the value never redraws directly: it hands the view to
     /// Scheduler, which later calls PerformUpdate.
     /// </summary>
-    public abstract class ValueViewBase<TType> : UIBehaviour, IUpdatable, IValueView<TType>
+    public abstract class ValueViewBase<TType> : UIBehaviour, IUpdatable, IValueView<TType>, IListItem
     {
 
         [SerializeField]

@@ -3,7 +3,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using LorriTra.Kernel;
 
 namespace LorriTra.UISkin
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using LorriTra._Language;
 using LorriTra.DataModel;
 namespace LorriTra._I18N
 {

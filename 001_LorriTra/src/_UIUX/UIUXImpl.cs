@@ -83,7 +83,7 @@ namespace LorriTra._UIUX
         {
             var displayedHours = displayOnlyTimeSpan.Hours;
             // In this context hours are not capped at 24: 1 day 3 hours shows as 27.
-            if (context == DataModel.UIConfiguration.TimeDisplayConfiguration.Context.QUANTUMTIME)
+            if (context == DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftHoursMax)
             {
                 displayedHours += displayOnlyTimeSpan.Days * 24;
             }

@@ -95,6 +95,11 @@ namespace LorriTra.DataModel
         /// <summary>
         /// Slot portrait for 'empty'
         /// </summary>
-        empty
+        empty,
+        /// <summary>
+        /// No slot: the model's default, which the serializer leaves out as 0, so it shares that
+        /// number with 'square'
+        /// </summary>
+        NOSLOT = square
     }
 }

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using LorriTra._DevTools;
+using LorriTra._I18N;
+using LorriTra._Router;
+using LorriTra._Scheduler;
+using LorriTra._Sprites;
+using LorriTra._UIUX;
+using LorriTra.DataModel;
+using UnityEngine;
+using Xunit;
+
+namespace LorriTra.Tests
+{
+	/// <summary>
+	/// J1: each facade is available while its registrar is enabled; without it, getters log
+	/// "Access to unavailable service: X" and return the empty value.
+	/// </summary>
+	public class ServicesTests : IDisposable
+	{
+		private readonly GameObject m_Services = new GameObject("Services",
+			typeof(UnityScheduler), typeof(UnitySprites), typeof(UnityI18N), typeof(UnityUIUX), typeof(UnityDevTools));
+
+		public void Dispose()
+		{
+			UnityEngine.Object.Destroy(m_Services);
+		}
+
+		private static bool[] Available()
+		{
+			return new[] { Scheduler.isAvailable, Sprites.isAvailable, I18N.isAvailable, UIUX.isAvailable, DevTools.isAvailable };
+		}
+
+		[Fact]
+		public void ServicesStartAndStopWithTheirRegistrars()
+		{
+			Assert.All(Available(), Assert.True);
+
+			m_Services.SetActive(false);
+			Assert.All(Available(), Assert.False);
+
+			m_Services.SetActive(true);
+			Assert.All(Available(), Assert.True);
+
+			m_Services.GetComponent<UnitySprites>().enabled = false;
+			Assert.Equal(new[] { true, false, true, true, true }, Available());
+		}
+
+		[Fact]
+		public void WithoutTheirServicesGettersLogAndReturnTheEmptyValue()
+		{
+			m_Services.SetActive(false);
+			var log = new StringWriter();
+			var standardError = Console.Error;
+			Console.SetError(log);
+			try
+			{
+				Assert.Null(Sprites.GetSprite("ICON_COIN"));
+				Assert.False(Sprites.HasSprite("ICON_COIN"));
+				Assert.Null(I18N.Format("ID_TITLE", 3));
+				Assert.Null(I18N.GetCurrentLanguage());
+				Assert.Equal(string.Empty, I18N.GetCurrentLanguageDorrobexSystemID());
+				Assert.Null(UIUX.TimeSpanToSmartString(TimeSpan.FromSeconds(5), UIConfiguration.TimeDisplayConfiguration.Context.TimeLeft));
+				Assert.Equal(default(RouterDevSettings), DevTools.GetSetting<RouterDevSettings>());
+			}
+			finally
+			{
+				Console.SetError(standardError);
+			}
+
+			Assert.Equal(new[]
+			{
+				"Warning: Access to unavailable service: Sprites",
+				"Warning: Access to unavailable service: Sprites",
+				"Warning: Access to unavailable service: I18N",
+				"Warning: Access to unavailable service: I18N",
+				"Warning: Access to unavailable service: UIUX",
+				"Warning: Access to unavailable service: DevTools",
+			}, log.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+		}
+	}
+}
