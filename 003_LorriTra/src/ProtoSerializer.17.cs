@@ -798,9 +798,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 // The default (0) is only a placeholder so the variable is assigned on every path.
                 // Zero is not one of the accepted wire values.
                 global::LorriTra.DataModel.GameState.NTUECheckPoint nTUECheckPoint = default(global::LorriTra.DataModel.GameState.NTUECheckPoint);
-                // Wire values map explicitly: 1 to NoNTUE, 2 to NTUEBegan, 3 to PlayerCreated. Any other value,
-                // whether 0, negative or 4 and up, goes to ThrowEnumException. So one unknown
-                // checkpoint fails the whole load instead of storing an unmapped step.
+                // Wire values map explicitly: 1 to NoNTUE, 2 to NTUEBegan, 3 to PlayerCreated. Any
+                // other value, whether 0, negative or 4 and up, goes to ThrowEnumException. So one
+                // unknown checkpoint fails the whole load instead of storing an unmapped step.
                 if (num2 == 1)
                 {
                     nTUECheckPoint = global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE;

@@ -90,8 +90,9 @@ public sealed partial class ProtoSerializer : TypeModel
         Type writeType = instance.GetType();
         if (writeType != typeof(global::LorriTra.DataModel.GameStateLogs.Log)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.GameStateLogs.Log), writeType);
         global::LorriTra.DataModel.GameStateLogs.Log.LogType __enumToTrim = instance.logType;
-        // CHEST_CONSUMPTION is never written. A Log saved with CHEST_CONSUMPTION therefore comes back with whatever logType
-        // a new Log starts with, because the reader assigns logType only when field 1 is present.
+        // CHEST_CONSUMPTION is never written. A Log saved with CHEST_CONSUMPTION therefore comes
+        // back with whatever logType a new Log starts with, because the reader assigns logType only
+        // when field 1 is present.
         if (__enumToTrim != global::LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -512,8 +513,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 #pragma warning disable CS0414
     /// <summary>
-    /// This standalone form always emits field 1, including for CHEST_CONSUMPTION, whereas the Log member write
-    /// omits CHEST_CONSUMPTION. The two paths therefore give different bytes for the same value.
+    /// This standalone form always emits field 1, including for CHEST_CONSUMPTION, whereas the Log
+    /// member write omits CHEST_CONSUMPTION. The two paths therefore give different bytes for the
+    /// same value.
     /// </summary>
     private static void Write(global::LorriTra.DataModel.GameStateLogs.Log.LogType value, global::ProtoBuf.ProtoWriter dest)
     {

@@ -432,8 +432,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// Reads only the value; no field header is consumed here, so the caller must already be
-    /// positioned at the varint. 0 maps to PlayerPortraitCustomization. Any other number throws, which means
-    /// data carrying a different number cannot be read by this method.
+    /// positioned at the varint. 0 maps to PlayerPortraitCustomization. Any other number throws,
+    /// which means data carrying a different number cannot be read by this method.
     /// </summary>
     private static LorriTra.DataModel.InGameEventUnlockItemType Read(LorriTra.DataModel.InGameEventUnlockItemType a, ProtoBuf.ProtoReader b) {
         int c;
@@ -457,129 +457,130 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.InGameNotificationConfiguration), ((object)(a)).GetType());
         };
         LorriTra.DataModel.InGameNotificationZoneType f;
-        // Unknown is treated as the default and is not written at all. A reader that finds no
+        // Invalid is treated as the default and is not written at all. A reader that finds no
         // field 1 leaves the zone at its default, so field 1 is either absent or carries a value
         // from 1 to 22.
-        if (((((f = a.notificationType)) != (LorriTra.DataModel.InGameNotificationZoneType.Unknown))) == (true))
+        if (((((f = a.notificationType)) != (LorriTra.DataModel.InGameNotificationZoneType.Invalid))) == (true))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // These wire numbers are the stored contract, and they do not follow the order of the
-            // members. TrainingTutorial is written as 17, while Home_NoticeButton, HomeTutorial
-            // and Shop take 18, 19 and 20. Reordering or renaming members is harmless as long as
-            // each keeps its number here, in the list switch below and in the matching reader.
-            // Changing a number makes stored data decode as a different zone.
+            // members. SettingsSaveFacebook is written as 17, while BankWorldMapChestGoodDeal,
+            // BankHeaderChestGoodDeal and BankHeaderChestNotification take 18, 19 and 20.
+            // Reordering or renaming members is harmless as long as each keeps its number here, in
+            // the list switch below and in the matching reader. Changing a number makes stored data
+            // decode as a different zone.
             switch(f) {
-            case LorriTra.DataModel.InGameNotificationZoneType.Unknown:
+            case LorriTra.DataModel.InGameNotificationZoneType.Invalid:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsTabGameOptions:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_SeasonNews:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsTabGameSave:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_EmailGMInbox:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsTabCustomerSupport:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_EmailGMInbox_Inbox:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsSaveCloud:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_EmailGMInbox_EventInbox:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsSupport:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_TransferNews:
+            case LorriTra.DataModel.InGameNotificationZoneType.HelpshiftNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports:
+            case LorriTra.DataModel.InGameNotificationZoneType.HelpshiftMailBoxNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(7, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports_MatchReport:
+            case LorriTra.DataModel.InGameNotificationZoneType.FacebookLikeNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(8, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports_DrillReport:
+            case LorriTra.DataModel.InGameNotificationZoneType.FacebookAutosaveNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(9, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports_FriendlyReport:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsMain:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(10, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.TrainingCenter:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankWorldmapButton:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(11, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.Home:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankScAdUnitNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(12, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.Home_AdvancedScout:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankHcAdUnitNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(13, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.Home_MailButton:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankSpecialCoachNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(14, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.Home_MatchPop:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankSpecialAgentNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(15, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.Home_Notice:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankUnlimitedChestsNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(16, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.Home_NoticeButton:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankWorldMapChestGoodDeal:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(18, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.HomeTutorial:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankHeaderChestGoodDeal:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(19, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.Shop:
+            case LorriTra.DataModel.InGameNotificationZoneType.BankHeaderChestNotification:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(20, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.TrainingTutorial:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsSaveFacebook:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(17, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.WorldMap:
+            case LorriTra.DataModel.InGameNotificationZoneType.SettingsDownloadPersistentAssets:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(21, b);
                     break;
                 }
-            case LorriTra.DataModel.InGameNotificationZoneType.WorldMapTutorial:
+            case LorriTra.DataModel.InGameNotificationZoneType.InGameEventButtonWorldMap:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(22, b);
                     break;
@@ -603,7 +604,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         };
         System.Collections.Generic.List<LorriTra.DataModel.InGameNotificationZoneType> h;
         // A null list and an empty list both produce no bytes, so they cannot be told apart after
-        // a round trip. Elements are written in list order with duplicates kept. Unknown is
+        // a round trip. Elements are written in list order with duplicates kept. Invalid is
         // written here as 0, unlike the single zone in field 1, which omits it.
         if (((((h = a.affiliatedZones)) != (null))) == (true))
         {
@@ -615,120 +616,121 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     // three one-byte headers plus three one-byte values, six bytes in all.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                     // This is the same member-to-number table as the one used for field 1. The two
-                    // switches must stay identical, including TrainingTutorial as 17 placed
-                    // between Home_Notice at 16 and Home_NoticeButton at 18.
+                    // switches must stay identical, including SettingsSaveFacebook as 17 placed
+                    // between BankUnlimitedChestsNotification at 16 and BankWorldMapChestGoodDeal
+                    // at 18.
                     switch(i) {
-                    case LorriTra.DataModel.InGameNotificationZoneType.Unknown:
+                    case LorriTra.DataModel.InGameNotificationZoneType.Invalid:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(0, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsTabGameOptions:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(1, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_SeasonNews:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsTabGameSave:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(2, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_EmailGMInbox:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsTabCustomerSupport:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(3, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_EmailGMInbox_Inbox:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsSaveCloud:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(4, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_EmailGMInbox_EventInbox:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsSupport:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(5, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_TransferNews:
+                    case LorriTra.DataModel.InGameNotificationZoneType.HelpshiftNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(6, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports:
+                    case LorriTra.DataModel.InGameNotificationZoneType.HelpshiftMailBoxNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(7, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports_MatchReport:
+                    case LorriTra.DataModel.InGameNotificationZoneType.FacebookLikeNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(8, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports_DrillReport:
+                    case LorriTra.DataModel.InGameNotificationZoneType.FacebookAutosaveNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(9, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.EmailCenter_AllScoutingResports_FriendlyReport:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsMain:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(10, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.TrainingCenter:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankWorldmapButton:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(11, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.Home:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankScAdUnitNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(12, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.Home_AdvancedScout:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankHcAdUnitNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(13, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.Home_MailButton:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankSpecialCoachNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(14, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.Home_MatchPop:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankSpecialAgentNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(15, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.Home_Notice:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankUnlimitedChestsNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(16, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.Home_NoticeButton:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankWorldMapChestGoodDeal:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(18, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.HomeTutorial:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankHeaderChestGoodDeal:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(19, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.Shop:
+                    case LorriTra.DataModel.InGameNotificationZoneType.BankHeaderChestNotification:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(20, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.TrainingTutorial:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsSaveFacebook:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(17, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.WorldMap:
+                    case LorriTra.DataModel.InGameNotificationZoneType.SettingsDownloadPersistentAssets:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(21, b);
                             break;
                         }
-                    case LorriTra.DataModel.InGameNotificationZoneType.WorldMapTutorial:
+                    case LorriTra.DataModel.InGameNotificationZoneType.InGameEventButtonWorldMap:
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(22, b);
                             break;

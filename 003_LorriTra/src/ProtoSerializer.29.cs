@@ -15,7 +15,7 @@ public sealed partial class ProtoSerializer : TypeModel
   {
     // This local is shared by field 1 and both zone-list loops, so it always holds the last enum
     // value decoded, never a default reset per field.
-    InGameNotificationZoneType notificationType = InGameNotificationZoneType.NONE;
+    InGameNotificationZoneType notificationType = InGameNotificationZoneType.Invalid;
     int fieldNumber;
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
@@ -34,73 +34,73 @@ public sealed partial class ProtoSerializer : TypeModel
           switch (num1)
           {
             case 0:
-              notificationType = InGameNotificationZoneType.NONE;
+              notificationType = InGameNotificationZoneType.Invalid;
               break;
             case 1:
-              notificationType = InGameNotificationZoneType.MISSION;
+              notificationType = InGameNotificationZoneType.SettingsTabGameOptions;
               break;
             case 2:
-              notificationType = InGameNotificationZoneType.QUEST;
+              notificationType = InGameNotificationZoneType.SettingsTabGameSave;
               break;
             case 3:
-              notificationType = InGameNotificationZoneType.PLAYERCHANCE;
+              notificationType = InGameNotificationZoneType.SettingsTabCustomerSupport;
               break;
             case 4:
-              notificationType = InGameNotificationZoneType.WAIT_FOR_OPTION;
+              notificationType = InGameNotificationZoneType.SettingsSaveCloud;
               break;
             case 5:
-              notificationType = InGameNotificationZoneType.HAPPYTILE;
+              notificationType = InGameNotificationZoneType.SettingsSupport;
               break;
             case 6:
-              notificationType = InGameNotificationZoneType.INTERCEPT;
+              notificationType = InGameNotificationZoneType.HelpshiftNotification;
               break;
             case 7:
-              notificationType = InGameNotificationZoneType.CONFINED;
+              notificationType = InGameNotificationZoneType.HelpshiftMailBoxNotification;
               break;
             case 8:
-              notificationType = InGameNotificationZoneType.DEBUFFED;
+              notificationType = InGameNotificationZoneType.FacebookLikeNotification;
               break;
             case 9:
-              notificationType = InGameNotificationZoneType.COMBAT_TIMEOUT;
+              notificationType = InGameNotificationZoneType.FacebookAutosaveNotification;
               break;
             case 10:
-              notificationType = InGameNotificationZoneType.MONSTER;
+              notificationType = InGameNotificationZoneType.SettingsMain;
               break;
             case 11:
-              notificationType = InGameNotificationZoneType.BOSS;
+              notificationType = InGameNotificationZoneType.BankWorldmapButton;
               break;
             case 12:
-              notificationType = InGameNotificationZoneType.EXCLAMATION_MARK;
+              notificationType = InGameNotificationZoneType.BankScAdUnitNotification;
               break;
             case 13:
-              notificationType = InGameNotificationZoneType.MONSTER_EVENT;
+              notificationType = InGameNotificationZoneType.BankHcAdUnitNotification;
               break;
             case 14:
-              notificationType = InGameNotificationZoneType.DUNGEON;
+              notificationType = InGameNotificationZoneType.BankSpecialCoachNotification;
               break;
             case 15:
-              notificationType = InGameNotificationZoneType.DUNGEON_SECRET;
+              notificationType = InGameNotificationZoneType.BankSpecialAgentNotification;
               break;
             case 16:
-              notificationType = InGameNotificationZoneType.RESOURCE_ELECTRICITY;
+              notificationType = InGameNotificationZoneType.BankUnlimitedChestsNotification;
               break;
             case 17:
-              notificationType = InGameNotificationZoneType.RESOURCE_PROCESSOR;
+              notificationType = InGameNotificationZoneType.SettingsSaveFacebook;
               break;
             case 18:
-              notificationType = InGameNotificationZoneType.RESOURCE_STEELORE;
+              notificationType = InGameNotificationZoneType.BankWorldMapChestGoodDeal;
               break;
             case 19:
-              notificationType = InGameNotificationZoneType.RESOURCE_GRAINS;
+              notificationType = InGameNotificationZoneType.BankHeaderChestGoodDeal;
               break;
             case 20:
-              notificationType = InGameNotificationZoneType.RESOURCE_ORGANISM;
+              notificationType = InGameNotificationZoneType.BankHeaderChestNotification;
               break;
             case 21:
-              notificationType = InGameNotificationZoneType.PLAYERTRIAL;
+              notificationType = InGameNotificationZoneType.SettingsDownloadPersistentAssets;
               break;
             case 22:
-              notificationType = InGameNotificationZoneType.CURSE;
+              notificationType = InGameNotificationZoneType.InGameEventButtonWorldMap;
               break;
             default:
               source.ThrowEnumException(typeof (InGameNotificationZoneType), num1);
@@ -153,73 +153,73 @@ public sealed partial class ProtoSerializer : TypeModel
               switch (num2)
               {
                 case 0:
-                  notificationType = InGameNotificationZoneType.NONE;
+                  notificationType = InGameNotificationZoneType.Invalid;
                   break;
                 case 1:
-                  notificationType = InGameNotificationZoneType.MISSION;
+                  notificationType = InGameNotificationZoneType.SettingsTabGameOptions;
                   break;
                 case 2:
-                  notificationType = InGameNotificationZoneType.QUEST;
+                  notificationType = InGameNotificationZoneType.SettingsTabGameSave;
                   break;
                 case 3:
-                  notificationType = InGameNotificationZoneType.PLAYERCHANCE;
+                  notificationType = InGameNotificationZoneType.SettingsTabCustomerSupport;
                   break;
                 case 4:
-                  notificationType = InGameNotificationZoneType.WAIT_FOR_OPTION;
+                  notificationType = InGameNotificationZoneType.SettingsSaveCloud;
                   break;
                 case 5:
-                  notificationType = InGameNotificationZoneType.HAPPYTILE;
+                  notificationType = InGameNotificationZoneType.SettingsSupport;
                   break;
                 case 6:
-                  notificationType = InGameNotificationZoneType.INTERCEPT;
+                  notificationType = InGameNotificationZoneType.HelpshiftNotification;
                   break;
                 case 7:
-                  notificationType = InGameNotificationZoneType.CONFINED;
+                  notificationType = InGameNotificationZoneType.HelpshiftMailBoxNotification;
                   break;
                 case 8:
-                  notificationType = InGameNotificationZoneType.DEBUFFED;
+                  notificationType = InGameNotificationZoneType.FacebookLikeNotification;
                   break;
                 case 9:
-                  notificationType = InGameNotificationZoneType.COMBAT_TIMEOUT;
+                  notificationType = InGameNotificationZoneType.FacebookAutosaveNotification;
                   break;
                 case 10:
-                  notificationType = InGameNotificationZoneType.MONSTER;
+                  notificationType = InGameNotificationZoneType.SettingsMain;
                   break;
                 case 11:
-                  notificationType = InGameNotificationZoneType.BOSS;
+                  notificationType = InGameNotificationZoneType.BankWorldmapButton;
                   break;
                 case 12:
-                  notificationType = InGameNotificationZoneType.EXCLAMATION_MARK;
+                  notificationType = InGameNotificationZoneType.BankScAdUnitNotification;
                   break;
                 case 13:
-                  notificationType = InGameNotificationZoneType.MONSTER_EVENT;
+                  notificationType = InGameNotificationZoneType.BankHcAdUnitNotification;
                   break;
                 case 14:
-                  notificationType = InGameNotificationZoneType.DUNGEON;
+                  notificationType = InGameNotificationZoneType.BankSpecialCoachNotification;
                   break;
                 case 15:
-                  notificationType = InGameNotificationZoneType.DUNGEON_SECRET;
+                  notificationType = InGameNotificationZoneType.BankSpecialAgentNotification;
                   break;
                 case 16:
-                  notificationType = InGameNotificationZoneType.RESOURCE_ELECTRICITY;
+                  notificationType = InGameNotificationZoneType.BankUnlimitedChestsNotification;
                   break;
                 case 17:
-                  notificationType = InGameNotificationZoneType.RESOURCE_PROCESSOR;
+                  notificationType = InGameNotificationZoneType.SettingsSaveFacebook;
                   break;
                 case 18:
-                  notificationType = InGameNotificationZoneType.RESOURCE_STEELORE;
+                  notificationType = InGameNotificationZoneType.BankWorldMapChestGoodDeal;
                   break;
                 case 19:
-                  notificationType = InGameNotificationZoneType.RESOURCE_GRAINS;
+                  notificationType = InGameNotificationZoneType.BankHeaderChestGoodDeal;
                   break;
                 case 20:
-                  notificationType = InGameNotificationZoneType.RESOURCE_ORGANISM;
+                  notificationType = InGameNotificationZoneType.BankHeaderChestNotification;
                   break;
                 case 21:
-                  notificationType = InGameNotificationZoneType.PLAYERTRIAL;
+                  notificationType = InGameNotificationZoneType.SettingsDownloadPersistentAssets;
                   break;
                 case 22:
-                  notificationType = InGameNotificationZoneType.CURSE;
+                  notificationType = InGameNotificationZoneType.InGameEventButtonWorldMap;
                   break;
                 default:
                   source.ThrowEnumException(typeof (InGameNotificationZoneType), num2);
@@ -241,73 +241,73 @@ public sealed partial class ProtoSerializer : TypeModel
               switch (num2)
               {
                 case 0:
-                  notificationType = InGameNotificationZoneType.NONE;
+                  notificationType = InGameNotificationZoneType.Invalid;
                   break;
                 case 1:
-                  notificationType = InGameNotificationZoneType.MISSION;
+                  notificationType = InGameNotificationZoneType.SettingsTabGameOptions;
                   break;
                 case 2:
-                  notificationType = InGameNotificationZoneType.QUEST;
+                  notificationType = InGameNotificationZoneType.SettingsTabGameSave;
                   break;
                 case 3:
-                  notificationType = InGameNotificationZoneType.PLAYERCHANCE;
+                  notificationType = InGameNotificationZoneType.SettingsTabCustomerSupport;
                   break;
                 case 4:
-                  notificationType = InGameNotificationZoneType.WAIT_FOR_OPTION;
+                  notificationType = InGameNotificationZoneType.SettingsSaveCloud;
                   break;
                 case 5:
-                  notificationType = InGameNotificationZoneType.HAPPYTILE;
+                  notificationType = InGameNotificationZoneType.SettingsSupport;
                   break;
                 case 6:
-                  notificationType = InGameNotificationZoneType.INTERCEPT;
+                  notificationType = InGameNotificationZoneType.HelpshiftNotification;
                   break;
                 case 7:
-                  notificationType = InGameNotificationZoneType.CONFINED;
+                  notificationType = InGameNotificationZoneType.HelpshiftMailBoxNotification;
                   break;
                 case 8:
-                  notificationType = InGameNotificationZoneType.DEBUFFED;
+                  notificationType = InGameNotificationZoneType.FacebookLikeNotification;
                   break;
                 case 9:
-                  notificationType = InGameNotificationZoneType.COMBAT_TIMEOUT;
+                  notificationType = InGameNotificationZoneType.FacebookAutosaveNotification;
                   break;
                 case 10:
-                  notificationType = InGameNotificationZoneType.MONSTER;
+                  notificationType = InGameNotificationZoneType.SettingsMain;
                   break;
                 case 11:
-                  notificationType = InGameNotificationZoneType.BOSS;
+                  notificationType = InGameNotificationZoneType.BankWorldmapButton;
                   break;
                 case 12:
-                  notificationType = InGameNotificationZoneType.EXCLAMATION_MARK;
+                  notificationType = InGameNotificationZoneType.BankScAdUnitNotification;
                   break;
                 case 13:
-                  notificationType = InGameNotificationZoneType.MONSTER_EVENT;
+                  notificationType = InGameNotificationZoneType.BankHcAdUnitNotification;
                   break;
                 case 14:
-                  notificationType = InGameNotificationZoneType.DUNGEON;
+                  notificationType = InGameNotificationZoneType.BankSpecialCoachNotification;
                   break;
                 case 15:
-                  notificationType = InGameNotificationZoneType.DUNGEON_SECRET;
+                  notificationType = InGameNotificationZoneType.BankSpecialAgentNotification;
                   break;
                 case 16:
-                  notificationType = InGameNotificationZoneType.RESOURCE_ELECTRICITY;
+                  notificationType = InGameNotificationZoneType.BankUnlimitedChestsNotification;
                   break;
                 case 17:
-                  notificationType = InGameNotificationZoneType.RESOURCE_PROCESSOR;
+                  notificationType = InGameNotificationZoneType.SettingsSaveFacebook;
                   break;
                 case 18:
-                  notificationType = InGameNotificationZoneType.RESOURCE_STEELORE;
+                  notificationType = InGameNotificationZoneType.BankWorldMapChestGoodDeal;
                   break;
                 case 19:
-                  notificationType = InGameNotificationZoneType.RESOURCE_GRAINS;
+                  notificationType = InGameNotificationZoneType.BankHeaderChestGoodDeal;
                   break;
                 case 20:
-                  notificationType = InGameNotificationZoneType.RESOURCE_ORGANISM;
+                  notificationType = InGameNotificationZoneType.BankHeaderChestNotification;
                   break;
                 case 21:
-                  notificationType = InGameNotificationZoneType.PLAYERTRIAL;
+                  notificationType = InGameNotificationZoneType.SettingsDownloadPersistentAssets;
                   break;
                 case 22:
-                  notificationType = InGameNotificationZoneType.CURSE;
+                  notificationType = InGameNotificationZoneType.InGameEventButtonWorldMap;
                   break;
                 default:
                   source.ThrowEnumException(typeof (InGameNotificationZoneType), num2);
@@ -364,80 +364,81 @@ public sealed partial class ProtoSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj)
     {
-      case InGameNotificationZoneType.NONE:
+      case InGameNotificationZoneType.Invalid:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case InGameNotificationZoneType.MISSION:
+      case InGameNotificationZoneType.SettingsTabGameOptions:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case InGameNotificationZoneType.QUEST:
+      case InGameNotificationZoneType.SettingsTabGameSave:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case InGameNotificationZoneType.PLAYERCHANCE:
+      case InGameNotificationZoneType.SettingsTabCustomerSupport:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case InGameNotificationZoneType.WAIT_FOR_OPTION:
+      case InGameNotificationZoneType.SettingsSaveCloud:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case InGameNotificationZoneType.HAPPYTILE:
+      case InGameNotificationZoneType.SettingsSupport:
         ProtoWriter.WriteInt32(5, dest);
         break;
-      case InGameNotificationZoneType.INTERCEPT:
+      case InGameNotificationZoneType.HelpshiftNotification:
         ProtoWriter.WriteInt32(6, dest);
         break;
-      case InGameNotificationZoneType.CONFINED:
+      case InGameNotificationZoneType.HelpshiftMailBoxNotification:
         ProtoWriter.WriteInt32(7, dest);
         break;
-      case InGameNotificationZoneType.DEBUFFED:
+      case InGameNotificationZoneType.FacebookLikeNotification:
         ProtoWriter.WriteInt32(8, dest);
         break;
-      case InGameNotificationZoneType.COMBAT_TIMEOUT:
+      case InGameNotificationZoneType.FacebookAutosaveNotification:
         ProtoWriter.WriteInt32(9, dest);
         break;
-      case InGameNotificationZoneType.MONSTER:
+      case InGameNotificationZoneType.SettingsMain:
         ProtoWriter.WriteInt32(10, dest);
         break;
-      case InGameNotificationZoneType.BOSS:
+      case InGameNotificationZoneType.BankWorldmapButton:
         ProtoWriter.WriteInt32(11, dest);
         break;
-      case InGameNotificationZoneType.EXCLAMATION_MARK:
+      case InGameNotificationZoneType.BankScAdUnitNotification:
         ProtoWriter.WriteInt32(12, dest);
         break;
-      case InGameNotificationZoneType.MONSTER_EVENT:
+      case InGameNotificationZoneType.BankHcAdUnitNotification:
         ProtoWriter.WriteInt32(13, dest);
         break;
-      case InGameNotificationZoneType.DUNGEON:
+      case InGameNotificationZoneType.BankSpecialCoachNotification:
         ProtoWriter.WriteInt32(14, dest);
         break;
-      case InGameNotificationZoneType.DUNGEON_SECRET:
+      case InGameNotificationZoneType.BankSpecialAgentNotification:
         ProtoWriter.WriteInt32(15, dest);
         break;
-      case InGameNotificationZoneType.RESOURCE_ELECTRICITY:
+      case InGameNotificationZoneType.BankUnlimitedChestsNotification:
         ProtoWriter.WriteInt32(16, dest);
         break;
-      // The wire numbers follow the enum order except here: RESOURCE_PROCESSOR is written as 17
-      // further down, after RESOURCE_ORGANISM, while STEELORE, GRAINS and ORGANISM take 18, 19 and
-      // 20. Any new member must get the number the matching Read switch expects, or a round trip
-      // will decode it as a different zone type.
-      case InGameNotificationZoneType.RESOURCE_STEELORE:
+      // The wire numbers follow the enum order except here: SettingsSaveFacebook is written as 17
+      // further down, after BankHeaderChestNotification, while BankWorldMapChestGoodDeal,
+      // BankHeaderChestGoodDeal and BankHeaderChestNotification take 18, 19 and 20. Any new member
+      // must get the number the matching Read switch expects, or a round trip will decode it as a
+      // different zone type.
+      case InGameNotificationZoneType.BankWorldMapChestGoodDeal:
         ProtoWriter.WriteInt32(18, dest);
         break;
-      case InGameNotificationZoneType.RESOURCE_GRAINS:
+      case InGameNotificationZoneType.BankHeaderChestGoodDeal:
         ProtoWriter.WriteInt32(19, dest);
         break;
-      case InGameNotificationZoneType.RESOURCE_ORGANISM:
+      case InGameNotificationZoneType.BankHeaderChestNotification:
         ProtoWriter.WriteInt32(20, dest);
         break;
-      // Out of declaration order on purpose: RESOURCE_PROCESSOR maps to 17, which the Read
-      // switches turn back into RESOURCE_PROCESSOR. Moving this case changes nothing, but changing
+      // Out of numeric order on purpose: SettingsSaveFacebook maps to 17, which the Read
+      // switches turn back into SettingsSaveFacebook. Moving this case changes nothing, but changing
       // the number breaks every stored configuration.
-      case InGameNotificationZoneType.RESOURCE_PROCESSOR:
+      case InGameNotificationZoneType.SettingsSaveFacebook:
         ProtoWriter.WriteInt32(17, dest);
         break;
-      case InGameNotificationZoneType.PLAYERTRIAL:
+      case InGameNotificationZoneType.SettingsDownloadPersistentAssets:
         ProtoWriter.WriteInt32(21, dest);
         break;
-      case InGameNotificationZoneType.CURSE:
+      case InGameNotificationZoneType.InGameEventButtonWorldMap:
         ProtoWriter.WriteInt32(22, dest);
         break;
       default:
@@ -448,85 +449,85 @@ public sealed partial class ProtoSerializer : TypeModel
 
   /// <summary>
   /// Reads a bare varint with no field header and maps it with the same 0 to 22 table as the other
-  /// readers. The obj argument is ignored; the result starts as NONE and is replaced by the decoded
+  /// readers. The obj argument is ignored; the result starts as Invalid and is replaced by the decoded
   /// value.
   /// </summary>
   private static InGameNotificationZoneType Read(
     InGameNotificationZoneType obj,
     ProtoReader source)
   {
-    InGameNotificationZoneType notificationZoneType = InGameNotificationZoneType.NONE;
+    InGameNotificationZoneType notificationZoneType = InGameNotificationZoneType.Invalid;
     int num = source.ReadInt32();
     switch (num)
     {
       case 0:
-        notificationZoneType = InGameNotificationZoneType.NONE;
+        notificationZoneType = InGameNotificationZoneType.Invalid;
         break;
       case 1:
-        notificationZoneType = InGameNotificationZoneType.MISSION;
+        notificationZoneType = InGameNotificationZoneType.SettingsTabGameOptions;
         break;
       case 2:
-        notificationZoneType = InGameNotificationZoneType.QUEST;
+        notificationZoneType = InGameNotificationZoneType.SettingsTabGameSave;
         break;
       case 3:
-        notificationZoneType = InGameNotificationZoneType.PLAYERCHANCE;
+        notificationZoneType = InGameNotificationZoneType.SettingsTabCustomerSupport;
         break;
       case 4:
-        notificationZoneType = InGameNotificationZoneType.WAIT_FOR_OPTION;
+        notificationZoneType = InGameNotificationZoneType.SettingsSaveCloud;
         break;
       case 5:
-        notificationZoneType = InGameNotificationZoneType.HAPPYTILE;
+        notificationZoneType = InGameNotificationZoneType.SettingsSupport;
         break;
       case 6:
-        notificationZoneType = InGameNotificationZoneType.INTERCEPT;
+        notificationZoneType = InGameNotificationZoneType.HelpshiftNotification;
         break;
       case 7:
-        notificationZoneType = InGameNotificationZoneType.CONFINED;
+        notificationZoneType = InGameNotificationZoneType.HelpshiftMailBoxNotification;
         break;
       case 8:
-        notificationZoneType = InGameNotificationZoneType.DEBUFFED;
+        notificationZoneType = InGameNotificationZoneType.FacebookLikeNotification;
         break;
       case 9:
-        notificationZoneType = InGameNotificationZoneType.COMBAT_TIMEOUT;
+        notificationZoneType = InGameNotificationZoneType.FacebookAutosaveNotification;
         break;
       case 10:
-        notificationZoneType = InGameNotificationZoneType.MONSTER;
+        notificationZoneType = InGameNotificationZoneType.SettingsMain;
         break;
       case 11:
-        notificationZoneType = InGameNotificationZoneType.BOSS;
+        notificationZoneType = InGameNotificationZoneType.BankWorldmapButton;
         break;
       case 12:
-        notificationZoneType = InGameNotificationZoneType.EXCLAMATION_MARK;
+        notificationZoneType = InGameNotificationZoneType.BankScAdUnitNotification;
         break;
       case 13:
-        notificationZoneType = InGameNotificationZoneType.MONSTER_EVENT;
+        notificationZoneType = InGameNotificationZoneType.BankHcAdUnitNotification;
         break;
       case 14:
-        notificationZoneType = InGameNotificationZoneType.DUNGEON;
+        notificationZoneType = InGameNotificationZoneType.BankSpecialCoachNotification;
         break;
       case 15:
-        notificationZoneType = InGameNotificationZoneType.DUNGEON_SECRET;
+        notificationZoneType = InGameNotificationZoneType.BankSpecialAgentNotification;
         break;
       case 16:
-        notificationZoneType = InGameNotificationZoneType.RESOURCE_ELECTRICITY;
+        notificationZoneType = InGameNotificationZoneType.BankUnlimitedChestsNotification;
         break;
       case 17:
-        notificationZoneType = InGameNotificationZoneType.RESOURCE_PROCESSOR;
+        notificationZoneType = InGameNotificationZoneType.SettingsSaveFacebook;
         break;
       case 18:
-        notificationZoneType = InGameNotificationZoneType.RESOURCE_STEELORE;
+        notificationZoneType = InGameNotificationZoneType.BankWorldMapChestGoodDeal;
         break;
       case 19:
-        notificationZoneType = InGameNotificationZoneType.RESOURCE_GRAINS;
+        notificationZoneType = InGameNotificationZoneType.BankHeaderChestGoodDeal;
         break;
       case 20:
-        notificationZoneType = InGameNotificationZoneType.RESOURCE_ORGANISM;
+        notificationZoneType = InGameNotificationZoneType.BankHeaderChestNotification;
         break;
       case 21:
-        notificationZoneType = InGameNotificationZoneType.PLAYERTRIAL;
+        notificationZoneType = InGameNotificationZoneType.SettingsDownloadPersistentAssets;
         break;
       case 22:
-        notificationZoneType = InGameNotificationZoneType.CURSE;
+        notificationZoneType = InGameNotificationZoneType.InGameEventButtonWorldMap;
         break;
       default:
         source.ThrowEnumException(typeof (InGameNotificationZoneType), num);

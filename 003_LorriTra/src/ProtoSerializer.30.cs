@@ -513,35 +513,35 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   private static void Write(LorriTra.DataModel.InterviewCondition value, ProtoBuf.ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      if (value == LorriTra.DataModel.InterviewCondition.Win)
+      if (value == LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY)
       {
         ProtoWriter.WriteInt32(1, writer);
       }
-      else if (value == LorriTra.DataModel.InterviewCondition.NoCounter)
+      else if (value == LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT)
       {
         ProtoWriter.WriteInt32(2, writer);
       }
-      else if (value == LorriTra.DataModel.InterviewCondition.NoCombo)
+      else if (value == LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT)
       {
         ProtoWriter.WriteInt32(3, writer);
       }
-      else if (value == LorriTra.DataModel.InterviewCondition.AccumulatingExerciseVaultPoint)
+      else if (value == LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT)
       {
         ProtoWriter.WriteInt32(4, writer);
       }
-      else if (value == LorriTra.DataModel.InterviewCondition.AccumulatingExerciseWeaknessDestroyedTimes)
+      else if (value == LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT)
       {
         ProtoWriter.WriteInt32(5, writer);
       }
-      else if (value == LorriTra.DataModel.InterviewCondition.AccumulatingExerciseElementalMatchNum)
+      else if (value == LorriTra.DataModel.InterviewCondition.NEW_SEASON_START)
       {
         ProtoWriter.WriteInt32(6, writer);
       }
-      else if (value == LorriTra.DataModel.InterviewCondition.LargeCounter)
+      else if (value == LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK)
       {
         ProtoWriter.WriteInt32(7, writer);
       }
-      else if (value == LorriTra.DataModel.InterviewCondition.ShortVictoryTime)
+      else if (value == LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW)
       {
         ProtoWriter.WriteInt32(8, writer);
       }
@@ -561,35 +561,35 @@ public sealed partial class ProtoSerializer : TypeModel {
       int number = reader.ReadInt32();
       if (number == 1)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.Win;
+        result = global::LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY;
       }
       else if (number == 2)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.NoCounter;
+        result = global::LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT;
       }
       else if (number == 3)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.NoCombo;
+        result = global::LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT;
       }
       else if (number == 4)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.AccumulatingExerciseVaultPoint;
+        result = global::LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT;
       }
       else if (number == 5)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.AccumulatingExerciseWeaknessDestroyedTimes;
+        result = global::LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT;
       }
       else if (number == 6)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.AccumulatingExerciseElementalMatchNum;
+        result = global::LorriTra.DataModel.InterviewCondition.NEW_SEASON_START;
       }
       else if (number == 7)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.LargeCounter;
+        result = global::LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK;
       }
       else if (number == 8)
       {
-        result = global::LorriTra.DataModel.InterviewCondition.ShortVictoryTime;
+        result = global::LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW;
       }
       else
       {
@@ -602,39 +602,40 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(LorriTra.DataModel.InterviewConditionPriorityOrder instance, ProtoBuf.ProtoWriter writer) {
       if (instance.GetType() != typeof(LorriTra.DataModel.InterviewConditionPriorityOrder)) TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.InterviewConditionPriorityOrder), instance.GetType());
       LorriTra.DataModel.InterviewCondition condition = instance.interviewCondition;
-      // Win is the omitted default here, as MajorStatHP is for skills. A condition of Win writes
-      // nothing for field 1, and the reader keeps the constructor's value.
-      if (condition != LorriTra.DataModel.InterviewCondition.Win) {
+      // UNLOCKING_TOURNAMENT_CATEGORY is the omitted default here, as MajorStatHP is for skills. A
+      // condition of UNLOCKING_TOURNAMENT_CATEGORY writes nothing for field 1, and the reader keeps
+      // the constructor's value.
+      if (condition != LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (condition == LorriTra.DataModel.InterviewCondition.Win)
+        if (condition == LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY)
         {
           ProtoWriter.WriteInt32(1, writer);
         }
-        else if (condition == LorriTra.DataModel.InterviewCondition.NoCounter)
+        else if (condition == LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT)
         {
           ProtoWriter.WriteInt32(2, writer);
         }
-        else if (condition == LorriTra.DataModel.InterviewCondition.NoCombo)
+        else if (condition == LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT)
         {
           ProtoWriter.WriteInt32(3, writer);
         }
-        else if (condition == LorriTra.DataModel.InterviewCondition.AccumulatingExerciseVaultPoint)
+        else if (condition == LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT)
         {
           ProtoWriter.WriteInt32(4, writer);
         }
-        else if (condition == LorriTra.DataModel.InterviewCondition.AccumulatingExerciseWeaknessDestroyedTimes)
+        else if (condition == LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT)
         {
           ProtoWriter.WriteInt32(5, writer);
         }
-        else if (condition == LorriTra.DataModel.InterviewCondition.AccumulatingExerciseElementalMatchNum)
+        else if (condition == LorriTra.DataModel.InterviewCondition.NEW_SEASON_START)
         {
           ProtoWriter.WriteInt32(6, writer);
         }
-        else if (condition == LorriTra.DataModel.InterviewCondition.LargeCounter)
+        else if (condition == LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK)
         {
           ProtoWriter.WriteInt32(7, writer);
         }
-        else if (condition == LorriTra.DataModel.InterviewCondition.ShortVictoryTime)
+        else if (condition == LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW)
         {
           ProtoWriter.WriteInt32(8, writer);
         }
@@ -643,7 +644,8 @@ public sealed partial class ProtoSerializer : TypeModel {
           ProtoWriter.ThrowEnumException(writer, condition);
         }
       } else { }
-      // A priorityOrder of 0 is omitted. For example, {NoCombo, 0} is written only as 0x08 0x03.
+      // A priorityOrder of 0 is omitted. For example, {WINNING_HARD_TOURNAMENT, 0} is written only
+      // as 0x08 0x03.
       int priorityOrder = instance.priorityOrder;
       if (priorityOrder != 0) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -671,35 +673,35 @@ public sealed partial class ProtoSerializer : TypeModel {
           global::LorriTra.DataModel.InterviewCondition parsed = condition;
           if (number == 1)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.Win;
+            parsed = global::LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY;
           }
           else if (number == 2)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.NoCounter;
+            parsed = global::LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT;
           }
           else if (number == 3)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.NoCombo;
+            parsed = global::LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT;
           }
           else if (number == 4)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.AccumulatingExerciseVaultPoint;
+            parsed = global::LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT;
           }
           else if (number == 5)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.AccumulatingExerciseWeaknessDestroyedTimes;
+            parsed = global::LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT;
           }
           else if (number == 6)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.AccumulatingExerciseElementalMatchNum;
+            parsed = global::LorriTra.DataModel.InterviewCondition.NEW_SEASON_START;
           }
           else if (number == 7)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.LargeCounter;
+            parsed = global::LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK;
           }
           else if (number == 8)
           {
-            parsed = global::LorriTra.DataModel.InterviewCondition.ShortVictoryTime;
+            parsed = global::LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW;
           }
           else
           {

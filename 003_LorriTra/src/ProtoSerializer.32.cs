@@ -445,8 +445,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		if (unlockItemType != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			// PlayerPortraitCustomization is the only member with a wire mapping, and it goes out as 0. Any other
-			// value throws instead of writing a number the reader would reject.
+			// PlayerPortraitCustomization is the only member with a wire mapping, and it goes out
+			// as 0. Any other value throws instead of writing a number the reader would reject.
 			switch (unlockItemType)
 			{
 			case global::LorriTra.DataModel.InGameEventUnlockItemType.PlayerPortraitCustomization:
@@ -536,9 +536,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
 				}
-				// Only wire value 0 is accepted and maps to PlayerPortraitCustomization. Any other number throws. The
-				// default assignment after the throw exists only so the variable is definitely
-				// assigned.
+				// Only wire value 0 is accepted and maps to PlayerPortraitCustomization. Any other
+				// number throws. The default assignment after the throw exists only so the variable
+				// is definitely assigned.
 				int num2 = reader.ReadInt32();
 				if (num2 == 0)
 				{

@@ -17,10 +17,10 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (obj)
         {
-            case LorriTra.DataModel.MatchPlayerTarget.Allay:
+            case LorriTra.DataModel.MatchPlayerTarget.Self:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case LorriTra.DataModel.MatchPlayerTarget.Ennemy:
+            case LorriTra.DataModel.MatchPlayerTarget.Other:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -42,9 +42,9 @@ public sealed partial class ProtoSerializer : TypeModel
         switch(num)
         {
             case 1:
-                result = LorriTra.DataModel.MatchPlayerTarget.Allay; break;
+                result = LorriTra.DataModel.MatchPlayerTarget.Self; break;
             case 2:
-                result = LorriTra.DataModel.MatchPlayerTarget.Ennemy; break;
+                result = LorriTra.DataModel.MatchPlayerTarget.Other; break;
             default:
                 source.ThrowEnumException(typeof(LorriTra.DataModel.MatchPlayerTarget), num); break;
         }

@@ -312,30 +312,30 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Always writes field 1, even for Always. Wire values are Always=1, OnlyIfAtStrongAttack=2,
-	/// OnlyIfAtFront=3, OnlyIfPossessed=4 and OnlyIfChallenged=5. No member maps to 0.
+	/// Always writes field 1, even for PlayerStateValue. Wire values are PlayerStateValue=1,
+	/// PlayerEnergyLevel=2, PlayerLeading=3, PlayerStatesCount=4 and KeyTime=5. No member maps to 0.
 	/// </summary>
 	private static void Write(MatchTacticCardClass.ConditionType value, ProtoBuf.ProtoWriter source)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-		if (value != MatchTacticCardClass.ConditionType.Always)
+		if (value != MatchTacticCardClass.ConditionType.PlayerStateValue)
 		{
-			if (value == MatchTacticCardClass.ConditionType.OnlyIfAtStrongAttack)
+			if (value == MatchTacticCardClass.ConditionType.PlayerEnergyLevel)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, source);
 				return;
 			}
-			if (value == MatchTacticCardClass.ConditionType.OnlyIfAtFront)
+			if (value == MatchTacticCardClass.ConditionType.PlayerLeading)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, source);
 				return;
 			}
-			if (value == MatchTacticCardClass.ConditionType.OnlyIfPossessed)
+			if (value == MatchTacticCardClass.ConditionType.PlayerStatesCount)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, source);
 				return;
 			}
-			if (value == MatchTacticCardClass.ConditionType.OnlyIfChallenged)
+			if (value == MatchTacticCardClass.ConditionType.KeyTime)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, source);
 				return;
@@ -360,19 +360,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (num == 2)
 			{
-				result = MatchTacticCardClass.ConditionType.OnlyIfAtStrongAttack;
+				result = MatchTacticCardClass.ConditionType.PlayerEnergyLevel;
 			}
 			else if (num == 3)
 			{
-				result = MatchTacticCardClass.ConditionType.OnlyIfAtFront;
+				result = MatchTacticCardClass.ConditionType.PlayerLeading;
 			}
 			else if (num == 4)
 			{
-                result = MatchTacticCardClass.ConditionType.OnlyIfPossessed;
+                result = MatchTacticCardClass.ConditionType.PlayerStatesCount;
 			}
 			else if (num == 5)
 			{
-                result = MatchTacticCardClass.ConditionType.OnlyIfChallenged;
+                result = MatchTacticCardClass.ConditionType.KeyTime;
 			}
 			else
 			{ 
@@ -383,7 +383,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		else
 		{
-			result = MatchTacticCardClass.ConditionType.Always;
+			result = MatchTacticCardClass.ConditionType.PlayerStateValue;
 		}
 		return result;
 	}
@@ -411,30 +411,30 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, source);
 			}
-			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.ActionStarted)
+			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.Surface)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, source);
 			}
-			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.ActionStopped)
+			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.TieBreak)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, source);
 			}
-			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.ActionInterrupted)
+			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.FinalSet)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, source);
 			}
-			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.TargetedByAction)
+			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.LowEnergy)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, source);
 			}
-			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.StaffEnded)
+			else if (contextTriggerType == MatchTacticCardClass.ContextTriggerType.LowTL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, source);
 			}
 			else
 			{
-				// Wire values are None=0 up to StaffFeedback=6. Any other enum value throws.
-				if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.StaffFeedback)
+				// Wire values are None=0 up to HighTL=6. Any other enum value throws.
+				if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.HighTL)
 				{
 					ProtoBuf.ProtoWriter.ThrowEnumException(source, contextTriggerType);
 				}
@@ -525,27 +525,27 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				else if (num == 1)
 				{
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.ActionStarted;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.Surface;
 				}
 				else if (num == 2)
 				{
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.ActionStopped;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.TieBreak;
 				}
 				else if (num == 3)
 				{
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.ActionInterrupted;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.FinalSet;
 				}
 				else if (num == 4)
 				{
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.TargetedByAction;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.LowEnergy;
 				}
 				else if (num == 5)
 				{
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.StaffEnded;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.LowTL;
 				}
 				else if (num == 6)
 				{
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.StaffFeedback;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.HighTL;
 				}
 				else
 				{
@@ -656,32 +656,32 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(0, source);
 			return;
 		}
-		if (value == MatchTacticCardClass.ContextTriggerType.ActionStarted)
+		if (value == MatchTacticCardClass.ContextTriggerType.Surface)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, source);
 			return;
 		}
-		if (value == MatchTacticCardClass.ContextTriggerType.ActionStopped)
+		if (value == MatchTacticCardClass.ContextTriggerType.TieBreak)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, source);
 			return;
 		}
-		if (value == MatchTacticCardClass.ContextTriggerType.ActionInterrupted)
+		if (value == MatchTacticCardClass.ContextTriggerType.FinalSet)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, source);
 			return;
 		}
-		if (value == MatchTacticCardClass.ContextTriggerType.TargetedByAction)
+		if (value == MatchTacticCardClass.ContextTriggerType.LowEnergy)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, source);
 			return;
 		}
-		if (value == MatchTacticCardClass.ContextTriggerType.StaffEnded)
+		if (value == MatchTacticCardClass.ContextTriggerType.LowTL)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, source);
 			return;
 		}
-		if (value != MatchTacticCardClass.ContextTriggerType.StaffFeedback)
+		if (value != MatchTacticCardClass.ContextTriggerType.HighTL)
 		{
 			ProtoBuf.ProtoWriter.ThrowEnumException(source, value);
 			return;
@@ -690,7 +690,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// The value argument is ignored. Numbers 0 to 6 map in order, from None up to StaffFeedback,
+	/// The value argument is ignored. Numbers 0 to 6 map in order, from None up to HighTL,
 	/// and anything else throws.
 	/// </summary>
 	private static MatchTacticCardClass.ContextTriggerType Read(MatchTacticCardClass.ContextTriggerType value, ProtoBuf.ProtoReader source)
@@ -704,27 +704,27 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		else if (num == 1)
 		{
-			result = MatchTacticCardClass.ContextTriggerType.ActionStarted;
+			result = MatchTacticCardClass.ContextTriggerType.Surface;
 		}
 		else if (num == 2)
 		{
-			result = MatchTacticCardClass.ContextTriggerType.ActionStopped;
+			result = MatchTacticCardClass.ContextTriggerType.TieBreak;
 		}
 		else if (num == 3)
 		{
-			result = MatchTacticCardClass.ContextTriggerType.ActionInterrupted;
+			result = MatchTacticCardClass.ContextTriggerType.FinalSet;
 		}
 		else if (num == 4)
 		{
-			result = MatchTacticCardClass.ContextTriggerType.TargetedByAction;
+			result = MatchTacticCardClass.ContextTriggerType.LowEnergy;
 		}
 		else if (num == 5)
 		{
-			result = MatchTacticCardClass.ContextTriggerType.StaffEnded;
+			result = MatchTacticCardClass.ContextTriggerType.LowTL;
 		}
 		else if (num == 6)
 		{
-			result = MatchTacticCardClass.ContextTriggerType.StaffFeedback;
+			result = MatchTacticCardClass.ContextTriggerType.HighTL;
 		}
 		else
 		{
@@ -761,7 +761,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		MatchPlayerTarget targetPlayer = value.targetPlayer;
 		// Self is the implied default and is omitted. Otherwise the wire values are Self=1 and
-		// Opponent=2, and any other value throws.
+		// Other=2, and any other value throws.
 		if (targetPlayer != MatchPlayerTarget.Self)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, source);
@@ -770,7 +770,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, source);
 			}
-			else if (matchPlayerTarget == MatchPlayerTarget.Opponent)
+			else if (matchPlayerTarget == MatchPlayerTarget.Other)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, source);
 			}

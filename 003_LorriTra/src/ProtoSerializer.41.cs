@@ -148,9 +148,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         int num7 = source.ReadInt32();
                         switch (num7)
                         {
-                            // Only the single values 1, 2, 4, 8 and 16 pass. A combination such as
-                            // 3 (1 | 2), and 0 itself, go to ThrowEnumException even though the
-                            // values look like bit flags.
+                            // Only the declared values 0, 1, 2, 4, 8 and 16 pass. A combination such
+                            // as 3 (1 | 2) goes to ThrowEnumException even though the values look
+                            // like bit flags.
+                            case 0:
                             case 1:
                             case 2:
                             case 4:

@@ -20,25 +20,25 @@ public sealed partial class ProtoSerializer : TypeModel {
         // reordering or renumbering the enum does not change the wire format, but adding a member
         // needs a case here and in Read or it throws.
         switch(tmp1) {
-          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchStart:
+          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.None:
             ProtoWriter.WriteInt32((int)0, dest);
             break;
-          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchPointStart:
+          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.Surface:
             ProtoWriter.WriteInt32((int)1, dest);
             break;
-          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnPointStart:
+          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TieBreak:
             ProtoWriter.WriteInt32((int)2, dest);
             break;
-          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnTheirPointEnd:
+          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.FinalSet:
             ProtoWriter.WriteInt32((int)3, dest);
             break;
-          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchWon:
+          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowEnergy:
             ProtoWriter.WriteInt32((int)4, dest);
             break;
-          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchLost:
+          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowTL:
             ProtoWriter.WriteInt32((int)5, dest);
             break;
-          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_Other:
+          case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.HighTL:
             ProtoWriter.WriteInt32((int)6, dest);
             break;
           default:
@@ -100,13 +100,13 @@ public sealed partial class ProtoSerializer : TypeModel {
           // rather than falling back to a default, and the assignment after the throw only
           // satisfies definite assignment.
           switch(enumValue1) {
-            case 0: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchStart;break;
-            case 1: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchPointStart;break;
-            case 2: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnPointStart;break;
-            case 3: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnTheirPointEnd;break;
-            case 4: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchWon;break;
-            case 5: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_OnMatchLost;break;
-            case 6: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TacticSpot_Other;break;
+            case 0: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.None;break;
+            case 1: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.Surface;break;
+            case 2: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TieBreak;break;
+            case 3: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.FinalSet;break;
+            case 4: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowEnergy;break;
+            case 5: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowTL;break;
+            case 6: tmp1 = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.HighTL;break;
             default: source.ThrowEnumException(typeof(LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType), enumValue1);
               tmp1 = default(LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType);
               break;

@@ -516,13 +516,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
 
         LorriTra.DataModel.StaffCategory staffCategory = instance.staffCategory;
-        // Staff category 1 is the unwritten default. The accepted values are single powers of two,
-        // so a combination such as 3 is rejected.
+        // Staff category 1 is the unwritten default. The accepted values are the declared ones, 0
+        // and single powers of two, so a combination such as 3 is rejected.
         if ((int)staffCategory != 1)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch ((int)staffCategory)
             {
+                case 0:
                 case 1:
                 case 2:
                 case 4:

@@ -30,10 +30,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// The numeric wire value is used directly as the enum value, so renumbering
 				// StaffCategory members changes the stored format.
 				num2 = source.ReadInt32();
-				// Only the single values 1, 2, 4, 8 and 16 are accepted. A combined value such as
-				// 3, or 0, throws, so a requirement names exactly one staff category.
+				// Only the declared values 0, 1, 2, 4, 8 and 16 are accepted. A combined value such
+				// as 3 throws, so a requirement names exactly one staff category.
 				switch (num2)
 				{
+				case 0:
+					staffCategory = (LorriTra.DataModel.StaffCategory)0;
+					break;
 				case 1:
 					staffCategory = (LorriTra.DataModel.StaffCategory)1;
 					break;

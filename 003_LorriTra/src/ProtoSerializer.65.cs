@@ -221,6 +221,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 			instance = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEventEarningDetail();
 			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
+		// As Unity does after its own deserialization: the entry index is rebuilt from the loaded list.
+		instance.OnAfterDeserialize();
 		return instance;
 	}
 	private static void Write(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEventEarningDetail.PlayerEventEarningDetailEntry instance, global::ProtoBuf.ProtoWriter dest)

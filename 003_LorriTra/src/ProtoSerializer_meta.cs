@@ -191,9 +191,9 @@ private static void Write(LorriTra.DataModel.StaffInstance obj, global::ProtoBuf
     }
     {
         LorriTra.DataModel.StaffCategory val = obj.category;
-        // For category the omitted value is None. Any other value outside the declared members
-        // throws below.
-        if(val != LorriTra.DataModel.StaffCategory.None)
+        // For category the omitted value is the model's default, TENNIS_COACH. Any other value
+        // outside the declared members throws below.
+        if(val != LorriTra.DataModel.StaffCategory.TENNIS_COACH)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
