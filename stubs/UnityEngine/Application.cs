@@ -16,7 +16,8 @@ namespace UnityEngine
 
 	public static class Application
 	{
-		public static bool isPlaying { get { return true; } }
+		// Stand-in: true, as in a player; set it false to play the editor's edit mode (Unity's is read-only).
+		public static bool isPlaying { get; set; } = true;
 
 		public static string persistentDataPath { get { return Path.GetTempPath(); } }
 

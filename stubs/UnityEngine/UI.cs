@@ -78,6 +78,8 @@ namespace UnityEngine.UI
 		public TextAnchor alignment { get; set; }
 		public float lineSpacing { get; set; }
 		public bool resizeTextForBestFit { get; set; }
+		public bool supportRichText { get; set; } = true;
+		public bool alignByGeometry { get; set; }
 		public HorizontalWrapMode horizontalOverflow { get; set; }
 		public VerticalWrapMode verticalOverflow { get; set; }
 	}

@@ -64,7 +64,10 @@ namespace LorriTra.UI
             // Lets a re-enabled image pick up dictionaries loaded while it was off; without this
             // flag it is refreshed only on Start and on id changes.
             if (m_RefreshOnEnable)
+            {
+                m_LastSpriteIdHash = 0;
                 Scheduler.Schedule(this);
+            }
 
             base.OnEnable();
         }

@@ -102,13 +102,13 @@ namespace LorriTra.UI
 
             base.OnEnable();
 
+            // Lets the start-timer event fire once again after each enable.
+            m_OnStartTimerDone = false;
+
             // Runs through Scheduler, not this component, so OnDisable stops it there; the loop
             // also ends once IsActive is false.
             m_Update_Coroutine = Update_Coroutine();
             Scheduler.ScheduleCoroutine(m_Update_Coroutine);
-
-            // Lets the start-timer event fire once again after each enable.
-            m_OnStartTimerDone = false;
         }
 
         protected override void OnDisable()

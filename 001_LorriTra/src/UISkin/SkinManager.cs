@@ -57,7 +57,11 @@ namespace LorriTra.UISkin
 
         private static void EnsureCurrentSkinInstance()
         {
-
+            // The project's UISkins asset, loaded once and again if it was unloaded.
+            if (!m_CurrentSkins)
+            {
+                m_CurrentSkins = Resources.Load("UISkins") as UISkins;
+            }
         }
     }
 

@@ -108,11 +108,17 @@ namespace LorriTra.UISkin
 			if ((ppt & Properties.Alignment) != 0)
 			target.alignment = text.alignment;
 
+			if ((ppt & Properties.AlignByGeometry) != 0)
+			target.alignByGeometry = text.alignByGeometry;
+
 			if ((ppt & Properties.Color) != 0)
 			target.color = text.color;
 
 			if ((ppt & Properties.LineSpacing) != 0)
 			target.lineSpacing = text.lineSpacing;
+
+			if ((ppt & Properties.RichText) != 0)
+			target.supportRichText = text.supportRichText;
 
 			if ((ppt & Properties.Material) != 0)
 			target.material = text.material;

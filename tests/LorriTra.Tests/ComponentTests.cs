@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using UnityEngine;
+using UnityEngine.Profiling;
+using UnityEngine.UI;
+using Xunit;
+
+namespace LorriTra.Tests
+{
+	/// <summary>
+	/// J14: the delayed awake event fires; debug rectangles are made once per id; the profiler's
+	/// release settings apply; timestamps convert both ways.
+	/// </summary>
+	public class ComponentTests : IDisposable
+	{
+		private readonly GameObject m_Scene = new GameObject("Scene", typeof(RectTransform));
+
+		public ComponentTests()
+		{
+			m_Scene.SetActive(false);
+		}
+
+		public void Dispose()
+		{
+			UnityEngine.Object.Destroy(m_Scene);
+			Profiler.enableBinaryLog = false;
+			Profiler.logFile = null;
+		}
+
+		private T Child<T>(string name, string json) where T : Component
+		{
+			var gameObject = new GameObject(name, typeof(RectTransform));
+			gameObject.transform.SetParent(m_Scene.transform);
+			var component = gameObject.AddComponent<T>();
+			JsonUtility.FromJsonOverwrite(json, component);
+			return component;
+		}
+
+		[Fact]
+		public void TheAwakeEventFiresAfterItsDelayUnlessTheObjectGoesInactive()
+		{
+			var delayed = Child<AwakeEvent>("Delayed", """{"m_Delay": 1}""");
+			var next = Child<AwakeEvent>("Next", "{}");
+			var stopped = Child<AwakeEvent>("Stopped", """{"m_Delay": 1}""");
+			int delayedCalls = 0, nextCalls = 0, stoppedCalls = 0;
+			delayed.onAwake.AddListener(() => delayedCalls++);
+			next.onAwake.AddListener(() => nextCalls++);
+			stopped.onAwake.AddListener(() => stoppedCalls++);
+			m_Scene.SetActive(true);
+			Assert.Equal(0, nextCalls);
+
+			// A zero delay waits one frame.
+			StandIn.RunFrames(1, 0.6f);
+			Assert.Equal(1, nextCalls);
+			Assert.Equal(0, delayedCalls);
+
+			stopped.gameObject.SetActive(false);
+			StandIn.RunFrames(1, 0.6f);
+			Assert.Equal(1, delayedCalls);
+
+			stopped.gameObject.SetActive(true);
+			StandIn.RunFrames(3, 0.6f);
+			Assert.Equal(0, stoppedCalls);
+			Assert.Equal(1, delayedCalls);
+			Assert.Equal(1, nextCalls);
+		}
+
+		[Fact]
+		public void ADebugImageIsMadeOncePerIdAndDrawnWhereAsked()
+		{
+			var image = DebugUI.GetDebugImage("J14 cell");
+			image.transform.SetParent(m_Scene.transform);
+			Assert.Same(image, DebugUI.GetDebugImage("J14 cell"));
+			Assert.NotSame(image, DebugUI.GetDebugImage("J14 other"));
+			Assert.Equal("DEBUG: J14 cell", image.name);
+			Assert.Equal(HideFlags.DontSave, image.gameObject.hideFlags);
+			Assert.True(image.GetComponent<LayoutElement>().ignoreLayout);
+			UnityEngine.Object.Destroy(DebugUI.GetDebugImage("J14 other").gameObject);
+
+			var panel = Child<RectTransform>("Panel", "{}");
+			DebugUI.DrawImage("J14 cell", panel, Vector2.zero, Vector2.one, new Vector2(1f, 2f), new Vector2(3f, 4f));
+			Assert.Same(panel, image.transform.parent);
+			Assert.Equal(Vector2.one, image.rectTransform.anchorMax);
+			Assert.Equal(new Vector2(1f, 2f), image.rectTransform.anchoredPosition);
+			Assert.Equal(new Vector2(3f, 4f), image.rectTransform.sizeDelta);
+			// No colour given: transparent.
+			Assert.Equal(default(Color), image.color);
+		}
+
+		[Fact]
+		public void TheReleaseProfilerOptionsApplyAtStart()
+		{
+			var logged = Child<ProfilerOptions>("Logged", """
+				{"m_DebugOptions": {"m_EnableBinaryLogWithGUI": true},
+				 "m_ReleaseOptions": {"m_EnableBinaryLog": true, "m_LogFile": "prof_{0}_{1}.raw"}}
+				""");
+			m_Scene.SetActive(true);
+			StandIn.RunFrames(1);
+
+			Assert.True(Profiler.enableBinaryLog);
+			Assert.Equal(Application.persistentDataPath, Path.GetDirectoryName(Profiler.logFile) + Path.DirectorySeparatorChar);
+			Assert.Matches(@"^prof_\d{4}-\d\d-\d\dT\d\d-\d\d-\d\d_[\w.]*\.raw$", Path.GetFileName(Profiler.logFile));
+			// Without the on-screen button the component removes itself.
+			Assert.True(logged == null);
+
+			// With the button, logging starts off and the component stays.
+			var button = Child<ProfilerOptions>("Button", """{"m_ReleaseOptions": {"m_EnableBinaryLog": true, "m_EnableBinaryLogWithGUI": true}}""");
+			StandIn.RunFrames(1);
+			Assert.False(Profiler.enableBinaryLog);
+			Assert.True(button != null);
+		}
+
+		[Fact]
+		public void TimestampsConvertBothWays()
+		{
+			Assert.Equal(2, Timestamp.FromDateTime(new DateTime(1970, 1, 1, 0, 0, 1, 500)));
+			Assert.Equal(new DateTime(2023, 11, 14, 22, 13, 20), Timestamp.ToDateTime(1700000000));
+			Assert.Equal(1700000000, Timestamp.FromDateTime(Timestamp.ToDateTime(1700000000)));
+
+			// Beyond DateTime's range: the epoch.
+			Assert.Equal(new DateTime(1970, 1, 1), Timestamp.ToDateTime(long.MaxValue));
+		}
+	}
+}
