@@ -206,7 +206,7 @@ namespace LorriTra.DataModel
 
 		/// <summary>
 		/// Builds skillValues from a CSV cell. Pairs are split on '|' and each pair's enum and
-		/// number on ',', so "Serve,5|X,3" would add two entries. It only appends, so calling it
+		/// number on ',', so "Serve,5|DODGE,3" would add two entries. It only appends, so calling it
 		/// twice duplicates the entries.
 		/// </summary>
 		private void SkillCSVDeserialize(string value)

@@ -173,7 +173,7 @@ namespace LorriTra.DataModel
         /// Parses a cell of stateId/delta pairs split on '|' and ',' and appends to the existing
         /// list without clearing it. Running it twice duplicates entries. "X" marks a cancel with
         /// delta 0, and any other non-integer text makes int.Parse throw. For example,
-        /// "calm|2,tense|X" gives calm +2 and a cancel for tense, assuming that pair order.
+        /// "calm,2|tense,X" gives calm +2 and a cancel for tense.
         /// </summary>
         private void PlayerStateImpactCSVDeserialize(string value)
         {

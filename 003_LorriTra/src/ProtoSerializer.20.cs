@@ -245,7 +245,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Fields 1, 3, 4 and 5 use the Fixed32 wire type, which always takes four bytes. Field 2 uses
+	/// Fields 1, 3, 4 and 5 use ZigZag (SignedVariant), as the model declares. Field 2 uses
 	/// a varint. The Read method for Flow must apply the same wire type to each field number.
 	/// </summary>
 	private static void Write(Flow value, ProtoWriter dest)
@@ -257,7 +257,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		int num = value.lastEndOfSeasonShown;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		long num2 = value.lastPlayerEnergyUpdate;
@@ -269,19 +269,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		int num3 = value.lastWeekUpdatePerformed;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = value.lastNewWeekStartEventSeasonNb;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		int num5 = value.lastNewWeekStartEventWeekNb;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 		}
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -318,10 +318,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 									ProtoReader.NoteObject(item, source);
 									value = item;
 								}
-								// The Fixed32 hint makes ReadInt32 decode four raw bytes instead
-								// of a varint, to match what the Write method for Flow emits. If
-								// it is removed, this field is misread.
-								source.Hint(WireType.Fixed32);
+								// The SignedVariant hint makes ReadInt32 decode the varint as ZigZag,
+								// to match what the Write method for Flow emits. If it is removed,
+								// this field is misread.
+								source.Hint(WireType.SignedVariant);
 								int num2 = source.ReadInt32();
 								value.lastNewWeekStartEventWeekNb = num2;
 							}
@@ -334,7 +334,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 								ProtoReader.NoteObject(item, source);
 								value = item;
 							}
-							source.Hint(WireType.Fixed32);
+							source.Hint(WireType.SignedVariant);
 							int num2 = source.ReadInt32();
 							value.lastNewWeekStartEventSeasonNb = num2;
 						}
@@ -347,7 +347,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 							ProtoReader.NoteObject(item, source);
 							value = item;
 						}
-						source.Hint(WireType.Fixed32);
+						source.Hint(WireType.SignedVariant);
 						int num2 = source.ReadInt32();
 						value.lastWeekUpdatePerformed = num2;
 					}
@@ -373,7 +373,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(item, source);
 					value = item;
 				}
-				source.Hint(WireType.Fixed32);
+				source.Hint(WireType.SignedVariant);
 				int num2 = source.ReadInt32();
 				value.lastEndOfSeasonShown = num2;
 			}

@@ -170,9 +170,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteInt32(servingTeamIndex, dest);
 			}
 			global::LorriTra.DataModel.ServiceResult serviceResult = obj.serviceResult;
-			// Undefined is left out of the stream, and an absent field 9 reads back as whatever
-			// the new object starts with. A value outside the four listed throws while writing.
-			if(serviceResult != global::LorriTra.DataModel.ServiceResult.Undefined)
+			// Ace, the model's default, is left out of the stream, and an absent field 9 reads back
+			// as the Ace the new object starts with. A value outside the four listed throws while writing.
+			if(serviceResult != global::LorriTra.DataModel.ServiceResult.Ace)
 			{
 				// Field number 8 is not used here. A field 8 in the input goes to the default
 				// branch and is kept as extension data.

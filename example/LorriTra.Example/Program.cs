@@ -1,6 +1,7 @@
 // The start: plays Unity's part for one scene. It makes the assets and the scene in code, as Unity
 // would load them, fills their serialized fields from the data files beside it, runs a few frames
-// and prints what each view shows.
+// and prints what each view shows. A second part saves a game with the precompiled serializer to
+// a file and loads it back.
 using System;
 using System.IO;
 using LorriTra;
@@ -63,6 +64,49 @@ static class Program
 			Console.WriteLine("  sprite:   " + icon.GetComponent<Image>().sprite.name);
 			Console.WriteLine("  progress: " + fill.anchorMax.x);
 		}
+
+		SaveAndLoad();
+	}
+
+	// A game built by the game's own constructors, saved with ProtoSerializer and loaded back.
+	static void SaveAndLoad()
+	{
+		var state = new GameState { currentSeason = 2, currentWeek = 12 };
+		state.settings = new Settings { playerWantMusic = true, simulationSpeedMultiplier = 2f };
+		var player = new PlayerProfile();
+		player.id.id = "Player";
+		player.id.type = ProfileType.PLAYABLE;
+		player.personal.firstName = "Alex";
+		player.personal.lastName = "Martin";
+		state.playerProfileDB.AddOrUpdateProfile(player);
+		var npc = new PlayerProfile();
+		npc.id.id = state.playerProfileDB.GenerateNewNPCId();
+		npc.id.type = ProfileType.NONPLAYABLE;
+		npc.personal.firstName = "Sam";
+		npc.personal.lastName = "Rivera";
+		state.playerProfileDB.AddOrUpdateProfile(npc);
+		state.activeTournament = new Tournament { tournamentId = "T1", tournamentDefinitionId = "OPEN" };
+		state.activeTournament.rankings.Add(new TournamentRanking { profileId = npc.id, score = 30 });
+
+		var serializer = new ProtoSerializer();
+		var file = Path.Combine(Path.GetTempPath(), "LorriTra.save");
+		using (var stream = File.Create(file))
+		{
+			serializer.Serialize(stream, state);
+		}
+		GameState loaded;
+		using (var stream = File.OpenRead(file))
+		{
+			loaded = (GameState)serializer.Deserialize(stream, null, typeof(GameState));
+		}
+
+		var ranking = loaded.activeTournament.rankings[0];
+		Console.WriteLine("Saved game: " + file + " (" + new FileInfo(file).Length + " bytes), loaded back");
+		Console.WriteLine("  date:       season " + loaded.currentSeason + ", week " + loaded.currentWeek);
+		Console.WriteLine("  player:     " + loaded.playerProfileDB.player.personal.fullName);
+		Console.WriteLine("  npc:        " + loaded.playerProfileDB.GetPlayerProfile(ranking.profileId).personal.fullName);
+		Console.WriteLine("  tournament: " + loaded.activeTournament.tournamentDefinitionId + ", " + ranking.profileId.id + " scores " + ranking.score);
+		Console.WriteLine("  settings:   music " + loaded.settings.playerWantMusic + ", speed x" + loaded.settings.simulationSpeedMultiplier);
 	}
 
 	static string Data(string file)
