@@ -11,42 +11,26 @@ namespace LorriTra.Tests
 	/// J14: the delayed awake event fires; debug rectangles are made once per id; the profiler's
 	/// release settings apply; timestamps convert both ways.
 	/// </summary>
-	public class ComponentTests : IDisposable
+	public class ComponentTests : Scene
 	{
-		private readonly GameObject m_Scene = new GameObject("Scene", typeof(RectTransform));
-
-		public ComponentTests()
+		public override void Dispose()
 		{
-			m_Scene.SetActive(false);
-		}
-
-		public void Dispose()
-		{
-			UnityEngine.Object.Destroy(m_Scene);
+			base.Dispose();
 			Profiler.enableBinaryLog = false;
 			Profiler.logFile = null;
-		}
-
-		private T Child<T>(string name, string json) where T : Component
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Scene.transform);
-			var component = gameObject.AddComponent<T>();
-			JsonUtility.FromJsonOverwrite(json, component);
-			return component;
 		}
 
 		[Fact]
 		public void TheAwakeEventFiresAfterItsDelayUnlessTheObjectGoesInactive()
 		{
-			var delayed = Child<AwakeEvent>("Delayed", """{"m_Delay": 1}""");
-			var next = Child<AwakeEvent>("Next", "{}");
-			var stopped = Child<AwakeEvent>("Stopped", """{"m_Delay": 1}""");
+			var delayed = View<AwakeEvent>("Delayed", """{"m_Delay": 1}""");
+			var next = View<AwakeEvent>("Next", "{}");
+			var stopped = View<AwakeEvent>("Stopped", """{"m_Delay": 1}""");
 			int delayedCalls = 0, nextCalls = 0, stoppedCalls = 0;
 			delayed.onAwake.AddListener(() => delayedCalls++);
 			next.onAwake.AddListener(() => nextCalls++);
 			stopped.onAwake.AddListener(() => stoppedCalls++);
-			m_Scene.SetActive(true);
+			m_Canvas.SetActive(true);
 			Assert.Equal(0, nextCalls);
 
 			// A zero delay waits one frame.
@@ -69,7 +53,7 @@ namespace LorriTra.Tests
 		public void ADebugImageIsMadeOncePerIdAndDrawnWhereAsked()
 		{
 			var image = DebugUI.GetDebugImage("J14 cell");
-			image.transform.SetParent(m_Scene.transform);
+			image.transform.SetParent(m_Canvas.transform);
 			Assert.Same(image, DebugUI.GetDebugImage("J14 cell"));
 			Assert.NotSame(image, DebugUI.GetDebugImage("J14 other"));
 			Assert.Equal("DEBUG: J14 cell", image.name);
@@ -77,7 +61,7 @@ namespace LorriTra.Tests
 			Assert.True(image.GetComponent<LayoutElement>().ignoreLayout);
 			UnityEngine.Object.Destroy(DebugUI.GetDebugImage("J14 other").gameObject);
 
-			var panel = Child<RectTransform>("Panel", "{}");
+			var panel = View<RectTransform>("Panel", "{}");
 			DebugUI.DrawImage("J14 cell", panel, Vector2.zero, Vector2.one, new Vector2(1f, 2f), new Vector2(3f, 4f));
 			Assert.Same(panel, image.transform.parent);
 			Assert.Equal(Vector2.one, image.rectTransform.anchorMax);
@@ -90,11 +74,11 @@ namespace LorriTra.Tests
 		[Fact]
 		public void TheReleaseProfilerOptionsApplyAtStart()
 		{
-			var logged = Child<ProfilerOptions>("Logged", """
+			var logged = View<ProfilerOptions>("Logged", """
 				{"m_DebugOptions": {"m_EnableBinaryLogWithGUI": true},
 				 "m_ReleaseOptions": {"m_EnableBinaryLog": true, "m_LogFile": "prof_{0}_{1}.raw"}}
 				""");
-			m_Scene.SetActive(true);
+			m_Canvas.SetActive(true);
 			StandIn.RunFrames(1);
 
 			Assert.True(Profiler.enableBinaryLog);
@@ -104,7 +88,7 @@ namespace LorriTra.Tests
 			Assert.True(logged == null);
 
 			// With the button, logging starts off and the component stays.
-			var button = Child<ProfilerOptions>("Button", """{"m_ReleaseOptions": {"m_EnableBinaryLog": true, "m_EnableBinaryLogWithGUI": true}}""");
+			var button = View<ProfilerOptions>("Button", """{"m_ReleaseOptions": {"m_EnableBinaryLog": true, "m_EnableBinaryLogWithGUI": true}}""");
 			StandIn.RunFrames(1);
 			Assert.False(Profiler.enableBinaryLog);
 			Assert.True(button != null);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using LorriTra._I18N;
 using LorriTra.DataModel;
@@ -14,7 +13,7 @@ namespace LorriTra.Tests
 	/// J3: the chosen language persists in PlayerPrefs "LangageChosen"; with none saved the device
 	/// language is followed; the table and the dictionaries load from an AssetBundle.
 	/// </summary>
-	public class I18NTests : IDisposable
+	public class I18NTests : Scene
 	{
 		private const string Languages = """
 			{"m_Dictionary": [
@@ -28,10 +27,8 @@ namespace LorriTra.Tests
 		private static readonly string[] Files = { "Tournaments", "Cities", "Tweets", "GameEvents", "Facebook", "Surfaces",
 			"Countries", "STT", "Screens", "Interview", "match", "System", "Notifications", "Achievements", "InGameEvents" };
 
-		private readonly List<UnityEngine.Object> m_Objects = new List<UnityEngine.Object>();
 		private readonly string m_Lang = Environment.GetEnvironmentVariable("LANG");
 		private readonly I18NTranslateSystem m_Table;
-		private GameObject m_Services;
 
 		public I18NTests()
 		{
@@ -42,11 +39,10 @@ namespace LorriTra.Tests
 			Start(Services);
 		}
 
-		public void Dispose()
+		public override void Dispose()
 		{
 			Environment.SetEnvironmentVariable("LANG", m_Lang);
-			UnityEngine.Object.Destroy(m_Services);
-			m_Objects.ForEach(UnityEngine.Object.Destroy);
+			base.Dispose();
 		}
 
 		private static string Dictionary(string language, params string[] keysAndValues)
@@ -57,21 +53,11 @@ namespace LorriTra.Tests
 			return $$"""{"m_Dictionary": {"m_Language": "{{language}}", "m_Entries": [{{string.Join(", ", entries)}}]""" + "}}";
 		}
 
-		private T Asset<T>(string name, string json) where T : ScriptableObject
-		{
-			var asset = ScriptableObject.CreateInstance<T>();
-			asset.name = name;
-			JsonUtility.FromJsonOverwrite(json, asset);
-			m_Objects.Add(asset);
-			return asset;
-		}
-
 		// The scene's services, as the game starts them.
 		private void Start(string json)
 		{
-			m_Services = new GameObject("Services");
 			m_Services.SetActive(false);
-			JsonUtility.FromJsonOverwrite(json, m_Services.AddComponent<UnityI18N>());
+			Add<UnityI18N>(m_Services, json);
 			m_Services.SetActive(true);
 		}
 
@@ -79,6 +65,7 @@ namespace LorriTra.Tests
 		private void Restart(string json = Services)
 		{
 			UnityEngine.Object.Destroy(m_Services);
+			m_Services = new GameObject("Services");
 			Start(json);
 		}
 
@@ -87,22 +74,6 @@ namespace LorriTra.Tests
 		{
 			var prefs = typeof(PlayerPrefs).GetField("s_Strings", BindingFlags.NonPublic | BindingFlags.Static);
 			((Dictionary<string, string>)prefs.GetValue(null)).Remove("LangageChosen");
-		}
-
-		private static string[] Log(Action action)
-		{
-			var log = new StringWriter();
-			var standardError = Console.Error;
-			Console.SetError(log);
-			try
-			{
-				action();
-			}
-			finally
-			{
-				Console.SetError(standardError);
-			}
-			return log.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
 		}
 
 		[Fact]
@@ -153,7 +124,7 @@ namespace LorriTra.Tests
 			var loader = new GameObject("Loader");
 			loader.transform.SetParent(m_Services.transform);
 			loader.SetActive(false);
-			JsonUtility.FromJsonOverwrite("""{"m_Dictionary": "en-more"}""", loader.AddComponent<I18NDictionaryLoader>());
+			Add<I18NDictionaryLoader>(loader, """{"m_Dictionary": "en-more"}""");
 			loader.SetActive(true);
 
 			Assert.Equal("More", I18N.Format("ID_MORE"));

@@ -1,12 +1,8 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
 using LorriTra._I18N;
 using LorriTra._Scheduler;
 using LorriTra.DataModel;
 using LorriTra.UI;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 namespace LorriTra.Tests
@@ -15,11 +11,8 @@ namespace LorriTra.Tests
 	/// J4: a label's Text shows I18N.Format(formatId, args) after the scheduled redraw, and changes
 	/// when an argument or the language changes.
 	/// </summary>
-	public class LabelTests : IDisposable
+	public class LabelTests : Scene
 	{
-		private readonly List<UnityEngine.Object> m_Objects = new List<UnityEngine.Object>();
-		private readonly GameObject m_Services = new GameObject("Services");
-		private readonly GameObject m_Canvas = new GameObject("Canvas", typeof(RectTransform));
 		private readonly I18NText m_Title;
 
 		public LabelTests()
@@ -45,60 +38,9 @@ namespace LorriTra.Tests
 			Add<UnityI18N>(m_Services, """{"m_Instance": {"m_DictionariesToLoad": ["en", "fr"], "m_TranslateSystem": "languages"}}""");
 			m_Services.SetActive(true);
 
-			m_Canvas.SetActive(false);
 			m_Title = View<I18NText>("Title", """{"m_FormatId": "ID_TITLE"}""");
 			View<I18NText>("Score", """{"m_FormatId": "ID_SCORE"}""");
 			m_Canvas.SetActive(true);
-		}
-
-		public void Dispose()
-		{
-			UnityEngine.Object.Destroy(m_Canvas);
-			UnityEngine.Object.Destroy(m_Services);
-			m_Objects.ForEach(UnityEngine.Object.Destroy);
-		}
-
-		private void Asset<T>(string name, string json) where T : ScriptableObject
-		{
-			var asset = ScriptableObject.CreateInstance<T>();
-			asset.name = name;
-			JsonUtility.FromJsonOverwrite(json, asset);
-			m_Objects.Add(asset);
-		}
-
-		private static T Add<T>(GameObject gameObject, string json) where T : Component
-		{
-			var component = gameObject.AddComponent<T>();
-			JsonUtility.FromJsonOverwrite(json, component);
-			return component;
-		}
-
-		private T View<T>(string name, string json) where T : Component
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Canvas.transform);
-			return Add<T>(gameObject, json);
-		}
-
-		private static string Text(Component view)
-		{
-			return view.GetComponent<Text>().text;
-		}
-
-		private static string[] Log(Action action)
-		{
-			var log = new StringWriter();
-			var standardError = Console.Error;
-			Console.SetError(log);
-			try
-			{
-				action();
-			}
-			finally
-			{
-				Console.SetError(standardError);
-			}
-			return log.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
 		}
 
 		[Fact]

@@ -31,9 +31,7 @@ namespace LorriTra.Tests
 			{
 				new GameObject("Cell" + i, typeof(RectTransform)).transform.SetParent(m_Grid.transform);
 			}
-			var layout = m_Grid.AddComponent<MatrixLayout>();
-			JsonUtility.FromJsonOverwrite(json, layout);
-			return layout;
+			return Scene.Add<MatrixLayout>(m_Grid, json);
 		}
 
 		private RectTransform Cell(int i)

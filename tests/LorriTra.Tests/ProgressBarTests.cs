@@ -1,9 +1,7 @@
 using System;
-using System.Reflection;
 using LorriTra._Scheduler;
 using LorriTra.UI;
 using UnityEngine;
-using UnityEngine.Events;
 using Xunit;
 
 namespace LorriTra.Tests
@@ -12,38 +10,10 @@ namespace LorriTra.Tests
 	/// J9: the bar's anchors follow the value; a TimeLimit bar fills as its window passes, fires its
 	/// completion event once and feeds the TimeSpan views it links.
 	/// </summary>
-	public class ProgressBarTests : IDisposable
+	public class ProgressBarTests : Scene
 	{
-		private readonly GameObject m_Services = new GameObject("Services", typeof(UnityScheduler));
-		private readonly GameObject m_Canvas = new GameObject("Canvas", typeof(RectTransform));
-
-		public ProgressBarTests()
+		public ProgressBarTests() : base(typeof(UnityScheduler))
 		{
-			m_Canvas.SetActive(false);
-		}
-
-		public void Dispose()
-		{
-			UnityEngine.Object.Destroy(m_Canvas);
-			UnityEngine.Object.Destroy(m_Services);
-		}
-
-		private T View<T>(string name, string json) where T : Component
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Canvas.transform);
-			var view = gameObject.AddComponent<T>();
-			JsonUtility.FromJsonOverwrite(json, view);
-			return view;
-		}
-
-		// Counts the calls of one of the bar's events (wired in the inspector in Unity).
-		private static Func<int> Count(TimeLimitProgressBar bar, string eventField)
-		{
-			int calls = 0;
-			var unityEvent = (UnityEvent)typeof(TimeLimitProgressBar).GetField(eventField, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bar);
-			unityEvent.AddListener(() => calls++);
-			return () => calls;
 		}
 
 		[Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using LorriTra._DevTools;
 using LorriTra._Router;
 using LorriTra._Scheduler;
@@ -14,20 +13,10 @@ namespace LorriTra.Tests
 	/// view pushes its value into the IHasRequestPostValues components it names.
 	/// J12: with dev tools off, as in a release build, every dev setting is its default.
 	/// </summary>
-	public class RouterTests : IDisposable
+	public class RouterTests : Scene
 	{
-		private readonly GameObject m_Services = new GameObject("Services", typeof(UnityScheduler), typeof(UnityDevTools));
-		private readonly GameObject m_Canvas = new GameObject("Canvas", typeof(RectTransform));
-
-		public RouterTests()
+		public RouterTests() : base(typeof(UnityScheduler), typeof(UnityDevTools))
 		{
-			m_Canvas.SetActive(false);
-		}
-
-		public void Dispose()
-		{
-			UnityEngine.Object.Destroy(m_Canvas);
-			UnityEngine.Object.Destroy(m_Services);
 		}
 
 		// A screen that takes post values into the request it will send.
@@ -39,15 +28,6 @@ namespace LorriTra.Tests
 			{
 				request.SetPost(key, value);
 			}
-		}
-
-		private T View<T>(string name, string json) where T : Component
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Canvas.transform);
-			var view = gameObject.AddComponent<T>();
-			JsonUtility.FromJsonOverwrite(json, view);
-			return view;
 		}
 
 		[Fact]
@@ -111,22 +91,13 @@ namespace LorriTra.Tests
 		public void WithDevToolsOffTheSettingsAreTheirDefaults()
 		{
 			// The game's settings asset, which only a build with USE_DEV_TOOLS loads.
-			var asset = ScriptableObject.CreateInstance<ScriptableObject>();
-			asset.name = "DevToolsSettingsObject";
-			var log = new StringWriter();
-			var standardError = Console.Error;
-			Console.SetError(log);
-			try
+			Asset<ScriptableObject>("DevToolsSettingsObject", "{}");
+			var log = Log(() =>
 			{
 				Assert.Equal(default(RouterDevSettings), DevTools.GetSetting<RouterDevSettings>());
 				Assert.Equal(0, DevTools.GetSetting<int>());
-			}
-			finally
-			{
-				Console.SetError(standardError);
-				UnityEngine.Object.Destroy(asset);
-			}
-			Assert.Equal(string.Empty, log.ToString());
+			});
+			Assert.Empty(log);
 		}
 	}
 }

@@ -1,9 +1,7 @@
-using System;
 using System.Collections;
 using LorriTra._Scheduler;
 using LorriTra.UI;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 namespace LorriTra.Tests
@@ -12,13 +10,10 @@ namespace LorriTra.Tests
 	/// J7: an updatable scheduled several times in a frame updates once, on the next frame, and may
 	/// schedule itself again for the frame after; coroutines run and stop.
 	/// </summary>
-	public class SchedulerTests : IDisposable
+	public class SchedulerTests : Scene
 	{
-		private readonly GameObject m_Scene = new GameObject("Scene", typeof(UnityScheduler));
-
-		public void Dispose()
+		public SchedulerTests() : base(typeof(UnityScheduler))
 		{
-			UnityEngine.Object.Destroy(m_Scene);
 		}
 
 		private class Counter : IUpdatable
@@ -40,14 +35,14 @@ namespace LorriTra.Tests
 		public void AViewShowsItsLastValueOnTheNextFrame()
 		{
 			var view = new GameObject("Coins").AddComponent<TextIntView>();
-			view.transform.SetParent(m_Scene.transform);
+			view.transform.SetParent(m_Services.transform);
 			view.value = 1;
 			view.value = 2;
 			view.value = 3;
-			Assert.Null(view.GetComponent<Text>().text);
+			Assert.Null(Text(view));
 
 			StandIn.RunFrames(1);
-			Assert.Equal("3", view.GetComponent<Text>().text);
+			Assert.Equal("3", Text(view));
 		}
 
 		[Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using LorriTra._DevTools;
 using LorriTra._I18N;
 using LorriTra._Router;
@@ -16,14 +15,10 @@ namespace LorriTra.Tests
 	/// J1: each facade is available while its registrar is enabled; without it, getters log
 	/// "Access to unavailable service: X" and return the empty value.
 	/// </summary>
-	public class ServicesTests : IDisposable
+	public class ServicesTests : Scene
 	{
-		private readonly GameObject m_Services = new GameObject("Services",
-			typeof(UnityScheduler), typeof(UnitySprites), typeof(UnityI18N), typeof(UnityUIUX), typeof(UnityDevTools));
-
-		public void Dispose()
+		public ServicesTests() : base(typeof(UnityScheduler), typeof(UnitySprites), typeof(UnityI18N), typeof(UnityUIUX), typeof(UnityDevTools))
 		{
-			UnityEngine.Object.Destroy(m_Services);
 		}
 
 		private static bool[] Available()
@@ -50,10 +45,7 @@ namespace LorriTra.Tests
 		public void WithoutTheirServicesGettersLogAndReturnTheEmptyValue()
 		{
 			m_Services.SetActive(false);
-			var log = new StringWriter();
-			var standardError = Console.Error;
-			Console.SetError(log);
-			try
+			var log = Log(() =>
 			{
 				Assert.Null(Sprites.GetSprite("ICON_COIN"));
 				Assert.False(Sprites.HasSprite("ICON_COIN"));
@@ -62,11 +54,7 @@ namespace LorriTra.Tests
 				Assert.Equal(string.Empty, I18N.GetCurrentLanguageDorrobexSystemID());
 				Assert.Null(UIUX.TimeSpanToSmartString(TimeSpan.FromSeconds(5), UIConfiguration.TimeDisplayConfiguration.Context.TimeLeft));
 				Assert.Equal(default(RouterDevSettings), DevTools.GetSetting<RouterDevSettings>());
-			}
-			finally
-			{
-				Console.SetError(standardError);
-			}
+			});
 
 			Assert.Equal(new[]
 			{
@@ -76,7 +64,7 @@ namespace LorriTra.Tests
 				"Warning: Access to unavailable service: I18N",
 				"Warning: Access to unavailable service: UIUX",
 				"Warning: Access to unavailable service: DevTools",
-			}, log.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+			}, log);
 		}
 	}
 }

@@ -1,6 +1,5 @@
 #pragma warning disable 0618 // TextSkin and TextSkinDefinition are marked obsolete (prototype)
 
-using System;
 using System.Collections.Generic;
 using LorriTra.UISkin;
 using UnityEngine;
@@ -13,20 +12,19 @@ namespace LorriTra.Tests
 	/// J13: in the editor's edit mode a TextSkin gives its Text the font, size, colours, options and
 	/// outline of the skin named in the project's UISkins asset, per its Properties mask.
 	/// </summary>
-	public class SkinTests : IDisposable
+	public class SkinTests : Scene
 	{
-		private readonly GameObject m_Scene = new GameObject("Scene");
-		private readonly UISkins m_Skins = ScriptableObject.CreateInstance<UISkins>();
 		private readonly Font m_Font = new Font { name = "Serif" };
+		private readonly UISkins m_Skins;
 		private readonly Outline m_TitleOutline;
 
 		public SkinTests()
 		{
 			Application.isPlaying = false;
-			m_Scene.SetActive(false);
+			m_Objects.Add(m_Font);
 
 			// Two skins: "Title" with an outline, "Plain" without.
-			var title = Child<TextSkinDefinition>("Title", "{}").GetComponent<Text>();
+			var title = View<TextSkinDefinition>("Title", "{}").GetComponent<Text>();
 			title.font = m_Font;
 			title.fontStyle = FontStyle.Bold;
 			title.fontSize = 32;
@@ -38,27 +36,15 @@ namespace LorriTra.Tests
 			m_TitleOutline = title.gameObject.AddComponent<Outline>();
 			m_TitleOutline.effectColor = new Color { b = 1f, a = 1f };
 			m_TitleOutline.effectDistance = new Vector2(2f, -2f);
-			Child<TextSkinDefinition>("Plain", "{}");
+			View<TextSkinDefinition>("Plain", "{}");
 
-			m_Skins.name = "UISkins";
-			JsonUtility.FromJsonOverwrite("""{"m_Definitions": ["Title", "Plain"]}""", m_Skins);
+			m_Skins = Asset<UISkins>("UISkins", """{"m_Definitions": ["Title", "Plain"]}""");
 		}
 
-		public void Dispose()
+		public override void Dispose()
 		{
-			UnityEngine.Object.Destroy(m_Scene);
-			UnityEngine.Object.Destroy(m_Skins);
-			UnityEngine.Object.Destroy(m_Font);
+			base.Dispose();
 			Application.isPlaying = true;
-		}
-
-		private T Child<T>(string name, string json) where T : Component
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Scene.transform);
-			var component = gameObject.AddComponent<T>();
-			JsonUtility.FromJsonOverwrite(json, component);
-			return component;
 		}
 
 		private static string Mask(TextSkinDefinition.Properties properties)
@@ -69,8 +55,8 @@ namespace LorriTra.Tests
 		[Fact]
 		public void InEditModeTheTextTakesTheWholeSkin()
 		{
-			var label = Child<TextSkin>("Label", """{"m_SkinId": "Title"}""").GetComponent<Text>();
-			m_Scene.SetActive(true);
+			var label = View<TextSkin>("Label", """{"m_SkinId": "Title"}""").GetComponent<Text>();
+			m_Canvas.SetActive(true);
 			StandIn.RunFrames(1);
 
 			Assert.Same(m_Font, label.font);
@@ -89,13 +75,13 @@ namespace LorriTra.Tests
 		[Fact]
 		public void TheMaskSelectsWhatIsCopied()
 		{
-			var sized = Child<TextSkin>("Sized", "{\"m_SkinId\": \"Title\", " + Mask(
+			var sized = View<TextSkin>("Sized", "{\"m_SkinId\": \"Title\", " + Mask(
 				TextSkinDefinition.Properties.FontSize | TextSkinDefinition.Properties.RichText |
 				TextSkinDefinition.Properties.Outline | TextSkinDefinition.Properties.OutlineDistance) + "}").GetComponent<Text>();
-			var coloured = Child<TextSkin>("Coloured", "{\"m_SkinId\": \"Title\", " + Mask(TextSkinDefinition.Properties.OutlineColor) + "}").GetComponent<Text>();
-			var plain = Child<TextSkin>("Plain text", "{\"m_SkinId\": \"Plain\", " + Mask(TextSkinDefinition.Properties.Outline) + "}").GetComponent<Text>();
+			var coloured = View<TextSkin>("Coloured", "{\"m_SkinId\": \"Title\", " + Mask(TextSkinDefinition.Properties.OutlineColor) + "}").GetComponent<Text>();
+			var plain = View<TextSkin>("Plain text", "{\"m_SkinId\": \"Plain\", " + Mask(TextSkinDefinition.Properties.Outline) + "}").GetComponent<Text>();
 			plain.gameObject.AddComponent<Outline>();
-			m_Scene.SetActive(true);
+			m_Canvas.SetActive(true);
 			StandIn.RunFrames(1);
 
 			Assert.Equal(32, sized.fontSize);
@@ -114,14 +100,14 @@ namespace LorriTra.Tests
 		public void InPlayModeOrWithAnUnknownIdNothingIsApplied()
 		{
 			Application.isPlaying = true;
-			var playing = Child<TextSkin>("Playing", """{"m_SkinId": "Title"}""");
-			m_Scene.SetActive(true);
+			var playing = View<TextSkin>("Playing", """{"m_SkinId": "Title"}""");
+			m_Canvas.SetActive(true);
 			StandIn.RunFrames(1);
 			Assert.False(playing.enabled);
 			Assert.Null(playing.GetComponent<Text>().font);
 
 			Application.isPlaying = false;
-			var unknown = Child<TextSkin>("Unknown", """{"m_SkinId": "Subtitle"}""");
+			var unknown = View<TextSkin>("Unknown", """{"m_SkinId": "Subtitle"}""");
 			StandIn.RunFrames(1);
 			Assert.True(unknown.enabled);
 			Assert.Null(unknown.GetComponent<Text>().font);

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using LorriTra._Scheduler;
 using LorriTra._Sprites;
 using LorriTra.UI;
@@ -12,74 +10,34 @@ namespace LorriTra.Tests
 	/// <summary>
 	/// J5: an Image shows the sprite stored under its id; a missing id is logged and gives null.
 	/// </summary>
-	public class SpritesTests : IDisposable
+	public class SpritesTests : Scene
 	{
 		private readonly Sprite m_Coin = new Sprite { name = "coin_gold" };
 		private readonly Sprite m_Silver = new Sprite { name = "coin_silver" };
 		private readonly Sprite m_Gem = new Sprite { name = "gem" };
-		private readonly SpriteDictionaryObject m_Sprites = Asset("sprites", """[{"m_Key": "ICON_COIN", "m_Value": "coin_gold"}]""");
-		private readonly SpriteDictionaryObject m_More = Asset("more-sprites",
-			"""[{"m_Key": "ICON_GEM", "m_Value": "gem"}, {"m_Key": "ICON_COIN", "m_Value": "coin_silver"}]""");
-		private readonly GameObject m_Services = new GameObject("Services");
-		private readonly GameObject m_Canvas = new GameObject("Canvas", typeof(RectTransform));
+		private readonly SpriteDictionaryObject m_Sprites;
+		private readonly SpriteDictionaryObject m_More;
 		private readonly SpriteImage m_Icon;
 
 		public SpritesTests()
 		{
+			m_Objects.AddRange(new UnityEngine.Object[] { m_Coin, m_Silver, m_Gem });
+			m_Sprites = Asset<SpriteDictionaryObject>("sprites", """{"m_Dictionary": {"m_Entries": [{"m_Key": "ICON_COIN", "m_Value": "coin_gold"}]}}""");
+			m_More = Asset<SpriteDictionaryObject>("more-sprites",
+				"""{"m_Dictionary": {"m_Entries": [{"m_Key": "ICON_GEM", "m_Value": "gem"}, {"m_Key": "ICON_COIN", "m_Value": "coin_silver"}]}}""");
+
 			m_Services.SetActive(false);
 			m_Services.AddComponent<UnityScheduler>();
-			JsonUtility.FromJsonOverwrite("""{"m_Instance": {"m_DictionariesToLoad": ["sprites"]}}""", m_Services.AddComponent<UnitySprites>());
+			Add<UnitySprites>(m_Services, """{"m_Instance": {"m_DictionariesToLoad": ["sprites"]}}""");
 			m_Services.SetActive(true);
 
-			m_Canvas.SetActive(false);
-			m_Icon = View("Icon", """{"m_SpriteId": "ICON_COIN"}""");
+			m_Icon = View<SpriteImage>("Icon", """{"m_SpriteId": "ICON_COIN"}""");
 			m_Canvas.SetActive(true);
-		}
-
-		public void Dispose()
-		{
-			UnityEngine.Object.Destroy(m_Canvas);
-			UnityEngine.Object.Destroy(m_Services);
-			foreach (var asset in new UnityEngine.Object[] { m_Coin, m_Silver, m_Gem, m_Sprites, m_More })
-				UnityEngine.Object.Destroy(asset);
-		}
-
-		private static SpriteDictionaryObject Asset(string name, string entries)
-		{
-			var asset = ScriptableObject.CreateInstance<SpriteDictionaryObject>();
-			asset.name = name;
-			JsonUtility.FromJsonOverwrite("""{"m_Dictionary": {"m_Entries": """ + entries + "}}", asset);
-			return asset;
-		}
-
-		private SpriteImage View(string name, string json)
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Canvas.transform);
-			var view = gameObject.AddComponent<SpriteImage>();
-			JsonUtility.FromJsonOverwrite(json, view);
-			return view;
 		}
 
 		private static Sprite Shown(SpriteImage view)
 		{
 			return view.GetComponent<Image>().sprite;
-		}
-
-		private static string[] Log(Action action)
-		{
-			var log = new StringWriter();
-			var standardError = Console.Error;
-			Console.SetError(log);
-			try
-			{
-				action();
-			}
-			finally
-			{
-				Console.SetError(standardError);
-			}
-			return log.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
 		}
 
 		[Fact]
@@ -140,8 +98,8 @@ namespace LorriTra.Tests
 		[Fact]
 		public void ARefreshOnEnableImagePicksUpADictionaryLoadedWhileItWasOff()
 		{
-			var refreshed = View("Refreshed", """{"m_SpriteId": "ICON_GEM", "m_RefreshOnEnable": true}""");
-			var plain = View("Plain", """{"m_SpriteId": "ICON_GEM"}""");
+			var refreshed = View<SpriteImage>("Refreshed", """{"m_SpriteId": "ICON_GEM", "m_RefreshOnEnable": true}""");
+			var plain = View<SpriteImage>("Plain", """{"m_SpriteId": "ICON_GEM"}""");
 			Log(() => StandIn.RunFrames(1));
 			m_Canvas.SetActive(false);
 

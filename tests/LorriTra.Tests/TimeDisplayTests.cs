@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using LorriTra._I18N;
 using LorriTra._Scheduler;
 using LorriTra._UIUX;
 using LorriTra.DataModel;
 using LorriTra.UI;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 using Context = LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context;
 
@@ -16,7 +14,7 @@ namespace LorriTra.Tests
 	/// <summary>
 	/// J6: a TimeSpan becomes the localised text that the TimeDisplay rule for its context selects.
 	/// </summary>
-	public class TimeDisplayTests : IDisposable
+	public class TimeDisplayTests : Scene
 	{
 		// TimeLeft (1): seconds, minutes, hours, days; TimeLeftFull (2): one low rule; TimeLeftHoursMax (3): one rule.
 		private const string Rules = """
@@ -29,9 +27,6 @@ namespace LorriTra.Tests
 				{"_context": 3, "_threshold": 999999999, "_format": "ID_TIME_HOURS"}]}
 			""";
 
-		private readonly List<UnityEngine.Object> m_Objects = new List<UnityEngine.Object>();
-		private readonly GameObject m_Services = new GameObject("Services");
-		private readonly GameObject m_Canvas = new GameObject("Canvas", typeof(RectTransform));
 		private readonly TextTimeSpanView m_Countdown;
 
 		public TimeDisplayTests()
@@ -53,44 +48,8 @@ namespace LorriTra.Tests
 			Add<UnityUIUX>(m_Services, """{"m_Instance": {"m_Configuration": "time-display"}}""");
 			m_Services.SetActive(true);
 
-			m_Canvas.SetActive(false);
 			m_Countdown = View<TextTimeSpanView>("Countdown", """{"m_Context": 1}""");
 			m_Canvas.SetActive(true);
-		}
-
-		public void Dispose()
-		{
-			UnityEngine.Object.Destroy(m_Canvas);
-			UnityEngine.Object.Destroy(m_Services);
-			m_Objects.ForEach(UnityEngine.Object.Destroy);
-		}
-
-		private T Asset<T>(string name, string json) where T : ScriptableObject
-		{
-			var asset = ScriptableObject.CreateInstance<T>();
-			asset.name = name;
-			JsonUtility.FromJsonOverwrite(json, asset);
-			m_Objects.Add(asset);
-			return asset;
-		}
-
-		private static T Add<T>(GameObject gameObject, string json) where T : Component
-		{
-			var component = gameObject.AddComponent<T>();
-			JsonUtility.FromJsonOverwrite(json, component);
-			return component;
-		}
-
-		private T View<T>(string name, string json) where T : Component
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Canvas.transform);
-			return Add<T>(gameObject, json);
-		}
-
-		private static string Text(Component view)
-		{
-			return view.GetComponent<Text>().text;
 		}
 
 		private static string Smart(TimeSpan timeSpan, Context context = Context.TimeLeft)
@@ -172,20 +131,13 @@ namespace LorriTra.Tests
 		{
 			var empty = new AssetBundle("empty");
 			m_Objects.Add(empty);
-			var log = new StringWriter();
-			var standardError = Console.Error;
-			Console.SetError(log);
-			try
+			var log = Log(() =>
 			{
 				UIUX.LoadBundle(null);
 				UIUX.LoadBundle(empty);
-			}
-			finally
-			{
-				Console.SetError(standardError);
-			}
+			});
 
-			Assert.Equal("Error: GameConfigurationImpl> Could not load asset Default.uiux.asset from empty" + Environment.NewLine, log.ToString());
+			Assert.Equal(new[] { "Error: GameConfigurationImpl> Could not load asset Default.uiux.asset from empty" }, log);
 			Assert.Equal("30s", Smart(TimeSpan.FromSeconds(30)));
 		}
 

@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using LorriTra._Scheduler;
 using LorriTra.UI;
 using UnityEngine;
@@ -16,36 +15,16 @@ namespace LorriTra.Tests
 	/// J8: each value view shows its value in its Text, Animator parameter or event, on the frame
 	/// after it is set, and again every refresh delay while its refresh loop runs.
 	/// </summary>
-	public class ValueViewTests : IDisposable
+	public class ValueViewTests : Scene
 	{
-		private readonly GameObject m_Services = new GameObject("Services", typeof(UnityScheduler));
-		private readonly GameObject m_Canvas = new GameObject("Canvas", typeof(RectTransform));
-
-		public ValueViewTests()
+		public ValueViewTests() : base(typeof(UnityScheduler))
 		{
-			m_Canvas.SetActive(false);
-		}
-
-		public void Dispose()
-		{
-			UnityEngine.Object.Destroy(m_Canvas);
-			UnityEngine.Object.Destroy(m_Services);
-		}
-
-		private T View<T>(string name, string json) where T : Component
-		{
-			var gameObject = new GameObject(name, typeof(RectTransform));
-			gameObject.transform.SetParent(m_Canvas.transform);
-			var view = gameObject.AddComponent<T>();
-			JsonUtility.FromJsonOverwrite(json, view);
-			return view;
 		}
 
 		// The UnityEvent of entry i of an EventIntView (wired in the inspector in Unity).
 		private static UnityEvent EventAt(EventIntView view, int i)
 		{
-			var entry = ((Array)typeof(EventIntView).GetField("m_Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).GetValue(i);
-			return (UnityEvent)entry.GetType().GetField("m_Event", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(entry);
+			return Field<UnityEvent>(Field<Array>(view, "m_Events").GetValue(i), "m_Event");
 		}
 
 		// Three entries: one for 0 and two for 2.
@@ -72,7 +51,7 @@ namespace LorriTra.Tests
 			timer.value = new TimeLimit(now.AddSeconds(-25), now.AddSeconds(75));
 			StandIn.RunFrames(1);
 
-			Assert.Equal("1250", coins.GetComponent<Text>().text);
+			Assert.Equal("1250", Text(coins));
 			Assert.Equal("3", label.text);
 			Assert.True(badge.gameObject.activeSelf);
 			Assert.Equal(4, animator.GetInteger("Level"));
@@ -93,18 +72,18 @@ namespace LorriTra.Tests
 			coins.enabled = false;
 			coins.value = 7;
 			StandIn.RunFrames(1);
-			Assert.Null(coins.GetComponent<Text>().text);
+			Assert.Null(Text(coins));
 
 			coins.enabled = true;
 			StandIn.RunFrames(1);
-			Assert.Equal("7", coins.GetComponent<Text>().text);
+			Assert.Equal("7", Text(coins));
 
 			// As a list item it takes only an int.
 			coins.data = 9;
 			coins.data = "10";
 			coins.data = null;
 			StandIn.RunFrames(1);
-			Assert.Equal("9", coins.GetComponent<Text>().text);
+			Assert.Equal("9", Text(coins));
 		}
 
 		[Fact]
