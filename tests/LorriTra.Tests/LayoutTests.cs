@@ -106,7 +106,7 @@ namespace LorriTra.Tests
 		{
 			var layout = Grid("""{"m_ExpandHeight": true}""", 0);
 			Rebuild(layout);
-			Assert.True(float.IsNaN(layout.minHeight));
+			Assert.Equal(0f, layout.minHeight);
 
 			layout.ConstraintCount = 0;
 			Assert.Throws<DivideByZeroException>(() => Rebuild(layout));

@@ -250,11 +250,11 @@ namespace LorriTra.UI
             // count is 0.
             GetRowAndColumnCount(out rowCount, out columnCount);
 
-            // Divides by the column and row counts before the expand flags are checked, so zero
-            // children divide by zero here; the resulting value is then replaced when that axis
+            // Divides by the column and row counts before the expand flags are checked, with a
+            // zero count treated as one; the resulting value is then replaced when that axis
             // does not expand.
-            m_ItemEffectiveSize[0] = Mathf.Max(0f, m_AvailableSize[0] / columnCount - m_Space[0]);
-            m_ItemEffectiveSize[1] = Mathf.Max(0f, m_AvailableSize[1] / rowCount - m_Space[1]);
+            m_ItemEffectiveSize[0] = Mathf.Max(0f, m_AvailableSize[0] / Mathf.Max(1, columnCount) - m_Space[0]);
+            m_ItemEffectiveSize[1] = Mathf.Max(0f, m_AvailableSize[1] / Mathf.Max(1, rowCount) - m_Space[1]);
 
             if (!m_ExpandWidth)
                 m_ItemEffectiveSize[0] = m_ItemSize[0];
