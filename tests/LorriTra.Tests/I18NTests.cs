@@ -185,16 +185,15 @@ namespace LorriTra.Tests
 		}
 
 		[Fact]
-		public void ADeviceLanguageMissingFromTheTableLeavesEveryKeyMissing()
+		public void ADeviceLanguageMissingFromTheTableFallsBackToEnglish()
 		{
 			ForgetSavedLanguage();
 			Environment.SetEnvironmentVariable("LANG", "C.UTF-8");
 
 			Restart();
-			Assert.False(PlayerPrefs.HasKey("LangageChosen"));
 			Assert.Equal("en", I18N.GetCurrentLanguage());
 			Assert.Equal("ID_English", I18N.instance.GetActualSystemLanguage().DorrobexIDSystem);
-			Log(() => Assert.Equal(string.Empty, I18N.Format("ID_TITLE", 3)));
+			Assert.Equal("Season 3 begins", I18N.Format("ID_TITLE", 3));
 		}
 
 		[Fact]

@@ -301,13 +301,14 @@ namespace LorriTra._I18N
 			foreach (TranslateSystemObject item in m_TranslateSystem.dictionary)
 			{
 				// Matches by name, for example SystemLanguage.French against IDSystem "French". If
-				// no entry matches, the language is left unchanged.
+				// no entry matches, English is used.
 				if (item.IDSystem.ToString() == language.ToString())
 				{
 					SetLanguage(item, bundle, canLoadBundles, isDeviceLanguage);
-					break;
+					return;
 				}
 			}
+			SetLanguage(m_TranslateSystem.GetFromID("ID_English"), bundle, canLoadBundles, isDeviceLanguage);
 		}
 
 
