@@ -569,13 +569,19 @@ namespace LorriTra.DataModel
     {
         /// <summary>
         /// Sets teamNumber to 0, so an entry built with this constructor starts at team 0 even
-        /// though the field initializer and DefaultValue give -1. When protobuf-net deserializes
-        /// through this constructor, a missing teamNumber field leaves 0, not -1.
+        /// though the field initializer and DefaultValue give -1. When protobuf-net deserializes,
+        /// OnBeforeDeserialization restores -1, so a missing teamNumber field reads as -1.
         /// </summary>
         public TeamScore()
         {
             teamNumber = 0;
             score = 0;
+        }
+
+        [ProtoBuf.ProtoBeforeDeserialization]
+        internal void OnBeforeDeserialization()
+        {
+            teamNumber = -1;
         }
 
         /// <summary>

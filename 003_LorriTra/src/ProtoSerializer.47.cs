@@ -539,6 +539,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 1: {
           if (obj == null) {
             obj = new LorriTra.DataModel.TeamScore();
+            obj.OnBeforeDeserialization();
             ProtoReader.NoteObject(obj, source);
           }
           // The hint must come before ReadInt32 so the zigzag value is decoded back to a signed
@@ -552,6 +553,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 2: {
           if (obj == null) {
             obj = new LorriTra.DataModel.TeamScore();
+            obj.OnBeforeDeserialization();
             ProtoReader.NoteObject(obj, source);
           }
           // Same as field 1: score is written zigzag, so the reader has to be told before reading
@@ -565,6 +567,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         default: {
           if (obj == null) {
             obj = new LorriTra.DataModel.TeamScore();
+            obj.OnBeforeDeserialization();
             ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData(obj);
@@ -574,6 +577,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
     if(obj == null) {
       obj = new LorriTra.DataModel.TeamScore();
+      obj.OnBeforeDeserialization();
       ProtoReader.NoteObject(obj, source);
     }
     return obj;

@@ -152,6 +152,9 @@ namespace LorriTra.Tests
 			Assert.Equal("4800", Save(new PointLog { serviceResult = ServiceResult.Undefined }));
 			Assert.Equal("2000", Save(new Settings { playerWantMPH = false }));
 			Assert.Equal(ServiceResult.Undefined, ((PointLog)Load("4800", typeof(PointLog))).serviceResult);
+			// TeamScore's teamNumber defaults to -1, though its constructor gives 0.
+			Assert.Equal("1004", Save(new TeamScore { teamNumber = -1, score = 2 }));
+			Assert.Equal(-1, ((TeamScore)Load("1004", typeof(TeamScore))).teamNumber);
 		}
 
 		[Fact]
