@@ -131,6 +131,11 @@ namespace LorriTra.DataModel {
                 return;
             }
 
+            if (m_IsInitialized == false)
+            {
+                Initialize();
+            }
+
             switch (profile.id.type)
             {
                 // Profiles typed NONE belong to neither list and are dropped without error.
@@ -190,6 +195,10 @@ namespace LorriTra.DataModel {
                 }
                 case ProfileType.NONPLAYABLE:
                 {
+                    if (m_IsInitialized == false)
+                    {
+                        Initialize();
+                    }
                     if (m_NPCSIds.ContainsKey(profile.id.id))
                     {
                         // The stored profile's gameplay overwrites the incoming one, so power
@@ -273,9 +282,9 @@ namespace LorriTra.DataModel {
                 }
             }
 
-            // The id indexes are now stale, so this clears the flag to force a rebuild. Only the
-            // string overload of GetPlayerProfile rebuilds lazily; AddOrUpdateProfile,
-            // UpdateNPCProfileExceptGameplay and GenerateNewNPCId read the indexes as they are.
+            // The id indexes are now stale, so this clears the flag to force a rebuild. The
+            // string overload of GetPlayerProfile, AddOrUpdateProfile,
+            // UpdateNPCProfileExceptGameplay and GenerateNewNPCId rebuild lazily.
             m_IsInitialized = false;
         }
 
@@ -306,7 +315,12 @@ namespace LorriTra.DataModel {
         {
             // Candidates start at the count plus one and step up until unused. For example, with 3
             // NPCs holding AIPlayerN4, the result is AIPlayerN5. The check relies on m_NPCSIds,
-            // which is not rebuilt here, so call Initialize first if the lists have changed.
+            // which is rebuilt here only when not yet built, so call Initialize first if the
+            // lists were changed directly.
+            if (m_IsInitialized == false)
+            {
+                Initialize();
+            }
             int num = npcCount + 1;
             string playerId = @"AIPlayerN" + num;
             if (m_NPCSIds.ContainsKey(playerId))

@@ -95,6 +95,19 @@ namespace LorriTra.Tests
 		}
 
 		[Fact]
+		public void AfterALoadAProfileIsUpdatedInPlaceAndNewIdsStayFree()
+		{
+			var db = new PlayerProfileDB();
+			db.AddOrUpdateProfile(Profile("AIPlayerN2", ProfileType.NONPLAYABLE));
+			var saved = SerializerTests.Save(db);
+
+			var loaded = (PlayerProfileDB)SerializerTests.Load(saved, typeof(PlayerProfileDB));
+			loaded.AddOrUpdateProfile(Profile("AIPlayerN2", ProfileType.NONPLAYABLE));
+			Assert.Equal(1, loaded.npcCount);
+			Assert.Equal("AIPlayerN3", ((PlayerProfileDB)SerializerTests.Load(saved, typeof(PlayerProfileDB))).GenerateNewNPCId());
+		}
+
+		[Fact]
 		public void AnNPCUpdateKeepsGameplayAgeAndRanks()
 		{
 			var db = new PlayerProfileDB();
