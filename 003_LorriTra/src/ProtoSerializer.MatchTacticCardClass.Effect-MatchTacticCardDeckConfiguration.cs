@@ -1,7 +1,7 @@
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
-	/// Reads an Effect (fields 1 and 5 to 8), the counterpart of the writer in ProtoSerializer.34.cs.
+	/// Reads an Effect (fields 1 and 5 to 8), the counterpart of the writer in ProtoSerializer.MatchTacticCardClass-Effect.cs.
 	/// usedEnergy is zigzag-encoded, so the reader is hinted to SignedVariant before it reads.
 	/// </summary>
 	private static global::LorriTra.DataModel.MatchTacticCardClass.Effect Read(global::LorriTra.DataModel.MatchTacticCardClass.Effect obj, global::ProtoBuf.ProtoReader reader)

@@ -1,7 +1,7 @@
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
-	/// Reads a MatchFactsFactors written by the writer in ProtoSerializer.32.cs: the id string on
+	/// Reads a MatchFactsFactors written by the writer in ProtoSerializer.LocalPushNotificationDefinition-MatchFactsFactors.cs: the id string on
 	/// field 1 and the Fixed32 factor value on field 2.
 	/// </summary>
 	private static global::LorriTra.DataModel.MatchFactsFactors Read(global::LorriTra.DataModel.MatchFactsFactors obj, global::ProtoBuf.ProtoReader reader)

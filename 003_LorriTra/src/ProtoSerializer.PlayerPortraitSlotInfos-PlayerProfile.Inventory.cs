@@ -775,7 +775,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Reads an inventory written by the writer in ProtoSerializer.40.cs. Every list is appended to the
+	/// Reads an inventory written by the writer in ProtoSerializer.PlayerProfile.Inventory.Write.cs. Every list is appended to the
 	/// list the object already holds; TacticSlotMeta accepts both packed and unpacked layouts.
 	/// </summary>
 	private static global::LorriTra.DataModel.PlayerProfile.Inventory Read(global::LorriTra.DataModel.PlayerProfile.Inventory obj, global::ProtoBuf.ProtoReader reader)
@@ -1259,7 +1259,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Writes one community gift history entry, the counterpart of the reader in ProtoSerializer.41.cs.
+	/// Writes one community gift history entry, the counterpart of the reader in ProtoSerializer.PlayerProfile.CommunityGiftHistory-TrainingClassMeta.cs.
 	/// The three enum fields are left out at their model defaults (NotStarted, TENNIS_COACH, Physical);
 	/// seenTime is a Fixed64 double.
 	/// </summary>
