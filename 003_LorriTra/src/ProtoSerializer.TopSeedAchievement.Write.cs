@@ -3,190 +3,190 @@ using System;
 using System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
-using ach = global::LorriTra.DataModel.TopSeedAchievement;
+using TopSeedAchievement = global::LorriTra.DataModel.TopSeedAchievement;
 
 public sealed partial class ProtoSerializer : TypeModel {
-    private static void Write(ach a, ProtoWriter writer) {
-        if (a.GetType() != typeof(ach)) ThrowUnexpectedSubtype(typeof(ach), a.GetType());
-        string ach_achievementId = a.achievementId;
-        if (ach_achievementId != default(string) && ach_achievementId != "") {
+    private static void Write(TopSeedAchievement a, ProtoWriter writer) {
+        if (a.GetType() != typeof(TopSeedAchievement)) ThrowUnexpectedSubtype(typeof(TopSeedAchievement), a.GetType());
+        string achievementId = a.achievementId;
+        if (achievementId != default(string) && achievementId != "") {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(ach_achievementId, writer);
+            ProtoWriter.WriteString(achievementId, writer);
         }
-        string ach_achievementIdIOS = a.achievementIdIOS;
-        if (ach_achievementIdIOS != default(string) && ach_achievementIdIOS != "") {
+        string achievementIdIOS = a.achievementIdIOS;
+        if (achievementIdIOS != default(string) && achievementIdIOS != "") {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(ach_achievementIdIOS, writer);
+            ProtoWriter.WriteString(achievementIdIOS, writer);
         }
-        string ach_achievementdIdANDROID = a.achievementdIdANDROID;
-        if (ach_achievementdIdANDROID != default(string) && ach_achievementdIdANDROID != "") {
+        string achievementdIdANDROID = a.achievementdIdANDROID;
+        if (achievementdIdANDROID != default(string) && achievementdIdANDROID != "") {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(ach_achievementdIdANDROID, writer);
+            ProtoWriter.WriteString(achievementdIdANDROID, writer);
         }
-        ach.AchievementType ach_achievementType = a.achievementType;
-        if (ach_achievementType != ach.AchievementType.Incremental) {
+        TopSeedAchievement.AchievementType achievementType = a.achievementType;
+        if (achievementType != TopSeedAchievement.AchievementType.Incremental) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            switch (ach_achievementType) {
-                case ach.AchievementType.Incremental: ProtoWriter.WriteInt32(((int)ach.AchievementType.Incremental), writer); break;
-                case ach.AchievementType.DailyChallenge: ProtoWriter.WriteInt32(((int)ach.AchievementType.DailyChallenge), writer); break;
-                case ach.AchievementType.ShortLived: ProtoWriter.WriteInt32(((int)ach.AchievementType.ShortLived), writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, ach_achievementType); break;
+            switch (achievementType) {
+                case TopSeedAchievement.AchievementType.Incremental: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementType.Incremental), writer); break;
+                case TopSeedAchievement.AchievementType.DailyChallenge: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementType.DailyChallenge), writer); break;
+                case TopSeedAchievement.AchievementType.ShortLived: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementType.ShortLived), writer); break;
+                default: ProtoWriter.ThrowEnumException(writer, achievementType); break;
             }
         }
-        ach.AchievementFamily ach_familyId = a.familyId;
-        if (ach_familyId != ach.AchievementFamily.NoFamily) {
+        TopSeedAchievement.AchievementFamily familyId = a.familyId;
+        if (familyId != TopSeedAchievement.AchievementFamily.NoFamily) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            switch (ach_familyId) {
-                case ach.AchievementFamily.NoFamily: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.NoFamily), writer); break;
-                case ach.AchievementFamily.RoadToGlory: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.RoadToGlory), writer); break;
-                case ach.AchievementFamily.UniqueChance: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.UniqueChance), writer); break;
-                case ach.AchievementFamily.TimeToMakeHistory: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TimeToMakeHistory), writer); break;
-                case ach.AchievementFamily.Serve: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.Serve), writer); break;
-                case ach.AchievementFamily.Tennisator: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.Tennisator), writer); break;
-                case ach.AchievementFamily.NoTimeToWaste: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.NoTimeToWaste), writer); break;
-                case ach.AchievementFamily.MentalToughness: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.MentalToughness), writer); break;
-                case ach.AchievementFamily.SerialBreaker: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.SerialBreaker), writer); break;
-                case ach.AchievementFamily.TieBreakSpecialist: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TieBreakSpecialist), writer); break;
-                case ach.AchievementFamily.FutureGOAT: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FutureGOAT), writer); break;
-                case ach.AchievementFamily.AllAroundPlayer: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.AllAroundPlayer), writer); break;
-                case ach.AchievementFamily.KingOfClay: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.KingOfClay), writer); break;
-                case ach.AchievementFamily.MasterOfGrass: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.MasterOfGrass), writer); break;
-                case ach.AchievementFamily.AmericanDream: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.AmericanDream), writer); break;
-                case ach.AchievementFamily.WallabyLegend: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.WallabyLegend), writer); break;
-                case ach.AchievementFamily.CareerGrandSlam: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.CareerGrandSlam), writer); break;
-                case ach.AchievementFamily.GrandSlam: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.GrandSlam), writer); break;
-                case ach.AchievementFamily.MTFFinals: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.MTFFinals), writer); break;
-                case ach.AchievementFamily.TrophyCabinet: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TrophyCabinet), writer); break;
-                case ach.AchievementFamily.HungryForVictory: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.HungryForVictory), writer); break;
-                case ach.AchievementFamily.KeepYourCareerSafe: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.KeepYourCareerSafe), writer); break;
-                case ach.AchievementFamily.FriendshipIsImportant: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FriendshipIsImportant), writer); break;
-                case ach.AchievementFamily.BusinessIsBusiness: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.BusinessIsBusiness), writer); break;
-                case ach.AchievementFamily.FullTeam: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FullTeam), writer); break;
-                case ach.AchievementFamily.TotalTraining: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TotalTraining), writer); break;
-                case ach.AchievementFamily.HallOfFame: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.HallOfFame), writer); break;
-                case ach.AchievementFamily.ShareInterview: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.ShareInterview), writer); break;
-                case ach.AchievementFamily.FavorableTactics: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.FavorableTactics), writer); break;
-                case ach.AchievementFamily.AmongTheGreatest: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.AmongTheGreatest), writer); break;
-                case ach.AchievementFamily.TopLevelStability: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.TopLevelStability), writer); break;
-                case ach.AchievementFamily.EventChristmas2017_KingInTheNorth: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.EventChristmas2017_KingInTheNorth), writer); break;
-                case ach.AchievementFamily.EventChristmas2017_WinterLegend: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.EventChristmas2017_WinterLegend), writer); break;
-                case ach.AchievementFamily.EventChristmas2017_ChristmasCollector: ProtoWriter.WriteInt32(((int)ach.AchievementFamily.EventChristmas2017_ChristmasCollector), writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, ach_familyId); break;
+            switch (familyId) {
+                case TopSeedAchievement.AchievementFamily.NoFamily: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.NoFamily), writer); break;
+                case TopSeedAchievement.AchievementFamily.RoadToGlory: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.RoadToGlory), writer); break;
+                case TopSeedAchievement.AchievementFamily.UniqueChance: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.UniqueChance), writer); break;
+                case TopSeedAchievement.AchievementFamily.TimeToMakeHistory: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.TimeToMakeHistory), writer); break;
+                case TopSeedAchievement.AchievementFamily.Serve: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.Serve), writer); break;
+                case TopSeedAchievement.AchievementFamily.Tennisator: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.Tennisator), writer); break;
+                case TopSeedAchievement.AchievementFamily.NoTimeToWaste: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.NoTimeToWaste), writer); break;
+                case TopSeedAchievement.AchievementFamily.MentalToughness: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.MentalToughness), writer); break;
+                case TopSeedAchievement.AchievementFamily.SerialBreaker: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.SerialBreaker), writer); break;
+                case TopSeedAchievement.AchievementFamily.TieBreakSpecialist: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.TieBreakSpecialist), writer); break;
+                case TopSeedAchievement.AchievementFamily.FutureGOAT: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.FutureGOAT), writer); break;
+                case TopSeedAchievement.AchievementFamily.AllAroundPlayer: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.AllAroundPlayer), writer); break;
+                case TopSeedAchievement.AchievementFamily.KingOfClay: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.KingOfClay), writer); break;
+                case TopSeedAchievement.AchievementFamily.MasterOfGrass: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.MasterOfGrass), writer); break;
+                case TopSeedAchievement.AchievementFamily.AmericanDream: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.AmericanDream), writer); break;
+                case TopSeedAchievement.AchievementFamily.WallabyLegend: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.WallabyLegend), writer); break;
+                case TopSeedAchievement.AchievementFamily.CareerGrandSlam: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.CareerGrandSlam), writer); break;
+                case TopSeedAchievement.AchievementFamily.GrandSlam: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.GrandSlam), writer); break;
+                case TopSeedAchievement.AchievementFamily.MTFFinals: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.MTFFinals), writer); break;
+                case TopSeedAchievement.AchievementFamily.TrophyCabinet: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.TrophyCabinet), writer); break;
+                case TopSeedAchievement.AchievementFamily.HungryForVictory: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.HungryForVictory), writer); break;
+                case TopSeedAchievement.AchievementFamily.KeepYourCareerSafe: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.KeepYourCareerSafe), writer); break;
+                case TopSeedAchievement.AchievementFamily.FriendshipIsImportant: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.FriendshipIsImportant), writer); break;
+                case TopSeedAchievement.AchievementFamily.BusinessIsBusiness: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.BusinessIsBusiness), writer); break;
+                case TopSeedAchievement.AchievementFamily.FullTeam: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.FullTeam), writer); break;
+                case TopSeedAchievement.AchievementFamily.TotalTraining: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.TotalTraining), writer); break;
+                case TopSeedAchievement.AchievementFamily.HallOfFame: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.HallOfFame), writer); break;
+                case TopSeedAchievement.AchievementFamily.ShareInterview: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.ShareInterview), writer); break;
+                case TopSeedAchievement.AchievementFamily.FavorableTactics: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.FavorableTactics), writer); break;
+                case TopSeedAchievement.AchievementFamily.AmongTheGreatest: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.AmongTheGreatest), writer); break;
+                case TopSeedAchievement.AchievementFamily.TopLevelStability: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.TopLevelStability), writer); break;
+                case TopSeedAchievement.AchievementFamily.EventChristmas2017_KingInTheNorth: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.EventChristmas2017_KingInTheNorth), writer); break;
+                case TopSeedAchievement.AchievementFamily.EventChristmas2017_WinterLegend: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.EventChristmas2017_WinterLegend), writer); break;
+                case TopSeedAchievement.AchievementFamily.EventChristmas2017_ChristmasCollector: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementFamily.EventChristmas2017_ChristmasCollector), writer); break;
+                default: ProtoWriter.ThrowEnumException(writer, familyId); break;
             }
         }
-        int ach_familyLevel = a.familyLevel;
-        if (ach_familyLevel != default(int)) {
+        int familyLevel = a.familyLevel;
+        if (familyLevel != default(int)) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_familyLevel, writer);
+            ProtoWriter.WriteInt32(familyLevel, writer);
         }
-        ach.AchievementValidationGroup ach_validationGroup = a.validationGroup;
-        if (ach_validationGroup != ach.AchievementValidationGroup.WinTournamentMatches) {
+        TopSeedAchievement.AchievementValidationGroup validationGroup = a.validationGroup;
+        if (validationGroup != TopSeedAchievement.AchievementValidationGroup.WinTournamentMatches) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            switch (ach_validationGroup) {
-                case ach.AchievementValidationGroup.WinTournamentMatches: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentMatches), writer); break;
-                case ach.AchievementValidationGroup.BreakThroughRank: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakThroughRank), writer); break;
-                case ach.AchievementValidationGroup.BeatPlayerBeforeRetirement: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BeatPlayerBeforeRetirement), writer); break;
-                case ach.AchievementValidationGroup.ServeSpeed: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ServeSpeed), writer); break;
-                case ach.AchievementValidationGroup.WinSetWithoutLosingGame: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinSetWithoutLosingGame), writer); break;
-                case ach.AchievementValidationGroup.WinMatchesInStraightSet: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinMatchesInStraightSet), writer); break;
-                case ach.AchievementValidationGroup.SaveBreakpointInSameSet: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.SaveBreakpointInSameSet), writer); break;
-                case ach.AchievementValidationGroup.SaveBreakpointInSameSetTop10: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.SaveBreakpointInSameSetTop10), writer); break;
-                case ach.AchievementValidationGroup.BreakOpponentInSameSet: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakOpponentInSameSet), writer); break;
-                case ach.AchievementValidationGroup.BreakOpponentInSameSetTop10: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakOpponentInSameSetTop10), writer); break;
-                case ach.AchievementValidationGroup.WinTieBreakInTournamentMatches: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTieBreakInTournamentMatches), writer); break;
-                case ach.AchievementValidationGroup.WinCategoryTournamentAtAge: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinCategoryTournamentAtAge), writer); break;
-                case ach.AchievementValidationGroup.BreakthroughTop100BeforeAge: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BreakthroughTop100BeforeAge), writer); break;
-                case ach.AchievementValidationGroup.WinTournamentOnSurfaceType: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentOnSurfaceType), writer); break;
-                case ach.AchievementValidationGroup.WinTournamentOnTournamentId: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentOnTournamentId), writer); break;
-                case ach.AchievementValidationGroup.WinAllTournamentIds: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinAllTournamentIds), writer); break;
-                case ach.AchievementValidationGroup.WinAllTournamentIdsInTheSameYear: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinAllTournamentIdsInTheSameYear), writer); break;
-                case ach.AchievementValidationGroup.WinAnyTournamentIdsNumberOfTime: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinAnyTournamentIdsNumberOfTime), writer); break;
-                case ach.AchievementValidationGroup.WinCareerTitleNumberOfTime: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinCareerTitleNumberOfTime), writer); break;
-                case ach.AchievementValidationGroup.WinNumberOfTournamentInTheSameSeason: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinNumberOfTournamentInTheSameSeason), writer); break;
-                case ach.AchievementValidationGroup.ActivateFacebookAutoSave: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ActivateFacebookAutoSave), writer); break;
-                case ach.AchievementValidationGroup.GetMoneyFromNumberOfTimeDifferentFriends: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.GetMoneyFromNumberOfTimeDifferentFriends), writer); break;
-                case ach.AchievementValidationGroup.CompleteNumberOfTimeWeeksOfSponsorship: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.CompleteNumberOfTimeWeeksOfSponsorship), writer); break;
-                case ach.AchievementValidationGroup.AssembleFullStaffOfLevel: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.AssembleFullStaffOfLevel), writer); break;
-                case ach.AchievementValidationGroup.BringAllCategorySkillsToMaxLevelBeforeAge: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BringAllCategorySkillsToMaxLevelBeforeAge), writer); break;
-                case ach.AchievementValidationGroup.BringAllSkillsToMaxLevel: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BringAllSkillsToMaxLevel), writer); break;
-                case ach.AchievementValidationGroup.BecomeNumber1WithNumberOfTimeDifferentPlayers: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BecomeNumber1WithNumberOfTimeDifferentPlayers), writer); break;
-                case ach.AchievementValidationGroup.ShareInterviewNumberOfTime: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.ShareInterviewNumberOfTime), writer); break;
-                case ach.AchievementValidationGroup.WinMatchesOnSurfaceType: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinMatchesOnSurfaceType), writer); break;
-                case ach.AchievementValidationGroup.BeatHigherRankedPlayer: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.BeatHigherRankedPlayer), writer); break;
-                case ach.AchievementValidationGroup.PlayGrindingWithDifferentOpponents: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PlayGrindingWithDifferentOpponents), writer); break;
-                case ach.AchievementValidationGroup.PlayTacticsFavorableContext: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PlayTacticsFavorableContext), writer); break;
-                case ach.AchievementValidationGroup.PlayGrinding: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.PlayGrinding), writer); break;
-                case ach.AchievementValidationGroup.QualifyMtfNumberOfTimes: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.QualifyMtfNumberOfTimes), writer); break;
-                case ach.AchievementValidationGroup.WinTournamentNumberOfTimes: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.WinTournamentNumberOfTimes), writer); break;
-                case ach.AchievementValidationGroup.EventsGetReputationXFromEvent: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.EventsGetReputationXFromEvent), writer); break;
-                case ach.AchievementValidationGroup.EventsCollectXRewardFromEvent: ProtoWriter.WriteInt32(((int)ach.AchievementValidationGroup.EventsCollectXRewardFromEvent), writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, ach_validationGroup); break;
+            switch (validationGroup) {
+                case TopSeedAchievement.AchievementValidationGroup.WinTournamentMatches: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinTournamentMatches), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BreakThroughRank: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BreakThroughRank), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BeatPlayerBeforeRetirement: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BeatPlayerBeforeRetirement), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.ServeSpeed: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.ServeSpeed), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinSetWithoutLosingGame: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinSetWithoutLosingGame), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinMatchesInStraightSet: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinMatchesInStraightSet), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.SaveBreakpointInSameSet: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.SaveBreakpointInSameSet), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.SaveBreakpointInSameSetTop10: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.SaveBreakpointInSameSetTop10), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BreakOpponentInSameSet: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BreakOpponentInSameSet), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BreakOpponentInSameSetTop10: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BreakOpponentInSameSetTop10), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinTieBreakInTournamentMatches: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinTieBreakInTournamentMatches), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinCategoryTournamentAtAge: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinCategoryTournamentAtAge), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BreakthroughTop100BeforeAge: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BreakthroughTop100BeforeAge), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinTournamentOnSurfaceType: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinTournamentOnSurfaceType), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinTournamentOnTournamentId: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinTournamentOnTournamentId), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinAllTournamentIds: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinAllTournamentIds), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinAllTournamentIdsInTheSameYear: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinAllTournamentIdsInTheSameYear), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinAnyTournamentIdsNumberOfTime: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinAnyTournamentIdsNumberOfTime), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinCareerTitleNumberOfTime: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinCareerTitleNumberOfTime), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinNumberOfTournamentInTheSameSeason: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinNumberOfTournamentInTheSameSeason), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.ActivateFacebookAutoSave: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.ActivateFacebookAutoSave), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.GetMoneyFromNumberOfTimeDifferentFriends: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.GetMoneyFromNumberOfTimeDifferentFriends), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.CompleteNumberOfTimeWeeksOfSponsorship: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.CompleteNumberOfTimeWeeksOfSponsorship), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.AssembleFullStaffOfLevel: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.AssembleFullStaffOfLevel), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BringAllCategorySkillsToMaxLevelBeforeAge: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BringAllCategorySkillsToMaxLevelBeforeAge), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BringAllSkillsToMaxLevel: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BringAllSkillsToMaxLevel), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BecomeNumber1WithNumberOfTimeDifferentPlayers: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BecomeNumber1WithNumberOfTimeDifferentPlayers), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.ShareInterviewNumberOfTime: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.ShareInterviewNumberOfTime), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinMatchesOnSurfaceType: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinMatchesOnSurfaceType), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.BeatHigherRankedPlayer: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.BeatHigherRankedPlayer), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.PlayGrindingWithDifferentOpponents: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.PlayGrindingWithDifferentOpponents), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.PlayTacticsFavorableContext: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.PlayTacticsFavorableContext), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.PlayGrinding: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.PlayGrinding), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.QualifyMtfNumberOfTimes: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.QualifyMtfNumberOfTimes), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.WinTournamentNumberOfTimes: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.WinTournamentNumberOfTimes), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.EventsGetReputationXFromEvent: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.EventsGetReputationXFromEvent), writer); break;
+                case TopSeedAchievement.AchievementValidationGroup.EventsCollectXRewardFromEvent: ProtoWriter.WriteInt32(((int)TopSeedAchievement.AchievementValidationGroup.EventsCollectXRewardFromEvent), writer); break;
+                default: ProtoWriter.ThrowEnumException(writer, validationGroup); break;
             }
         }
-        int ach_validationArgInt = a.validationArgInt;
-        if (ach_validationArgInt != default(int)) {
+        int validationArgInt = a.validationArgInt;
+        if (validationArgInt != default(int)) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_validationArgInt, writer);
+            ProtoWriter.WriteInt32(validationArgInt, writer);
         }
-        List<string> ach_validationArgsString = a.validationArgsString;
-        if (ach_validationArgsString != default(List<string>))
+        List<string> validationArgsString = a.validationArgsString;
+        if (validationArgsString != default(List<string>))
         {
-            List<string> arr = ach_validationArgsString;
+            List<string> arr = validationArgsString;
             foreach(string arr_i in arr)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
                 ProtoWriter.WriteString(arr_i, writer);
             }
         }
-        int ach_displayLevelPlayerProfile = a.displayLevelPlayerProfile;
-        if (ach_displayLevelPlayerProfile != default(int)) {
+        int displayLevelPlayerProfile = a.displayLevelPlayerProfile;
+        if (displayLevelPlayerProfile != default(int)) {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_displayLevelPlayerProfile, writer);
+            ProtoWriter.WriteInt32(displayLevelPlayerProfile, writer);
         }
-        ach.DisplayType ach_displayType = a.displayType;
-        if (ach_displayType != ach.DisplayType.ProgressBar) {
+        TopSeedAchievement.DisplayType displayType = a.displayType;
+        if (displayType != TopSeedAchievement.DisplayType.ProgressBar) {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            switch (ach_displayType) {
-                case ach.DisplayType.ProgressBar: ProtoWriter.WriteInt32(((int)ach.DisplayType.ProgressBar), writer); break;
-                case ach.DisplayType.Tournaments: ProtoWriter.WriteInt32(((int)ach.DisplayType.Tournaments), writer); break;
-                case ach.DisplayType.BigServe: ProtoWriter.WriteInt32(((int)ach.DisplayType.BigServe), writer); break;
-                case ach.DisplayType.Rank: ProtoWriter.WriteInt32(((int)ach.DisplayType.Rank), writer); break;
-                case ach.DisplayType.Opponent: ProtoWriter.WriteInt32(((int)ach.DisplayType.Opponent), writer); break;
-                case ach.DisplayType.Staff: ProtoWriter.WriteInt32(((int)ach.DisplayType.Staff), writer); break;
-                case ach.DisplayType.Trainings: ProtoWriter.WriteInt32(((int)ach.DisplayType.Trainings), writer); break;
-                case ach.DisplayType.Surfaces: ProtoWriter.WriteInt32(((int)ach.DisplayType.Surfaces), writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, ach_displayType); break;
+            switch (displayType) {
+                case TopSeedAchievement.DisplayType.ProgressBar: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.ProgressBar), writer); break;
+                case TopSeedAchievement.DisplayType.Tournaments: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.Tournaments), writer); break;
+                case TopSeedAchievement.DisplayType.BigServe: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.BigServe), writer); break;
+                case TopSeedAchievement.DisplayType.Rank: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.Rank), writer); break;
+                case TopSeedAchievement.DisplayType.Opponent: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.Opponent), writer); break;
+                case TopSeedAchievement.DisplayType.Staff: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.Staff), writer); break;
+                case TopSeedAchievement.DisplayType.Trainings: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.Trainings), writer); break;
+                case TopSeedAchievement.DisplayType.Surfaces: ProtoWriter.WriteInt32(((int)TopSeedAchievement.DisplayType.Surfaces), writer); break;
+                default: ProtoWriter.ThrowEnumException(writer, displayType); break;
             }
         }
-        string ach_titleLocaId = a.titleLocaId;
-        if (ach_titleLocaId != default(string) && ach_titleLocaId != "") {
+        string titleLocaId = a.titleLocaId;
+        if (titleLocaId != default(string) && titleLocaId != "") {
             ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-            ProtoWriter.WriteString(ach_titleLocaId, writer);
+            ProtoWriter.WriteString(titleLocaId, writer);
         }
-        string ach_descriptionLocaId = a.descriptionLocaId;
-        if (ach_descriptionLocaId != default(string) && ach_descriptionLocaId != "") {
+        string descriptionLocaId = a.descriptionLocaId;
+        if (descriptionLocaId != default(string) && descriptionLocaId != "") {
             ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-            ProtoWriter.WriteString(ach_descriptionLocaId, writer);
+            ProtoWriter.WriteString(descriptionLocaId, writer);
         }
-        string ach_progressLocaFormatId = a.progressLocaFormatId;
-        if (ach_progressLocaFormatId != default(string) && ach_progressLocaFormatId != "") {
+        string progressLocaFormatId = a.progressLocaFormatId;
+        if (progressLocaFormatId != default(string) && progressLocaFormatId != "") {
             ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-            ProtoWriter.WriteString(ach_progressLocaFormatId, writer);
+            ProtoWriter.WriteString(progressLocaFormatId, writer);
         }
-        string ach_coverImage = a.coverImage;
-        if (ach_coverImage != default(string) && ach_coverImage != "") {
+        string coverImage = a.coverImage;
+        if (coverImage != default(string) && coverImage != "") {
             ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-            ProtoWriter.WriteString(ach_coverImage, writer);
+            ProtoWriter.WriteString(coverImage, writer);
         }
-        string ach_rewardLocaFormatId = a.rewardLocaFormatId;
-        if (ach_rewardLocaFormatId != default(string) && ach_rewardLocaFormatId != "") {
+        string rewardLocaFormatId = a.rewardLocaFormatId;
+        if (rewardLocaFormatId != default(string) && rewardLocaFormatId != "") {
             ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-            ProtoWriter.WriteString(ach_rewardLocaFormatId, writer);
+            ProtoWriter.WriteString(rewardLocaFormatId, writer);
         }
-        LorriTra.DataModel.EffectTypes ach_rewardType = a.rewardType;
-        if (ach_rewardType != LorriTra.DataModel.EffectTypes.HC) {
+        LorriTra.DataModel.EffectTypes rewardType = a.rewardType;
+        if (rewardType != LorriTra.DataModel.EffectTypes.HC) {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            switch (ach_rewardType) {
+            switch (rewardType) {
                 case LorriTra.DataModel.EffectTypes.HC: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.HC), writer); break;
                 case LorriTra.DataModel.EffectTypes.SC: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.SC), writer); break;
                 case LorriTra.DataModel.EffectTypes.CHEST: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.CHEST), writer); break;
@@ -198,49 +198,49 @@ public sealed partial class ProtoSerializer : TypeModel {
                 case LorriTra.DataModel.EffectTypes.SPORT_AGENT: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.SPORT_AGENT), writer); break;
                 case LorriTra.DataModel.EffectTypes.RANDOM_CHEST: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.RANDOM_CHEST), writer); break;
                 case LorriTra.DataModel.EffectTypes.NEW_CURRENCY: ProtoWriter.WriteInt32(((int)LorriTra.DataModel.EffectTypes.NEW_CURRENCY), writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, ach_rewardType); break;
+                default: ProtoWriter.ThrowEnumException(writer, rewardType); break;
             }
         }
-        string ach_rewardValue = a.rewardValue;
-        if (ach_rewardValue != default(string) && ach_rewardValue != "") {
+        string rewardValue = a.rewardValue;
+        if (rewardValue != default(string) && rewardValue != "") {
             ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-            ProtoWriter.WriteString(ach_rewardValue, writer);
+            ProtoWriter.WriteString(rewardValue, writer);
         }
-        string ach_rewardImage = a.rewardImage;
-        if (ach_rewardImage != default(string) && ach_rewardImage != "") {
+        string rewardImage = a.rewardImage;
+        if (rewardImage != default(string) && rewardImage != "") {
             ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-            ProtoWriter.WriteString(ach_rewardImage, writer);
+            ProtoWriter.WriteString(rewardImage, writer);
         }
-        string ach_achievedLocaId = a.achievedLocaId;
-        if (ach_achievedLocaId != default(string) && ach_achievedLocaId != "") {
+        string achievedLocaId = a.achievedLocaId;
+        if (achievedLocaId != default(string) && achievedLocaId != "") {
             ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-            ProtoWriter.WriteString(ach_achievedLocaId, writer);
+            ProtoWriter.WriteString(achievedLocaId, writer);
         }
-        string ach_failedLocaId = a.failedLocaId;
-        if (ach_failedLocaId != default(string) && ach_failedLocaId != "") {
+        string failedLocaId = a.failedLocaId;
+        if (failedLocaId != default(string) && failedLocaId != "") {
             ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-            ProtoWriter.WriteString(ach_failedLocaId, writer);
+            ProtoWriter.WriteString(failedLocaId, writer);
         }
-        int ach_displayLevelAllScreen = a.displayLevelAllScreen;
-        if (ach_displayLevelAllScreen != default(int)) {
+        int displayLevelAllScreen = a.displayLevelAllScreen;
+        if (displayLevelAllScreen != default(int)) {
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_displayLevelAllScreen, writer);
+            ProtoWriter.WriteInt32(displayLevelAllScreen, writer);
         }
-        int ach_persistentWithCareer = a.persistentWithCareer;
-        if (ach_persistentWithCareer != default(int)) {
+        int persistentWithCareer = a.persistentWithCareer;
+        if (persistentWithCareer != default(int)) {
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_persistentWithCareer, writer);
+            ProtoWriter.WriteInt32(persistentWithCareer, writer);
         }
-        string ach_progressHeaderLocaFormatId = a.progressHeaderLocaFormatId;
-        if (ach_progressHeaderLocaFormatId != default(string) && ach_progressHeaderLocaFormatId != "") {
+        string progressHeaderLocaFormatId = a.progressHeaderLocaFormatId;
+        if (progressHeaderLocaFormatId != default(string) && progressHeaderLocaFormatId != "") {
             ProtoWriter.WriteFieldHeader(24, WireType.String, writer);
-            ProtoWriter.WriteString(ach_progressHeaderLocaFormatId, writer);
+            ProtoWriter.WriteString(progressHeaderLocaFormatId, writer);
         }
-        List<ach.AchievementRandomChest> ach_randomChestRewardIds = a.randomChestRewardIds;
-        if (ach_randomChestRewardIds != default(List<ach.AchievementRandomChest>))
+        List<TopSeedAchievement.AchievementRandomChest> randomChestRewardIds = a.randomChestRewardIds;
+        if (randomChestRewardIds != default(List<TopSeedAchievement.AchievementRandomChest>))
         {
-            List<ach.AchievementRandomChest> arr = ach_randomChestRewardIds;
-            foreach(ach.AchievementRandomChest arr_i in arr)
+            List<TopSeedAchievement.AchievementRandomChest> arr = randomChestRewardIds;
+            foreach(TopSeedAchievement.AchievementRandomChest arr_i in arr)
             {
                 ProtoWriter.WriteFieldHeader(25, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(arr_i, writer);
@@ -248,40 +248,40 @@ public sealed partial class ProtoSerializer : TypeModel {
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int ach_allowDailyReappear = a.allowDailyReappear;
-        if (ach_allowDailyReappear != default(int)) {
+        int allowDailyReappear = a.allowDailyReappear;
+        if (allowDailyReappear != default(int)) {
             ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_allowDailyReappear, writer);
+            ProtoWriter.WriteInt32(allowDailyReappear, writer);
         }
-        int ach_validationArgIntSecondary = a.validationArgIntSecondary;
-        if (ach_validationArgIntSecondary != default(int)) {
+        int validationArgIntSecondary = a.validationArgIntSecondary;
+        if (validationArgIntSecondary != default(int)) {
             ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_validationArgIntSecondary, writer);
+            ProtoWriter.WriteInt32(validationArgIntSecondary, writer);
         }
-        int ach_validationArgIntRandomMin = a.validationArgIntRandomMin;
-        if (ach_validationArgIntRandomMin != default(int)) {
+        int validationArgIntRandomMin = a.validationArgIntRandomMin;
+        if (validationArgIntRandomMin != default(int)) {
             ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_validationArgIntRandomMin, writer);
+            ProtoWriter.WriteInt32(validationArgIntRandomMin, writer);
         }
-        int ach_validationArgIntRandomMax = a.validationArgIntRandomMax;
-        if (ach_validationArgIntRandomMax != default(int)) {
+        int validationArgIntRandomMax = a.validationArgIntRandomMax;
+        if (validationArgIntRandomMax != default(int)) {
             ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_validationArgIntRandomMax, writer);
+            ProtoWriter.WriteInt32(validationArgIntRandomMax, writer);
         }
-        int ach_dailyAchievementStartingWeek = a.dailyAchievementStartingWeek;
-        if (ach_dailyAchievementStartingWeek != default(int)) {
+        int dailyAchievementStartingWeek = a.dailyAchievementStartingWeek;
+        if (dailyAchievementStartingWeek != default(int)) {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_dailyAchievementStartingWeek, writer);
+            ProtoWriter.WriteInt32(dailyAchievementStartingWeek, writer);
         }
-        int ach_dailyAchievementWeight = a.dailyAchievementWeight;
-        if (ach_dailyAchievementWeight != default(int)) {
+        int dailyAchievementWeight = a.dailyAchievementWeight;
+        if (dailyAchievementWeight != default(int)) {
             ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_dailyAchievementWeight, writer);
+            ProtoWriter.WriteInt32(dailyAchievementWeight, writer);
         }
-        int ach_displayLevelPlayerProfileOverride = a.displayLevelPlayerProfileOverride;
-        if (ach_displayLevelPlayerProfileOverride != default(int)) {
+        int displayLevelPlayerProfileOverride = a.displayLevelPlayerProfileOverride;
+        if (displayLevelPlayerProfileOverride != default(int)) {
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(ach_displayLevelPlayerProfileOverride, writer);
+            ProtoWriter.WriteInt32(displayLevelPlayerProfileOverride, writer);
         }
         ProtoWriter.AppendExtensionData(a, writer);
     }
