@@ -8,7 +8,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J14: the delayed awake event fires; debug rectangles are made once per id; the profiler's
+	/// The delayed awake event fires; debug rectangles are made once per id; the profiler's
 	/// release settings apply; timestamps convert both ways.
 	/// </summary>
 	public class ComponentTests : Scene
@@ -52,17 +52,17 @@ namespace LorriTra.Tests
 		[Fact]
 		public void ADebugImageIsMadeOncePerIdAndDrawnWhereAsked()
 		{
-			var image = DebugUI.GetDebugImage("J14 cell");
+			var image = DebugUI.GetDebugImage("cell");
 			image.transform.SetParent(m_Canvas.transform);
-			Assert.Same(image, DebugUI.GetDebugImage("J14 cell"));
-			Assert.NotSame(image, DebugUI.GetDebugImage("J14 other"));
-			Assert.Equal("DEBUG: J14 cell", image.name);
+			Assert.Same(image, DebugUI.GetDebugImage("cell"));
+			Assert.NotSame(image, DebugUI.GetDebugImage("other"));
+			Assert.Equal("DEBUG: cell", image.name);
 			Assert.Equal(HideFlags.DontSave, image.gameObject.hideFlags);
 			Assert.True(image.GetComponent<LayoutElement>().ignoreLayout);
-			UnityEngine.Object.Destroy(DebugUI.GetDebugImage("J14 other").gameObject);
+			UnityEngine.Object.Destroy(DebugUI.GetDebugImage("other").gameObject);
 
 			var panel = View<RectTransform>("Panel", "{}");
-			DebugUI.DrawImage("J14 cell", panel, Vector2.zero, Vector2.one, new Vector2(1f, 2f), new Vector2(3f, 4f));
+			DebugUI.DrawImage("cell", panel, Vector2.zero, Vector2.one, new Vector2(1f, 2f), new Vector2(3f, 4f));
 			Assert.Same(panel, image.transform.parent);
 			Assert.Equal(Vector2.one, image.rectTransform.anchorMax);
 			Assert.Equal(new Vector2(1f, 2f), image.rectTransform.anchoredPosition);

@@ -9,7 +9,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J20: a CSV cell becomes the typed list it names, through the private *CSVDeserialize hooks
+	/// A CSV cell becomes the typed list it names, through the private *CSVDeserialize hooks
 	/// that the CSV importer (not in this repository) calls by reflection; a bad pair is skipped.
 	/// Also the tournament participant ranges Unity derives on load, and the freeze-effect test.
 	/// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J17: a match's earnings ledger per player: totals and single entries of soft and hard
+	/// A match's earnings ledger per player: totals and single entries of soft and hard
 	/// currency, experience and event currency add up.
 	/// </summary>
 	public class EarningsTests

@@ -9,8 +9,8 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J2: a key in the current language's dictionaries gives its text with the arguments filled.
-	/// J3: the chosen language persists in PlayerPrefs "LangageChosen"; with none saved the device
+	/// A key in the current language's dictionaries gives its text with the arguments filled.
+	/// The chosen language persists in PlayerPrefs "LangageChosen"; with none saved the device
 	/// language is followed; the table and the dictionaries load from an AssetBundle.
 	/// </summary>
 	public class I18NTests : Scene

@@ -5,7 +5,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J18: the inventory lists the staff and trainings whose status is in a mask (and of a
+	/// The inventory lists the staff and trainings whose status is in a mask (and of a
 	/// category), finds them by class or instance id, and counts free training slots.
 	/// </summary>
 	public class InventoryTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J4: a label's Text shows I18N.Format(formatId, args) after the scheduled redraw, and changes
+	/// A label's Text shows I18N.Format(formatId, args) after the scheduled redraw, and changes
 	/// when an argument or the language changes.
 	/// </summary>
 	public class LabelTests : Scene

@@ -7,7 +7,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J10: through Unity's layout calls, the active children that do not ignore layout are placed
+	/// Through Unity's layout calls, the active children that do not ignore layout are placed
 	/// in rows or columns with padding, spacing and item size.
 	/// </summary>
 	public class LayoutTests : IDisposable

@@ -7,7 +7,7 @@ using Stat = LorriTra.DataModel.PlayerStatistic.StatisticType;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J19: match records add up durations, event and point indexes, per-player statistics and
+	/// Match records add up durations, event and point indexes, per-player statistics and
 	/// team scores.
 	/// </summary>
 	public class MatchLogTests

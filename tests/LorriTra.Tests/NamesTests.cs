@@ -4,7 +4,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J21: a player's full name, short name ("F. Last") and three-letter tag.
+	/// A player's full name, short name ("F. Last") and three-letter tag.
 	/// </summary>
 	public class NamesTests
 	{

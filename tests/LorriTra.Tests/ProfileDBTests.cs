@@ -5,7 +5,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J16: profiles are found by id and type, and by position in their list; an NPC update keeps
+	/// Profiles are found by id and type, and by position in their list; an NPC update keeps
 	/// its gameplay and age.
 	/// </summary>
 	public class ProfileDBTests

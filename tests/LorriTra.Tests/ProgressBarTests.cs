@@ -7,7 +7,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J9: the bar's anchors follow the value; a TimeLimit bar fills as its window passes, fires its
+	/// The bar's anchors follow the value; a TimeLimit bar fills as its window passes, fires its
 	/// completion event once and feeds the TimeSpan views it links.
 	/// </summary>
 	public class ProgressBarTests : Scene

@@ -9,9 +9,9 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J11: a url splits into base and hash; post values are set, type-checked, read and merged; a
+	/// A url splits into base and hash; post values are set, type-checked, read and merged; a
 	/// view pushes its value into the IHasRequestPostValues components it names.
-	/// J12: with dev tools off, as in a release build, every dev setting is its default.
+	/// With dev tools off, as in a release build, every dev setting is its default.
 	/// </summary>
 	public class RouterTests : Scene
 	{

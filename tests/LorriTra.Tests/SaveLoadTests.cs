@@ -6,8 +6,8 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J22: a GameState built by the game's own constructors, with profiles, tournaments, logs and
-	/// settings, is saved and loaded back equal through ProtoSerializer; J17 and J20 hold after a load.
+	/// A GameState built by the game's own constructors, with profiles, tournaments, logs and
+	/// settings, is saved and loaded back equal through ProtoSerializer; earnings and participant ranges hold after a load.
 	/// </summary>
 	public class SaveLoadTests
 	{

@@ -7,7 +7,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J7: an updatable scheduled several times in a frame updates once, on the next frame, and may
+	/// An updatable scheduled several times in a frame updates once, on the next frame, and may
 	/// schedule itself again for the frame after; coroutines run and stop.
 	/// </summary>
 	public class SchedulerTests : Scene

@@ -13,7 +13,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J23: every registered type writes what protobuf-net's own model writes for it and reads back;
+	/// Every registered type writes what protobuf-net's own model writes for it and reads back;
 	/// enums go by their wire numbers, an unknown number throws, defaults are omitted, unknown fields
 	/// are kept and a subtype is refused.
 	/// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J1: each facade is available while its registrar is enabled; without it, getters log
+	/// Each facade is available while its registrar is enabled; without it, getters log
 	/// "Access to unavailable service: X" and return the empty value.
 	/// </summary>
 	public class ServicesTests : Scene

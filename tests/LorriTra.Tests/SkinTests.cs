@@ -9,7 +9,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J13: in the editor's edit mode a TextSkin gives its Text the font, size, colours, options and
+	/// In the editor's edit mode a TextSkin gives its Text the font, size, colours, options and
 	/// outline of the skin named in the project's UISkins asset, per its Properties mask.
 	/// </summary>
 	public class SkinTests : Scene

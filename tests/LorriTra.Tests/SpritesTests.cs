@@ -8,7 +8,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J5: an Image shows the sprite stored under its id; a missing id is logged and gives null.
+	/// An Image shows the sprite stored under its id; a missing id is logged and gives null.
 	/// </summary>
 	public class SpritesTests : Scene
 	{

@@ -12,7 +12,7 @@ using Context = LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Cont
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J6: a TimeSpan becomes the localised text that the TimeDisplay rule for its context selects.
+	/// A TimeSpan becomes the localised text that the TimeDisplay rule for its context selects.
 	/// </summary>
 	public class TimeDisplayTests : Scene
 	{

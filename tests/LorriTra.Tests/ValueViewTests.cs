@@ -12,7 +12,7 @@ using Xunit;
 namespace LorriTra.Tests
 {
 	/// <summary>
-	/// J8: each value view shows its value in its Text, Animator parameter or event, on the frame
+	/// Each value view shows its value in its Text, Animator parameter or event, on the frame
 	/// after it is set, and again every refresh delay while its refresh loop runs.
 	/// </summary>
 	public class ValueViewTests : Scene
